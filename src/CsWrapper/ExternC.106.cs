@@ -1,0 +1,340 @@
+using System;
+
+namespace CsWrapper
+{
+	internal sealed partial class ExternC
+	{
+		/// <summary>
+		/// Each binding here is a pair. One part is a delegate type named after the slot plus
+		/// "_Delegate", and the other is a static property of that type. The suffix keeps the two
+		/// names apart, because a nested type and a property with the same name inside one type do
+		/// not compile. Arguments are matched by position only, so the order and types must stay in
+		/// step with the native routine. The "center_" parameter names have no effect on the call.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Src2, System.IntPtr center_Source2Value, ref System.Int32 center_Result);
+		/// <summary>
+		/// This property is null until something assigns it, so invoking it first throws
+		/// NullReferenceException. Any code in the assembly can reassign it, with no locking. Every
+		/// later caller then gets the new delegate.
+		/// </summary>
+		internal static Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_NewInteger32Ref {get; set;}
+
+		/// <summary>
+		/// Only the source changes to EROIBW16 here. The second image stays EROIBW8, while
+		/// Source2Value follows the source as EBW16. All three are IntPtr, so mixing them up still
+		/// compiles.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Src2, System.IntPtr center_Source2Value, ref System.Int32 center_Result);
+		internal static Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_NewInteger32Ref {get; set;}
+
+		/// <summary>
+		/// The two levels are passed as IntPtr, the same way as the image, not as numbers. They go
+		/// in the order Threshold1 then Threshold2, and nothing in the signature orders them by
+		/// value.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
+		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref {get; set;}
+
+		/// <summary>
+		/// The name pairs EROIBW16 with EBW16 levels. The IntPtr type would accept any handle, so
+		/// that pairing is kept only by the caller.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
+		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref {get; set;}
+
+		/// <summary>
+		/// The ERegion comes second, before both levels, so every later argument moves one place
+		/// right. A call written for the plain form does not compile here, because the argument
+		/// count differs.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Src2, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
+		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref {get; set;}
+
+		/// <summary>
+		/// Only the source and level types differ from the form above. The ERegion stays in second
+		/// place.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Src2, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
+		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref {get; set;}
+
+		/// <summary>
+		/// Here the second argument is an EROIBW8 image instead of an ERegion. The argument list
+		/// has the same five IntPtr/ref shape as the region form. A region handle passed here
+		/// compiles and reaches the native side as an image.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Src2, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
+		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref {get; set;}
+
+		/// <summary>
+		/// The restricting image stays EROIBW8 even though the source and both levels are 16-bit
+		/// types by name.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Src2, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
+		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref {get; set;}
+
+		/// <summary>
+		/// Mean and Variance are adjacent ref Single values. Swapping them at a call site compiles
+		/// and swaps the results without any error. Because they are ref rather than out, C#
+		/// requires them to be assigned before the call, and their starting values reach the
+		/// routine.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, ref System.Single center_Mean, ref System.Single center_Variance);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The outputs stay Single whatever the source type, so nothing in the signature widens
+		/// them for EROIBW16.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, ref System.Single center_Mean, ref System.Single center_Variance);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The colour form carries nine Single outputs in a fixed order: MeanR, MeanG, MeanB, then
+		/// VarianceR, VarianceG, VarianceB, then CorrelationRG, CorrelationRB, CorrelationGB. All
+		/// nine have the same type, so position alone keeps them apart.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, ref System.Single center_MeanR, ref System.Single center_MeanG, ref System.Single center_MeanB, ref System.Single center_VarianceR, ref System.Single center_VarianceG, ref System.Single center_VarianceB, ref System.Single center_CorrelationRG, ref System.Single center_CorrelationRB, ref System.Single center_CorrelationGB);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The region forms insert the ERegion right after the source. The outputs keep their
+		/// relative order and each moves one place right.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, System.IntPtr center_Region, ref System.Single center_Mean, ref System.Single center_Variance);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, System.IntPtr center_Region, ref System.Single center_Mean, ref System.Single center_Variance);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The ERegion goes second here as well. The nine outputs keep the channel order of the
+		/// form without a region.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, System.IntPtr center_Region, ref System.Single center_MeanR, ref System.Single center_MeanG, ref System.Single center_MeanB, ref System.Single center_VarianceR, ref System.Single center_VarianceG, ref System.Single center_VarianceB, ref System.Single center_CorrelationRG, ref System.Single center_CorrelationRB, ref System.Single center_CorrelationGB);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The restricting argument here is an EROIBW8 image named Pixels, not an ERegion. Both are
+		/// IntPtr, so only the slot chosen decides how the native side reads it.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, System.IntPtr center_Pixels, ref System.Single center_Mean, ref System.Single center_Variance);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, System.IntPtr center_Pixels, ref System.Single center_Mean, ref System.Single center_Variance);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// Pixels stays EROIBW8 even when the source is EROIC24, and the nine outputs follow in the
+		/// same order.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Source, System.IntPtr center_Pixels, ref System.Single center_MeanR, ref System.Single center_MeanG, ref System.Single center_MeanB, ref System.Single center_VarianceR, ref System.Single center_VarianceG, ref System.Single center_VarianceB, ref System.Single center_CorrelationRG, ref System.Single center_CorrelationRB, ref System.Single center_CorrelationGB);
+		internal static Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_PixelVariance__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// Index is a uint passed by value. A negative int cast to it does not fail in an unchecked
+		/// context; for example, (uint)(-1) becomes 4294967295, and that is the value sent. X and Y
+		/// come back through ref Single, X first.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, uint center_Index, ref System.Single center_X, ref System.Single center_Y);
+		internal static Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// This form differs from the EROIBW8 one only in the source type. Both take IntPtr, so an
+		/// EROIBW8 handle passed here still compiles.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, uint center_Index, ref System.Single center_X, ref System.Single center_Y);
+		internal static Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The ERegion sits between the source and Index, so Index is the third argument here, not
+		/// the second.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Region, uint center_Index, ref System.Single center_X, ref System.Single center_Y);
+		internal static Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Region, uint center_Index, ref System.Single center_X, ref System.Single center_Y);
+		internal static Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The Pixels image takes the place the ERegion has in the region form, second and before
+		/// Index.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Pixels, uint center_Index, ref System.Single center_X, ref System.Single center_Y);
+		internal static Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Pixels, uint center_Index, ref System.Single center_X, ref System.Single center_Y);
+		internal static Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_GravityCenter__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// RmsNoise and SignalNoiseRatio slots return void and hand the Single back through the
+		/// trailing out result. Because result is out, the caller need not set it first, and C#
+		/// treats it as assigned after the call. referenceNoise comes after both images and
+		/// directly before result.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		/// <summary>
+		/// This is the same routine shape without referenceNoise, so result moves up to third
+		/// place.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr {get; set;}
+
+		/// <summary>
+		/// Here src and srcFloat are both EROIBW16. This differs from the snaps forms, where the
+		/// two image types are not the same.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr {get; set;}
+
+		/// <summary>
+		/// For the EROIC24 pair the result is still one Single, not one value per channel.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr {get; set;}
+
+		/// <summary>
+		/// The mask forms put mask third, between srcFloat and referenceNoise. Dropping
+		/// referenceNoise, as in the next form, leaves mask in the same place.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr {get; set;}
+
+		/// <summary>
+		/// The mask stays EROIBW8 while both images are EROIBW16.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr {get; set;}
+
+		/// <summary>
+		/// The mask stays EROIBW8 for colour sources too, so only the two images change type.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr {get; set;}
+
+		/// <summary>
+		/// In this form src is EROIBW8 and srcFloat is EROIBW16. A uint snaps takes the mask's
+		/// position, passed by value, so a negative int cast to it wraps the same way as an index.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, uint center_snaps, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		/// <summary>
+		/// Without referenceNoise, result follows snaps directly.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, uint center_snaps, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_RmsNoise_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32 {get; set;}
+
+		/// <summary>
+		/// The SignalNoiseRatio argument lists match the RmsNoise ones form for form. A call site
+		/// moved from one family to the other compiles with the same arguments, so the slot name is
+		/// the only thing that picks the measurement.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr {get; set;}
+
+		/// <summary>
+		/// The mask sits third here too, ahead of referenceNoise and result.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, System.IntPtr center_mask, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr {get; set;}
+
+		/// <summary>
+		/// The name carries EROIBW8Ptr and EROIBW16Ptr instead of ConstPtr, unlike the RmsNoise
+		/// snaps form. The managed parameters are the same IntPtr values, so the difference exists
+		/// only in the name and has to be written exactly when this slot is used.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Euresys_Open_eVision_EReferenceNoise_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, uint center_snaps, System.IntPtr center_referenceNoise, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Euresys_Open_eVision_EReferenceNoise_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Euresys_Open_eVision_EReferenceNoise {get; set;}
+
+		/// <summary>
+		/// Without referenceNoise, result again follows snaps directly.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Delegate( System.IntPtr center_src, System.IntPtr center_srcFloat, uint center_snaps, out System.Single center_result);
+		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32 {get; set;}
+
+		/// <summary>
+		/// The outputs are m00, m10 and m01 as ref Single, in that order. The index is a uint by
+		/// value, like the GravityCenter Index. The lower-case name has no effect on the call.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
+		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
+		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The ERegion sits between Src1 and index, so index is the third argument here.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Region, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
+		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Region, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
+		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// The Pixels image takes the second place, ahead of index, as in the GravityCenter mask
+		/// forms.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Pixels, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
+		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Pixels, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
+		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
+
+		/// <summary>
+		/// This form keeps m00, m10 and m01 first and adds m20, m11 and m02 after them. A call
+		/// written for three outputs does not match this delegate, because the argument count
+		/// differs. All six outputs are Single, so their order is the only thing that tells them
+		/// apart.
+		/// </summary>
+		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr, ref System.Single center_m20Ptr, ref System.Single center_m11Ptr, ref System.Single center_m02Ptr);
+		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref {get; set;}
+	}
+}

@@ -1,0 +1,260 @@
+namespace CsWrapper
+{
+	internal sealed partial class ExternC
+	{
+		/// <summary>
+		/// Every entry in this table is a static auto-property, so it stays null until something
+		/// assigns it, and invoking a null one throws NullReferenceException. The value is shared
+		/// across the whole process and every thread, and any code in the assembly can replace it
+		/// through the internal setter. This first group covers Draw with an adapter, a frame and a
+		/// colour, and takes four, three, two, one or no trailing Float32 arguments.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ERGBColorConstRef_Const { get; set; }
+
+		/// <summary>
+		/// Draw overloads with only the adapter pointer, taking four down to no Float32 values. The
+		/// trailing-float count picks the entry, so a caller passing two floats must use the
+		/// two-float property.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const { get; set; }
+
+		/// <summary>
+		/// Draw overloads with a colour and no frame, taking five down to no Float32 values. That
+		/// makes six entries, where the frame-taking group above stops at four floats and has five.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Const { get; set; }
+
+		/// <summary>
+		/// Draw overloads taking a DrawingContext, with five down to no Float32 values. Unlike the
+		/// other parameter types in this table, DrawingContext carries no Euresys_Open_eVision
+		/// prefix in the name.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Const { get; set; }
+
+		/// <summary>
+		/// DrawingContext overloads that also take a colour, again with five down to no Float32
+		/// values.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate Euresys_Open_eVision_ERectangleRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Const { get; set; }
+
+		/// <summary>
+		/// Getter names end in Const and carry their result type after one underscore. Setter names
+		/// use a double underscore before the argument type and have no Const. Keep each Get and
+		/// Set pair on the same region property.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_GetCenter_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_ERectangleRegion_GetCenter_Euresys_Open_eVision_EPoint_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_SetCenter__Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_ERectangleRegion_SetCenter__Euresys_Open_eVision_EPointConstRef { get; set; }
+
+		/// <summary>
+		/// Width, height and angle are each read and written as a single Float32.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_GetWidth_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_GetWidth_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_SetWidth__Float32_Delegate Euresys_Open_eVision_ERectangleRegion_SetWidth__Float32 { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_GetHeight_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_GetHeight_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_SetHeight__Float32_Delegate Euresys_Open_eVision_ERectangleRegion_SetHeight__Float32 { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_GetAngle_Float32_Const_Delegate Euresys_Open_eVision_ERectangleRegion_GetAngle_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_SetAngle__Float32_Delegate Euresys_Open_eVision_ERectangleRegion_SetAngle__Float32 { get; set; }
+
+		/// <summary>
+		/// The corners are read in one call as a StdVector of EPoint, not one corner at a time.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_GetCorners_StdVectorEuresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_ERectangleRegion_GetCorners_StdVectorEuresys_Open_eVision_EPoint_Const { get; set; }
+
+		/// <summary>
+		/// The available edition modes are read through their own entry point, so they can be
+		/// queried without changing the region.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_ERectangleRegion_GetAvailableEditionModes_Euresys_Open_eVision_EEditionMode_Const_Delegate Euresys_Open_eVision_ERectangleRegion_GetAvailableEditionModes_Euresys_Open_eVision_EEditionMode_Const { get; set; }
+
+		/// <summary>
+		/// EQRCodeGrid has an external-object get/set pair plus a concrete type name query, and
+		/// EQRCodeReader has the same trio further down.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_GetExternalObject_Delegate Euresys_Open_eVision_EQRCodeGrid_GetExternalObject { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_SetExternalObject_Delegate Euresys_Open_eVision_EQRCodeGrid_SetExternalObject { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_GetConcreteTypeName_Delegate Euresys_Open_eVision_EQRCodeGrid_GetConcreteTypeName { get; set; }
+
+		/// <summary>
+		/// There are four grid constructors: no arguments, a copy from a grid const reference, two
+		/// NewUnsignedInteger32 values, and those two values plus a rectangle and a Float32.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_CTor_EQRCodeGrid__Delegate Euresys_Open_eVision_EQRCodeGrid_CTor_EQRCodeGrid_ { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_CTor_EQRCodeGrid__Euresys_Open_eVision_EQRCodeGridConstRef_Delegate Euresys_Open_eVision_EQRCodeGrid_CTor_EQRCodeGrid__Euresys_Open_eVision_EQRCodeGridConstRef { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_CTor_EQRCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EQRCodeGrid_CTor_EQRCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32 { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_CTor_EQRCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_ERectangleConstRef_Float32_Delegate Euresys_Open_eVision_EQRCodeGrid_CTor_EQRCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_ERectangleConstRef_Float32 { get; set; }
+
+		/// <summary>
+		/// Release every native grid made by the constructors above through this entry. The garbage
+		/// collector reclaims the managed wrapper but never the native memory behind it.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DTor_Euresys_Open_eVision_EQRCodeGrid_Delegate Euresys_Open_eVision_EQRCodeGrid_DTor_Euresys_Open_eVision_EQRCodeGrid { get; set; }
+
+		/// <summary>
+		/// GetResults comes in two forms. One takes two NewUnsignedInteger32 arguments and the
+		/// other takes none; both return a StdVector of EQRCode.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_NewUnsignedInteger32_NewUnsignedInteger32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_NewUnsignedInteger32_NewUnsignedInteger32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_Const { get; set; }
+
+		/// <summary>
+		/// DrawGridCodes with an adapter, draw options and a frame, taking four down to no Float32
+		/// values.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Float32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Euresys_Open_eVision_EFrameConstRef_Const { get; set; }
+
+		/// <summary>
+		/// DrawGridCodes without a frame, taking four down to no Float32 values. Draw options are
+		/// required in every DrawGridCodes form.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Float32_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Float32_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Float32_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Const_Delegate Euresys_Open_eVision_EQRCodeGrid_DrawGridCodes__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EQRCodeGridDrawOptionsConstRef_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_GetExternalObject_Delegate Euresys_Open_eVision_EQRCodeReader_GetExternalObject { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_SetExternalObject_Delegate Euresys_Open_eVision_EQRCodeReader_SetExternalObject { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_GetConcreteTypeName_Delegate Euresys_Open_eVision_EQRCodeReader_GetConcreteTypeName { get; set; }
+
+		/// <summary>
+		/// The reader has only a default constructor and a copy constructor, plus the destructor
+		/// binding below. Readers made through either constructor are released the same way as
+		/// grids.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_CTor_EQRCodeReader__Delegate Euresys_Open_eVision_EQRCodeReader_CTor_EQRCodeReader_ { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_CTor_EQRCodeReader__Euresys_Open_eVision_EQRCodeReaderConstRef_Delegate Euresys_Open_eVision_EQRCodeReader_CTor_EQRCodeReader__Euresys_Open_eVision_EQRCodeReaderConstRef { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_DTor_Euresys_Open_eVision_EQRCodeReader_Delegate Euresys_Open_eVision_EQRCodeReader_DTor_Euresys_Open_eVision_EQRCodeReader { get; set; }
+
+		/// <summary>
+		/// Detect and Decode split reading into two steps. Detect returns a StdVector of
+		/// EQRCodeGeometry, and Decode turns one geometry into one EQRCode, so Decode's argument
+		/// should come from a Detect result.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Detect_StdVectorEuresys_Open_eVision_EQRCodeGeometry_Const_Delegate Euresys_Open_eVision_EQRCodeReader_Detect_StdVectorEuresys_Open_eVision_EQRCodeGeometry_Const { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Decode_Euresys_Open_eVision_EQRCode_Euresys_Open_eVision_EQRCodeGeometryConstRef_Delegate Euresys_Open_eVision_EQRCodeReader_Decode_Euresys_Open_eVision_EQRCode_Euresys_Open_eVision_EQRCodeGeometryConstRef { get; set; }
+
+		/// <summary>
+		/// The name of this Read form lists no parameter types beyond Const. The forms that follow
+		/// add an image, a region and a frame in various combinations.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Const_Delegate Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Const { get; set; }
+
+		/// <summary>
+		/// These Read forms take an EROIBW8 image and return a StdVector of EQRCode. Adding an
+		/// ERegion and/or an EFrame picks a different entry, not extra optional arguments.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Euresys_Open_eVision_EROIBW8ConstRef_Delegate Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Euresys_Open_eVision_EROIBW8ConstRef { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Delegate Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Delegate Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EFrameConstRef_Delegate Euresys_Open_eVision_EQRCodeReader_Read_StdVectorEuresys_Open_eVision_EQRCode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EFrameConstRef { get; set; }
+
+		/// <summary>
+		/// These Read forms return an EQRCodeGrid and take NewInteger32 counts, while the grid
+		/// constructors take NewUnsignedInteger32. A negative value read here cannot be handed to a
+		/// constructor without a check and a conversion.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_NewInteger32_NewInteger32_Float32_Delegate Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_NewInteger32_NewInteger32_Float32 { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_NewInteger32_NewInteger32 { get; set; }
+
+		/// <summary>
+		/// The same grid read, restricted by an ERectangleRegion, with and without the trailing
+		/// Float32.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32_Float32_Delegate Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32_Float32 { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32 { get; set; }
+
+		/// <summary>
+		/// This grid read takes an existing EQRCodeGrid const reference in place of the two
+		/// NewInteger32 counts, optionally followed by a Float32.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EQRCodeGridConstRef_Float32_Delegate Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EQRCodeGridConstRef_Float32 { get; set; }
+
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EQRCodeGridConstRef_Delegate Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EQRCodeGridConstRef { get; set; }
+
+		/// <summary>
+		/// This is the only grid read that also takes an EFrame. It requires the two NewInteger32
+		/// values and the Float32 together.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_NewInteger32_NewInteger32_Float32_Delegate Euresys_Open_eVision_EQRCodeReader_Read_Euresys_Open_eVision_EQRCodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_NewInteger32_NewInteger32_Float32 { get; set; }
+	}
+}

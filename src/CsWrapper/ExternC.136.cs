@@ -1,0 +1,180 @@
+using System.Security;
+using Euresys.Open_eVision;
+using Euresys.Open_eVision_Helpers;
+using NLog;
+
+namespace CsWrapper
+{
+	internal sealed partial class ExternC
+	{
+		/// <summary>
+		/// Each slot is a static auto-property, so it is null until something assigns it, and
+		/// calling through it before then throws a NullReferenceException. A C# property cannot be
+		/// overloaded, so every native overload gets its own slot, with the parameter types spelled
+		/// out after the method name. These five differ only in how many trailing Float32 arguments
+		/// they take, from four down to none.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ERGBColorConstRef_Const { get; set; }
+		/// <summary>
+		/// Same pattern for the DrawingContext target, from five trailing Float32 arguments down to
+		/// none. The slots are static, so one assignment is shared by every instance and thread in
+		/// the application domain, and reassigning a slot changes it for all callers at once.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Const { get; set; }
+		/// <summary>
+		/// The DrawingContext overloads again, with an ERGBColor const reference before the floats.
+		/// These are separate slots from the uncoloured set above, so assigning one set leaves the
+		/// other null.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate Euresys_Open_eVision_EEllipseRegion_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Const { get; set; }
+		/// <summary>
+		/// Each ellipse field has its getter and setter in separate slots. Nothing here assigns
+		/// them together, so a read can succeed while the matching write still throws on a null
+		/// slot.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_GetCenter_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_EEllipseRegion_GetCenter_Euresys_Open_eVision_EPoint_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_SetCenter__Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_EEllipseRegion_SetCenter__Euresys_Open_eVision_EPointConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_GetHorizontalRadius_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_GetHorizontalRadius_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_SetHorizontalRadius__Float32_Delegate Euresys_Open_eVision_EEllipseRegion_SetHorizontalRadius__Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_GetVerticalRadius_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_GetVerticalRadius_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_SetVerticalRadius__Float32_Delegate Euresys_Open_eVision_EEllipseRegion_SetVerticalRadius__Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_GetAngle_Float32_Const_Delegate Euresys_Open_eVision_EEllipseRegion_GetAngle_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_SetAngle__Float32_Delegate Euresys_Open_eVision_EEllipseRegion_SetAngle__Float32 { get; set; }
+		/// <summary>
+		/// Reads the whole ellipse in one call. It is assigned independently of the per-field
+		/// getters above, so either can be null while the other is set.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_GetEllipse_Euresys_Open_eVision_EEllipse_Const_Delegate Euresys_Open_eVision_EEllipseRegion_GetEllipse_Euresys_Open_eVision_EEllipse_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EEllipseRegion_GetAvailableEditionModes_Euresys_Open_eVision_EEditionMode_Const_Delegate Euresys_Open_eVision_EEllipseRegion_GetAvailableEditionModes_Euresys_Open_eVision_EEditionMode_Const { get; set; }
+		/// <summary>
+		/// The adapter's external object has its getter and setter in separate slots, and the same
+		/// null-until-assigned rule applies to each.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_GetExternalObject_Delegate Euresys_Open_eVision_EExternalDrawAdapter_GetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetExternalObject_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_GetConcreteTypeName_Delegate Euresys_Open_eVision_EExternalDrawAdapter_GetConcreteTypeName { get; set; }
+		/// <summary>
+		/// Two constructor slots: one takes a VoidPtr, and the other copies from a const reference
+		/// to another adapter. The destructor slot follows. Nothing in this class ties a
+		/// constructed object to a destructor call, so the code that uses a constructor slot must
+		/// keep that pairing itself.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_CTor_EExternalDrawAdapter__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_CTor_EExternalDrawAdapter__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_CTor_EExternalDrawAdapter__Euresys_Open_eVision_EExternalDrawAdapterConstRef_Delegate Euresys_Open_eVision_EExternalDrawAdapter_CTor_EExternalDrawAdapter__Euresys_Open_eVision_EExternalDrawAdapterConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_DTor_Euresys_Open_eVision_EExternalDrawAdapter_Delegate Euresys_Open_eVision_EExternalDrawAdapter_DTor_Euresys_Open_eVision_EExternalDrawAdapter { get; set; }
+		/// <summary>
+		/// Each outline shape has a form with a trailing EPen and a form without it. Each form is
+		/// its own slot and must be assigned before that exact form is called.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_DrawPoint__NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_DrawPoint__NewInteger32_NewInteger32_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_DrawPoint__NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_DrawPoint__NewInteger32_NewInteger32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Line__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Line__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Line__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Line__NewInteger32_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Arc__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Float32_Float32_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Arc__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Float32_Float32_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Arc__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Float32_Float32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Arc__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Float32_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Rectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Rectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Rectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Rectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+		/// <summary>
+		/// Polygon slots take the point list as a std::vector of EPoint by const reference, with
+		/// and without a trailing EPen.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Polygon__StdVectorEuresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Polygon__StdVectorEuresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Polygon__StdVectorEuresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Polygon__StdVectorEuresys_Open_eVision_EPointConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Ellipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Ellipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Ellipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Ellipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+		/// <summary>
+		/// Filled shapes have three forms each: with EPen and EBrush, with EPen only, and with
+		/// neither. That makes nine separate slots across rectangle, ellipse and polygon.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledRectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Euresys_Open_eVision_EBrush_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledRectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Euresys_Open_eVision_EBrush { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledRectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledRectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledRectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledRectangle__NewInteger32_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledEllipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Euresys_Open_eVision_EBrush_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledEllipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Euresys_Open_eVision_EBrush { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledEllipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledEllipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledEllipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledEllipse__NewInteger32_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPen_Euresys_Open_eVision_EBrush_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPen_Euresys_Open_eVision_EBrush { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPen_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPen { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_FilledPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_EExternalDrawAdapter_FilledPolygon__StdVectorEuresys_Open_eVision_EPointConstRef { get; set; }
+		/// <summary>
+		/// Text has three forms and BackedText has four. Each shorter form drops the last parameter
+		/// of the one above it. BackedText carries up to two EBrush arguments where Text carries
+		/// one.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush_Euresys_Open_eVision_ETextSizeConstraint_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush_Euresys_Open_eVision_ETextSizeConstraint { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_Float32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush_Euresys_Open_eVision_EBrush_Euresys_Open_eVision_ETextSizeConstraint_Delegate Euresys_Open_eVision_EExternalDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush_Euresys_Open_eVision_EBrush_Euresys_Open_eVision_ETextSizeConstraint { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush_Euresys_Open_eVision_EBrush_Delegate Euresys_Open_eVision_EExternalDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush_Euresys_Open_eVision_EBrush { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush_Delegate Euresys_Open_eVision_EExternalDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Float32_Euresys_Open_eVision_EBrush { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Float32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Float32 { get; set; }
+		/// <summary>
+		/// Three image overloads: a base ROI; a BW8 ROI with a C24 vector pointer; and a BW8 ROI
+		/// with a BW8 vector pointer. All three end in the same four Float32 arguments.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Image__Euresys_Open_eVision_EBaseROIConstRef_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Image__Euresys_Open_eVision_EBaseROIConstRef_Float32_Float32_Float32_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Image__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Image__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_Image__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_Image__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32 { get; set; }
+		/// <summary>
+		/// GetTextSize returns an EPoint for a string, while ComputeTextSize below returns a 32-bit
+		/// integer from a string and an integer. These are two separate slots with different
+		/// signatures.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_GetTextSize_Euresys_Open_eVision_EPoint_StringConstRef_Delegate Euresys_Open_eVision_EExternalDrawAdapter_GetTextSize_Euresys_Open_eVision_EPoint_StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_UseCurrentPen__Delegate Euresys_Open_eVision_EExternalDrawAdapter_UseCurrentPen_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_UseCurrentBrush__Delegate Euresys_Open_eVision_EExternalDrawAdapter_UseCurrentBrush_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_ComputeTextSize_NewInteger32_StringConstRef_NewInteger32_Delegate Euresys_Open_eVision_EExternalDrawAdapter_ComputeTextSize_NewInteger32_StringConstRef_NewInteger32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_GetExtent_Euresys_Open_eVision_EDrawableExtent_Delegate Euresys_Open_eVision_EExternalDrawAdapter_GetExtent_Euresys_Open_eVision_EDrawableExtent { get; set; }
+		/// <summary>
+		/// Pen, brush and font are each passed by const reference, and each setter is its own slot.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetPen__Euresys_Open_eVision_EPenConstRef_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetPen__Euresys_Open_eVision_EPenConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetBrush__Euresys_Open_eVision_EBrushConstRef_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetBrush__Euresys_Open_eVision_EBrushConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetFont__Euresys_Open_eVision_EFontConstRef_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetFont__Euresys_Open_eVision_EFontConstRef { get; set; }
+		/// <summary>
+		/// Each of these twenty-two setter slots takes a single VoidPtr, and there is one slot per
+		/// callback kind. The last one is named SetComputeTextSizePtr, without "Function", so a
+		/// search for the other pattern will miss it.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetDrawPointFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetDrawPointFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetLineFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetLineFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetArcFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetArcFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetRectangleFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetRectangleFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetPolygonFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetPolygonFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetEllipseFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetEllipseFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetFillRectangleFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetFillRectangleFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetFillEllipseFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetFillEllipseFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetFillPolygonFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetFillPolygonFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetTextFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetTextFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetBackedTextFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetBackedTextFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetImageFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetImageFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetImageWithColorScaleFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetImageWithColorScaleFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetImageWithGrayscaleScaleFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetImageWithGrayscaleScaleFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetGetTextSizeFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetGetTextSizeFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetGetExtentFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetGetExtentFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetUseCurrentPenFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetUseCurrentPenFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetUseCurrentBrushFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetUseCurrentBrushFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetSetPenFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetSetPenFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetSetBrushFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetSetBrushFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetSetFontFunctionPtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetSetFontFunctionPtr__VoidPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EExternalDrawAdapter_SetComputeTextSizePtr__VoidPtr_Delegate Euresys_Open_eVision_EExternalDrawAdapter_SetComputeTextSizePtr__VoidPtr { get; set; }
+		/// <summary>
+		/// The same rule applies as for every slot above: it is null until assigned, and invoking
+		/// it earlier throws.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EFileSerializer_GetExternalObject_Delegate Euresys_Open_eVision_EFileSerializer_GetExternalObject { get; set; }
+	}
+}

@@ -1,0 +1,125 @@
+namespace CsWrapper
+{
+    /// <summary>
+    /// External "C" routines
+    /// </summary>
+    internal sealed partial class ExternC
+    {
+        #region Fields
+        internal static Euresys_Open_eVision_EOCR_DrawChar__Euresys_Open_eVision_EDrawAdapterPtr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EOCR_DrawChar__Euresys_Open_eVision_EDrawAdapterPtr_NewUnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Float32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_NewUnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Float32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_NewUnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Float32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_NewUnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Delegate Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Delegate Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Delegate Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Delegate Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Delegate Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Delegate Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Delegate Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag { get; set; }
+        internal static Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr_Delegate Euresys_Open_eVision_EOCR_DrawObjects__Euresys_Open_eVision_EDrawAdapterPtr { get; set; }
+        internal static Euresys_Open_eVision_EOCR_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EOCR_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+        internal static Euresys_Open_eVision_EOCR_Load__StringConstRef_Delegate Euresys_Open_eVision_EOCR_Load__StringConstRef { get; set; }
+        internal static Euresys_Open_eVision_EOCR_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EOCR_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+        internal static Euresys_Open_eVision_EOCR_Save__StringConstRef_Delegate Euresys_Open_eVision_EOCR_Save__StringConstRef { get; set; }
+        internal static Euresys_Open_eVision_EOCR_Dump__Delegate Euresys_Open_eVision_EOCR_Dump_ { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetPatternWidth_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EOCR_GetPatternWidth_NewUnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetPatternHeight_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EOCR_GetPatternHeight_NewUnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetMatchingMode_Euresys_Open_eVision_EMatchingMode_Const_Delegate Euresys_Open_eVision_EOCR_GetMatchingMode_Euresys_Open_eVision_EMatchingMode_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetMatchingMode__Euresys_Open_eVision_EMatchingMode_Delegate Euresys_Open_eVision_EOCR_SetMatchingMode__Euresys_Open_eVision_EMatchingMode { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetShiftingMode_Euresys_Open_eVision_EShiftingMode_Const_Delegate Euresys_Open_eVision_EOCR_GetShiftingMode_Euresys_Open_eVision_EShiftingMode_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetShiftingMode__Euresys_Open_eVision_EShiftingMode_Delegate Euresys_Open_eVision_EOCR_SetShiftingMode__Euresys_Open_eVision_EShiftingMode { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetShiftXTolerance_NewUnsignedInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetShiftXTolerance_NewUnsignedInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetShiftXTolerance__NewUnsignedInteger32_Delegate Euresys_Open_eVision_EOCR_SetShiftXTolerance__NewUnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetShiftYTolerance_NewUnsignedInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetShiftYTolerance_NewUnsignedInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetShiftYTolerance__NewUnsignedInteger32_Delegate Euresys_Open_eVision_EOCR_SetShiftYTolerance__NewUnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetTextColor_Euresys_Open_eVision_EOCRColor_Const_Delegate Euresys_Open_eVision_EOCR_GetTextColor_Euresys_Open_eVision_EOCRColor_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetTextColor__Euresys_Open_eVision_EOCRColor_Delegate Euresys_Open_eVision_EOCR_SetTextColor__Euresys_Open_eVision_EOCRColor { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetThreshold_NewInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetThreshold_NewInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetThreshold__NewInteger32_Delegate Euresys_Open_eVision_EOCR_SetThreshold__NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetRelativeThreshold_Float32_Const_Delegate Euresys_Open_eVision_EOCR_GetRelativeThreshold_Float32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetRelativeThreshold__Float32_Delegate Euresys_Open_eVision_EOCR_SetRelativeThreshold__Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetMinCharWidth_NewInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetMinCharWidth_NewInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetMinCharWidth__NewInteger32_Delegate Euresys_Open_eVision_EOCR_SetMinCharWidth__NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetMaxCharWidth_NewInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetMaxCharWidth_NewInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetMaxCharWidth__NewInteger32_Delegate Euresys_Open_eVision_EOCR_SetMaxCharWidth__NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetMinCharHeight_NewInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetMinCharHeight_NewInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetMinCharHeight__NewInteger32_Delegate Euresys_Open_eVision_EOCR_SetMinCharHeight__NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetMaxCharHeight_NewInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetMaxCharHeight_NewInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetMaxCharHeight__NewInteger32_Delegate Euresys_Open_eVision_EOCR_SetMaxCharHeight__NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetCharSpacing_NewInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetCharSpacing_NewInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetCharSpacing__NewInteger32_Delegate Euresys_Open_eVision_EOCR_SetCharSpacing__NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetLineSpacingMode_Euresys_Open_eVision_ELineSpacingMode_Const_Delegate Euresys_Open_eVision_EOCR_GetLineSpacingMode_Euresys_Open_eVision_ELineSpacingMode_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetLineSpacingMode__Euresys_Open_eVision_ELineSpacingMode_Delegate Euresys_Open_eVision_EOCR_SetLineSpacingMode__Euresys_Open_eVision_ELineSpacingMode { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetNoiseArea_NewInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetNoiseArea_NewInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetNoiseArea__NewInteger32_Delegate Euresys_Open_eVision_EOCR_SetNoiseArea__NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetSegmentationMode_Euresys_Open_eVision_ESegmentationMode_Const_Delegate Euresys_Open_eVision_EOCR_GetSegmentationMode_Euresys_Open_eVision_ESegmentationMode_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetSegmentationMode__Euresys_Open_eVision_ESegmentationMode_Delegate Euresys_Open_eVision_EOCR_SetSegmentationMode__Euresys_Open_eVision_ESegmentationMode { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetCutLargeChars_Boolean_Const_Delegate Euresys_Open_eVision_EOCR_GetCutLargeChars_Boolean_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetCutLargeChars__Boolean_Delegate Euresys_Open_eVision_EOCR_SetCutLargeChars__Boolean { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetRelativeSpacing_Float32_Const_Delegate Euresys_Open_eVision_EOCR_GetRelativeSpacing_Float32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetRelativeSpacing__Float32_Delegate Euresys_Open_eVision_EOCR_SetRelativeSpacing__Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetRemoveNarrowOrFlat_Boolean_Const_Delegate Euresys_Open_eVision_EOCR_GetRemoveNarrowOrFlat_Boolean_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetRemoveNarrowOrFlat__Boolean_Delegate Euresys_Open_eVision_EOCR_SetRemoveNarrowOrFlat__Boolean { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetRemoveBorder_Boolean_Const_Delegate Euresys_Open_eVision_EOCR_GetRemoveBorder_Boolean_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetRemoveBorder__Boolean_Delegate Euresys_Open_eVision_EOCR_SetRemoveBorder__Boolean { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetCompareAspectRatio_Boolean_Const_Delegate Euresys_Open_eVision_EOCR_GetCompareAspectRatio_Boolean_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR_SetCompareAspectRatio__Boolean_Delegate Euresys_Open_eVision_EOCR_SetCompareAspectRatio__Boolean { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetNumChars_NewInteger32_Delegate Euresys_Open_eVision_EOCR_GetNumChars_NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetAverageFirstCharDistance_Float32_Delegate Euresys_Open_eVision_EOCR_GetAverageFirstCharDistance_Float32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetNumPatterns_NewInteger32_Delegate Euresys_Open_eVision_EOCR_GetNumPatterns_NewInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EOCR_GetTrueThreshold_NewUnsignedInteger32_Const_Delegate Euresys_Open_eVision_EOCR_GetTrueThreshold_NewUnsignedInteger32_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_GetExternalObject_Delegate Euresys_Open_eVision_EOCR2Char_GetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_SetExternalObject_Delegate Euresys_Open_eVision_EOCR2Char_SetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_GetConcreteTypeName_Delegate Euresys_Open_eVision_EOCR2Char_GetConcreteTypeName { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_CTor_EOCR2Char__Delegate Euresys_Open_eVision_EOCR2Char_CTor_EOCR2Char_ { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_CTor_EOCR2Char__Euresys_Open_eVision_EOCR2CharConstRef_Delegate Euresys_Open_eVision_EOCR2Char_CTor_EOCR2Char__Euresys_Open_eVision_EOCR2CharConstRef { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_DTor_Euresys_Open_eVision_EOCR2Char_Delegate Euresys_Open_eVision_EOCR2Char_DTor_Euresys_Open_eVision_EOCR2Char { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_GetBitmap_Euresys_Open_eVision_EROIBW8Ref_Delegate Euresys_Open_eVision_EOCR2Char_GetBitmap_Euresys_Open_eVision_EROIBW8Ref { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_GetCandidates_StdVectorEuresys_Open_eVision_EOCR2CharacterCandidate_Delegate Euresys_Open_eVision_EOCR2Char_GetCandidates_StdVectorEuresys_Open_eVision_EOCR2CharacterCandidate { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_GetBoundingBox_Euresys_Open_eVision_ERectangle_Const_Delegate Euresys_Open_eVision_EOCR2Char_GetBoundingBox_Euresys_Open_eVision_ERectangle_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_GetText_String_Const_Delegate Euresys_Open_eVision_EOCR2Char_GetText_String_Const { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_SetText__StringConstRef_Delegate Euresys_Open_eVision_EOCR2Char_SetText__StringConstRef { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Char_SetTextCode__NewUnsignedInteger16_Delegate Euresys_Open_eVision_EOCR2Char_SetTextCode__NewUnsignedInteger16 { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_GetExternalObject_Delegate Euresys_Open_eVision_EOCR2Word_GetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_SetExternalObject_Delegate Euresys_Open_eVision_EOCR2Word_SetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_GetConcreteTypeName_Delegate Euresys_Open_eVision_EOCR2Word_GetConcreteTypeName { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_CTor_EOCR2Word__Delegate Euresys_Open_eVision_EOCR2Word_CTor_EOCR2Word_ { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_CTor_EOCR2Word__Euresys_Open_eVision_EOCR2WordConstRef_Delegate Euresys_Open_eVision_EOCR2Word_CTor_EOCR2Word__Euresys_Open_eVision_EOCR2WordConstRef { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_DTor_Euresys_Open_eVision_EOCR2Word_Delegate Euresys_Open_eVision_EOCR2Word_DTor_Euresys_Open_eVision_EOCR2Word { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_GetCharacters_StdVectorEuresys_Open_eVision_EOCR2Char_Delegate Euresys_Open_eVision_EOCR2Word_GetCharacters_StdVectorEuresys_Open_eVision_EOCR2Char { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_SetCharacters__StdVectorEuresys_Open_eVision_EOCR2Char_Delegate Euresys_Open_eVision_EOCR2Word_SetCharacters__StdVectorEuresys_Open_eVision_EOCR2Char { get; set; }
+        internal static Euresys_Open_eVision_EOCR2Word_GetBoundingBox_Euresys_Open_eVision_ERectangle_Const_Delegate Euresys_Open_eVision_EOCR2Word_GetBoundingBox_Euresys_Open_eVision_ERectangle_Const { get; set; }
+        #endregion
+    } // END OF CLASS ExternC
+}

@@ -1,0 +1,140 @@
+#pragma warning disable CS0649 // Field 'x' is never assigned
+#pragma warning disable CS0169 // Field 'x' is never used
+#pragma warning disable CS1591 // Missing XML comment for publicly visible type or member 'x'
+#pragma warning disable CA1401 // 'x' is visible outside of this assembly. Make it private, internal, or protected
+
+using System;
+using System.Resources;
+using System.Runtime.InteropServices;
+
+
+namespace CsWrapper
+{
+    internal sealed partial class ExternC
+    {
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetAverageScoreOnDefectiveImages_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetAverageScoreOnGoodImages_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetBestWeightedAccuracyClassificationThreshold_Float32_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetConstRef_Const_Delegate(nint this_, out float returnValue_, nint dataset);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetBestWeightedAccuracyClassificationThreshold_Float32_Float32_Float32_Const_Delegate(nint this_, out float returnValue_, float goodWeight, float badWeight);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetBestWeightedAccuracy_Float32_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetConstRef_Const_Delegate(nint this_, out float returnValue_, nint dataset);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetBestWeightedAccuracy_Float32_Float32_Float32_Const_Delegate(nint this_, out float returnValue_, float goodWeight, float badWeight);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetError_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_IsTotallyUnsupervised_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_IsValid_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Load__StringConstRef_Delegate(nint this_, ref InternalString path);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_RemoveErrorResult__Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultConstRef_Delegate(nint this_, nint result);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_RemoveResult__Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultConstRef_Boolean_Delegate(nint this_, nint result, [MarshalAs(UnmanagedType.U1)] bool isGoodImage);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Save__StringConstRef_Delegate(nint this_, ref InternalString path);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_CTor_EUnsupervisedSegmenterResult__Delegate(out nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_CTor_EUnsupervisedSegmenterResult__Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultConstRef_Delegate(out nint this_, nint other);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_DTor_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Delegate(nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__DrawingContext_Delegate(nint this_, nint graphicsContext);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__DrawingContext_Float32_Delegate(nint this_, nint graphicsContext, float zoomX);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__DrawingContext_Float32_Float32_Delegate(nint this_, nint graphicsContext, float zoomX, float zoomY);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__DrawingContext_Float32_Float32_Float32_Delegate(nint this_, nint graphicsContext, float zoomX, float zoomY, float panX);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__DrawingContext_Float32_Float32_Float32_Float32_Delegate(nint this_, nint graphicsContext, float zoomX, float zoomY, float panX, float panY);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Delegate(nint this_, nint drawAdapter);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Delegate(nint this_, nint drawAdapter, float zoomX);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Delegate(nint this_, nint drawAdapter, float zoomX, float zoomY);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Delegate(nint this_, nint drawAdapter, float zoomX, float zoomY, float panX);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Delegate(nint this_, nint drawAdapter, float zoomX, float zoomY, float panX, float panY);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_GetClassificationScore_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_GetError_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_GetRegion_Euresys_Open_eVision_ERegion_Const_Delegate(nint this_, out nint returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_GetSegmentationMap_Euresys_Open_eVision_EImageBW8_Const_Delegate(nint this_, out nint returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_IsComplete_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_IsDefective_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_IsGood_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_IsValid_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Euresys_Open_eVision_EBaseROIConstRef_Delegate(nint this_, out nint returnValue_, nint img);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_Euresys_Open_eVision_EBaseROIConstRef_Euresys_Open_eVision_ERegionConstRef_Delegate(nint this_, out nint returnValue_, nint img, nint mask);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageBW16ConstRef_Delegate(nint this_, out InternalStdVector returnValue_, ref InternalStdVector imgs);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageBW16ConstRef_StdVectorEuresys_Open_eVision_ERegionConstRef_Delegate(nint this_, out InternalStdVector returnValue_, ref InternalStdVector imgs, ref InternalStdVector masks);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageBW8ConstRef_Delegate(nint this_, out InternalStdVector returnValue_, ref InternalStdVector imgs);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageBW8ConstRef_StdVectorEuresys_Open_eVision_ERegionConstRef_Delegate(nint this_, out InternalStdVector returnValue_, ref InternalStdVector imgs, ref InternalStdVector masks);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageC24ConstRef_Delegate(nint this_, out InternalStdVector returnValue_, ref InternalStdVector imgs);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageC24ConstRef_StdVectorEuresys_Open_eVision_ERegionConstRef_Delegate(nint this_, out InternalStdVector returnValue_, ref InternalStdVector imgs, ref InternalStdVector masks);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply__StdVectorEuresys_Open_eVision_EBaseROIPtrConstRef_StdVectorEuresys_Open_eVision_ERegionPtrConstRef_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultPtrConstRef_Delegate(nint this_, ref InternalStdVector imgs, ref InternalStdVector masks, ref InternalStdVector results);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply__StdVectorEuresys_Open_eVision_EBaseROIPtrConstRef_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultPtrConstRef_Delegate(nint this_, ref InternalStdVector imgs, ref InternalStdVector results);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_CTor_EUnsupervisedSegmenter__Delegate(out nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_CTor_EUnsupervisedSegmenter__Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterConstRef_Delegate(out nint this_, nint other);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_DTor_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Delegate(nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Evaluate_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetConstRef_Delegate(nint this_, out nint returnValue_, nint dataset);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetCapacity_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterCapacity_Const_Delegate(nint this_, out Euresys.Open_eVision.EasyDeepLearning.EUnsupervisedSegmenterCapacity returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetChannels_NewUnsignedInteger32_Const_Delegate(nint this_, out uint returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetClassificationThreshold_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetForceGrayscale_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetGoodLabel_String_Const_Delegate(nint this_, out InternalString returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetInferenceScale_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetNumPatchesForImage_Integer32_Integer32_Integer32_Const_Delegate(nint this_, out int returnValue_, int imageWidth, int imageHeight);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetPatchSize_Integer32_Const_Delegate(nint this_, out int returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetSamplingDensity_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetScaleDisabledAtInference_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetScale_Float32_Const_Delegate(nint this_, out float returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetToolType_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Const_Delegate(nint this_, out Euresys.Open_eVision.EasyDeepLearning.EDeepLearningToolType returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetTrainingMetrics_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Integer32_Const_Delegate(nint this_, out nint returnValue_, int iteration);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetValidationMetrics_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Integer32_Const_Delegate(nint this_, out nint returnValue_, int iteration);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SerializeSettings__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetCapacity__Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterCapacity_Delegate(nint this_, Euresys.Open_eVision.EasyDeepLearning.EUnsupervisedSegmenterCapacity value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetClassificationThreshold__Float32_Delegate(nint this_, float value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetForceGrayscale__Boolean_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] bool value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetGoodLabel__StringConstRef_Delegate(nint this_, ref InternalString value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetPatchSize__Integer32_Delegate(nint this_, int value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetSamplingDensity__Float32_Delegate(nint this_, float value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetScaleDisabledAtInference__Boolean_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] bool value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetScale__Float32_Delegate(nint this_, float value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Train__Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Delegate(nint this_, nint dataset);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Train__Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Delegate(nint this_, nint trainingDataset, nint validationDataset);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Train__Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentationConstRef_Delegate(nint this_, nint trainingDataset, nint validationDataset, nint dataAugmentation);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Train__Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentationConstRef_Integer32_Delegate(nint this_, nint trainingDataset, nint validationDataset, nint dataAugmentation, int iterations);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Train__Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Integer32_Delegate(nint this_, nint trainingDataset, nint validationDataset, int iterations);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Train__Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentationConstRef_Delegate(nint this_, nint dataset, nint dataAugmentation);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Train__Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentationConstRef_Integer32_Delegate(nint this_, nint dataset, nint dataAugmentation, int iterations);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Train__Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetRef_Integer32_Delegate(nint this_, nint dataset, int iterations);
+        internal delegate nint Euresys_Open_eVision_EasyDeepLearning_EWeightedPrecisionRecallPoint_CTor_EWeightedPrecisionRecallPoint__Euresys_Open_eVision_EasyDeepLearning_EWeightedPrecisionRecallPointConstRef_Delegate(out Euresys.Open_eVision.EasyDeepLearning.EWeightedPrecisionRecallPoint this_, ref Euresys.Open_eVision.EasyDeepLearning.EWeightedPrecisionRecallPoint other);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_CTor_EOptimizationReport__Delegate(out nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_CTor_EOptimizationReport__Euresys_Open_eVision_EasyDeepOCR_EOptimizationReportConstRef_Delegate(out nint this_, nint other);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_DTor_Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Delegate(nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetNumberOfSampleSuccess_NewUnsignedInteger32_Const_Delegate(nint this_, out uint returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_IsEqual_Boolean_Euresys_Open_eVision_EasyDeepOCR_EOptimizationReportConstRef_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_, nint other);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Load__StringConstRef_Delegate(nint this_, ref InternalString path);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Save__StringConstRef_Delegate(nint this_, ref InternalString path);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList__Delegate(out nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList__Euresys_Open_eVision_EasyDeepOCR_ESampleListConstRef_Delegate(out nint this_, nint other);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList__StdVectorEuresys_Open_eVision_EasyDeepOCR_ESampleConstRef_Delegate(out nint this_, ref InternalStdVector samples);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_DTor_Euresys_Open_eVision_EasyDeepOCR_ESampleList_Delegate(nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetAutomaticImageType_Euresys_Open_eVision_EImageType_Const_Delegate(nint this_, out Euresys.Open_eVision.EImageType returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetCommonBasePath_String_Const_Delegate(nint this_, out InternalString returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetSamples_StdVectorEuresys_Open_eVision_EasyDeepOCR_ESample_Const_Delegate(nint this_, out InternalStdVector returnValue_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_IsEqual_Boolean_Euresys_Open_eVision_EasyDeepOCR_ESampleListConstRef_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)] out bool returnValue_, nint other);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_Load__StringConstRef_Delegate(nint this_, ref InternalString path);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_ReplaceBasePath__StringConstRef_StringConstRef_Delegate(nint this_, ref InternalString oldBasePath, ref InternalString newBasePath);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_Save__StringConstRef_Delegate(nint this_, ref InternalString path);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESampleList_SetSamples__StdVectorEuresys_Open_eVision_EasyDeepOCR_ESampleConstRef_Delegate(nint this_, ref InternalStdVector value);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__Delegate(out nint this_);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__Euresys_Open_eVision_EasyDeepOCR_ESampleConstRef_Delegate(out nint this_, nint other);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_Delegate(out nint this_, ref InternalString path);
+        internal delegate nint Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_Euresys_Open_eVision_ERegionConstRef_Delegate(out nint this_, ref InternalString path, nint region);
+    }
+}

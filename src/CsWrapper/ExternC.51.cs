@@ -1,0 +1,185 @@
+namespace CsWrapper
+{
+ internal sealed partial class ExternC
+ {
+  /// <summary>
+  /// Every entry here is a static, settable property of a delegate type. It holds null until some
+  /// code assigns it, and invoking it before then throws NullReferenceException. Because it is
+  /// static, one assignment serves every caller in the process, and reassigning it changes the
+  /// target for all of them at once.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply__StdVectorEuresys_Open_eVision_EBaseROIPtrConstRef_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultPtrConstRef_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply__StdVectorEuresys_Open_eVision_EBaseROIPtrConstRef_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultPtrConstRef { get; set; }
+  /// <summary>
+  /// This is the same as the Apply entry above, with an added vector of region pointers between the
+  /// ROI vector and the result vector. The three vectors are passed by position, so their order
+  /// must stay as the name lists it.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply__StdVectorEuresys_Open_eVision_EBaseROIPtrConstRef_StdVectorEuresys_Open_eVision_ERegionPtrConstRef_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultPtrConstRef_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Apply__StdVectorEuresys_Open_eVision_EBaseROIPtrConstRef_StdVectorEuresys_Open_eVision_ERegionPtrConstRef_StdVectorEuresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterResultPtrConstRef { get; set; }
+  /// <summary>
+  /// Evaluate returns the metrics type by value and reads an EClassificationDataset through a const
+  /// reference.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Evaluate_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetConstRef_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_Evaluate_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_Euresys_Open_eVision_EasyDeepLearning_EClassificationDatasetConstRef { get; set; }
+  /// <summary>
+  /// Both Integer32 parameters and the Integer32 result are plain values. The name does not fix
+  /// what each of the two arguments stands for, so the order used by callers has to match the
+  /// native side.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetNumPatchesForImage_Integer32_Integer32_Integer32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetNumPatchesForImage_Integer32_Integer32_Integer32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetChannels_NewUnsignedInteger32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetChannels_NewUnsignedInteger32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetToolType_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetToolType_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetCapacity_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterCapacity_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetCapacity_Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterCapacity_Const { get; set; }
+  /// <summary>
+  /// The names follow one pattern: the method name, then the return type, then the parameter types,
+  /// then a trailing Const where present. A setter has nothing between its two underscores because
+  /// it returns nothing, as in SetCapacity__ followed by the capacity type.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetCapacity__Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterCapacity_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetCapacity__Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenterCapacity { get; set; }
+  /// <summary>
+  /// Each Get and Set pair is two separate delegates. Assigning the getter leaves the setter null,
+  /// so each one must be bound on its own.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetForceGrayscale_Boolean_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetForceGrayscale_Boolean_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetForceGrayscale__Boolean_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetForceGrayscale__Boolean { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetPatchSize_Integer32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetPatchSize_Integer32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetPatchSize__Integer32_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetPatchSize__Integer32 { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetScale_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetScale_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetScale__Float32_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetScale__Float32 { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetClassificationThreshold_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetClassificationThreshold_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetClassificationThreshold__Float32_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetClassificationThreshold__Float32 { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetSamplingDensity_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetSamplingDensity_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetSamplingDensity__Float32_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetSamplingDensity__Float32 { get; set; }
+  /// <summary>
+  /// GetGoodLabel returns a String, while SetGoodLabel below takes a const string reference. The
+  /// getter and setter therefore have different delegate types and cannot stand in for each other.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetGoodLabel_String_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetGoodLabel_String_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetGoodLabel__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetGoodLabel__StringConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetScaleDisabledAtInference_Boolean_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetScaleDisabledAtInference_Boolean_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetScaleDisabledAtInference__Boolean_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_SetScaleDisabledAtInference__Boolean { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetInferenceScale_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EUnsupervisedSegmenter_GetInferenceScale_Float32_Const { get; set; }
+  /// <summary>
+  /// GetExternalObject and SetExternalObject come first for every wrapped type in this file, ahead
+  /// of the constructors. Their names list no return or parameter types.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetExternalObject { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_SetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_SetExternalObject { get; set; }
+  /// <summary>
+  /// Like the external object entries, GetConcreteTypeName carries no type list in its name, unlike
+  /// the members further down.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetConcreteTypeName_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetConcreteTypeName { get; set; }
+  /// <summary>
+  /// There are two constructor entries for the report. This one takes no source; the next one
+  /// copies from an existing report passed by const reference.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_CTor_EOptimizationReport__Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_CTor_EOptimizationReport_ { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_CTor_EOptimizationReport__Euresys_Open_eVision_EasyDeepOCR_EOptimizationReportConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_CTor_EOptimizationReport__Euresys_Open_eVision_EasyDeepOCR_EOptimizationReportConstRef { get; set; }
+  /// <summary>
+  /// Each native report built through one of the constructor entries above has this destructor
+  /// entry as its counterpart.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_DTor_Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_DTor_Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_IsEqual_Boolean_Euresys_Open_eVision_EasyDeepOCR_EOptimizationReportConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_IsEqual_Boolean_Euresys_Open_eVision_EasyDeepOCR_EOptimizationReportConstRef_Const { get; set; }
+  /// <summary>
+  /// Load and Save each come in two forms. One takes a file path as a const string reference, the
+  /// other an ESerializer pointer, and each form is a separate delegate with its own binding.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Load__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Load__StringConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Save__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Save__StringConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetNumberOfSampleSuccess_NewUnsignedInteger32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EOptimizationReport_GetNumberOfSampleSuccess_NewUnsignedInteger32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetExternalObject { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetExternalObject { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetConcreteTypeName_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetConcreteTypeName { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_CTor_ETextDrawingParameters__Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_CTor_ETextDrawingParameters_ { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_CTor_ETextDrawingParameters__Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_CTor_ETextDrawingParameters__Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_DTor_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_DTor_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Load__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Load__StringConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Save__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Save__StringConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+  /// <summary>
+  /// Each drawing flag from here on has its own getter and setter entry, each taking or returning a
+  /// Boolean.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetDrawTextBox_Boolean_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetDrawTextBox_Boolean_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetDrawTextBox__Boolean_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetDrawTextBox__Boolean { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetDrawTextLineBoxes_Boolean_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetDrawTextLineBoxes_Boolean_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetDrawTextLineBoxes__Boolean_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetDrawTextLineBoxes__Boolean { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetDrawStrings_Boolean_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetDrawStrings_Boolean_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetDrawStrings__Boolean_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetDrawStrings__Boolean { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetDrawDirections_Boolean_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetDrawDirections_Boolean_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetDrawDirections__Boolean_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetDrawDirections__Boolean { get; set; }
+  /// <summary>
+  /// Unlike the flags above, the ArrowLength pair carries a Float32.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetArrowLength_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_GetArrowLength_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetArrowLength__Float32_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParameters_SetArrowLength__Float32 { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetExternalObject { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_SetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_SetExternalObject { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetConcreteTypeName_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetConcreteTypeName { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_CTor_ETextLine__Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_CTor_ETextLine_ { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_CTor_ETextLine__Euresys_Open_eVision_EasyDeepOCR_ETextLineConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_CTor_ETextLine__Euresys_Open_eVision_EasyDeepOCR_ETextLineConstRef { get; set; }
+  /// <summary>
+  /// A third constructor builds a text line directly from an ERectangle and a string, both passed
+  /// by const reference.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_CTor_ETextLine__Euresys_Open_eVision_ERectangleConstRef_StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_CTor_ETextLine__Euresys_Open_eVision_ERectangleConstRef_StringConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_DTor_Euresys_Open_eVision_EasyDeepOCR_ETextLine_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_DTor_Euresys_Open_eVision_EasyDeepOCR_ETextLine { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Load__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Load__StringConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Save__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Save__StringConstRef { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+  /// <summary>
+  /// Match takes another ETextLine by const reference and returns a Boolean. It is its own entry
+  /// and needs its own assignment, separate from IsEqual on the report type.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Match_Boolean_Euresys_Open_eVision_EasyDeepOCR_ETextLineConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Match_Boolean_Euresys_Open_eVision_EasyDeepOCR_ETextLineConstRef_Const { get; set; }
+  /// <summary>
+  /// The result type in the name is a unique pointer to EBaseROI, while the source ROI comes in by
+  /// const reference.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_ExtractMiniature_Euresys_Open_eVision_EBaseROIUniquePtr_Euresys_Open_eVision_EBaseROIConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_ExtractMiniature_Euresys_Open_eVision_EBaseROIUniquePtr_Euresys_Open_eVision_EBaseROIConstRef_Const { get; set; }
+  /// <summary>
+  /// SplitInWords returns a vector of ETextLine values rather than pointers, unlike the Apply
+  /// entries, which pass vectors of pointers.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_SplitInWords_StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLine_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_SplitInWords_StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLine_Const { get; set; }
+  /// <summary>
+  /// The five Draw entries from here on differ only by how many trailing Float32 arguments they
+  /// take, from four down to none. A delegate type fixes its parameter list, so a call that
+  /// supplies fewer values must go through the entry with that exact count, not a longer one.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const { get; set; }
+  /// <summary>
+  /// This group repeats the five counts with an ETextDrawingParameters reference placed right after
+  /// the draw adapter. The parameters object is the second argument in every one of them.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const { get; set; }
+  /// <summary>
+  /// In the EFrame group the frame reference is second, after the draw adapter and before any
+  /// Float32 values.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Const { get; set; }
+  /// <summary>
+  /// When both a frame and drawing parameters are passed, the frame comes first and the drawing
+  /// parameters second, followed by the Float32 values.
+  /// </summary>
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+  internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const { get; set; }
+ }
+}

@@ -1,0 +1,174 @@
+using System.Security.Permissions;
+using Euresys.Open_eVision_26_06;
+namespace CsWrapper
+{
+	internal sealed partial class ExternC
+	{
+		/// <summary>
+		/// Every member here is a static auto-property of a delegate type nested in ExternC. It
+		/// holds null until something assigns it, and invoking it before then throws
+		/// NullReferenceException. The setter is internal, so any code in the assembly can swap the
+		/// target, and one swap reaches every caller in the process at once. These first three
+		/// ETextLine Draw entries differ only in taking two, one or no trailing Float32 values.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const { get; set; }
+		/// <summary>
+		/// Reading and writing one value go through two separate delegates, such as GetString and
+		/// SetString here. Rebinding one of them leaves the other on its former target.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetString_String_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetString_String_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_SetString__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_SetString__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetRectangle_Euresys_Open_eVision_ERectangle_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetRectangle_Euresys_Open_eVision_ERectangle_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_SetRectangle__Euresys_Open_eVision_ERectangleConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_SetRectangle__Euresys_Open_eVision_ERectangleConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetIsRegex_Boolean_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetIsRegex_Boolean_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_SetIsRegex__Boolean_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_SetIsRegex__Boolean { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetScore_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ETextLine_GetScore_Float32_Const { get; set; }
+		/// <summary>
+		/// GetExternalObject, SetExternalObject and GetConcreteTypeName appear again for ESample
+		/// and ESampleList, each under its own type prefix. Rebinding one type's entries leaves the
+		/// other types' entries as they were.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_GetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetConcreteTypeName_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_GetConcreteTypeName { get; set; }
+		/// <summary>
+		/// EText has four constructor entries: default, copy from another EText, from a vector of
+		/// ETextLine, and from a single ETextLine.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__Delegate Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__Euresys_Open_eVision_EasyDeepOCR_ETextConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__Euresys_Open_eVision_EasyDeepOCR_ETextConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLineConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLineConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__Euresys_Open_eVision_EasyDeepOCR_ETextLineConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__Euresys_Open_eVision_EasyDeepOCR_ETextLineConstRef { get; set; }
+		/// <summary>
+		/// Each type has exactly one DTor entry, named after that type.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_DTor_Euresys_Open_eVision_EasyDeepOCR_EText_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_DTor_Euresys_Open_eVision_EasyDeepOCR_EText { get; set; }
+		/// <summary>
+		/// Load and Save each come in two forms, one taking a path string and one taking an
+		/// ESerializer pointer. ESample and ESampleList repeat the same four-way pairing.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Load__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Load__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Save__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Save__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		/// <summary>
+		/// EText compares through Match, while ESample and ESampleList compare through IsEqual. All
+		/// three return a Boolean and take the other object by const reference.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Match_Boolean_Euresys_Open_eVision_EasyDeepOCR_ETextConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Match_Boolean_Euresys_Open_eVision_EasyDeepOCR_ETextConstRef_Const { get; set; }
+		/// <summary>
+		/// The EText Draw entries form four runs of five. Within each run, the number of trailing
+		/// Float32 values falls from four to zero, and each count has its own property and delegate
+		/// type. Trailing values are left out by picking the property whose name lists fewer
+		/// Float32 entries, so a name suffix and its delegate type must always change together.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const { get; set; }
+		/// <summary>
+		/// This run repeats the ladder above with an ETextDrawingParameters reference right after
+		/// the draw adapter.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const { get; set; }
+		/// <summary>
+		/// This run repeats the ladder with an EFrame reference after the adapter in place of the
+		/// drawing parameters.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Const { get; set; }
+		/// <summary>
+		/// This run takes both the EFrame and the ETextDrawingParameters, in that order. Across all
+		/// twenty EText Draw properties, only these middle arguments and the count of trailing
+		/// Float32 values vary.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const { get; set; }
+		/// <summary>
+		/// GetLines yields a vector of ETextLine, and SetLines takes one by const reference, so a
+		/// whole line list is read or replaced in one call.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetLines_StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLine_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_GetLines_StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLine_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetLines__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLineConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_SetLines__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLineConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetPosition_Euresys_Open_eVision_ERectangle_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_GetPosition_Euresys_Open_eVision_ERectangle_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetString_String_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_GetString_String_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetScore_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_EText_GetScore_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_SetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_SetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetConcreteTypeName_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetConcreteTypeName { get; set; }
+		/// <summary>
+		/// ESample has six constructor entries: default, copy, from a string, from a string and a
+		/// text vector, from a string and a region, and from a string, a region and a text vector.
+		/// When both a region and texts are given, the region always comes first.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__Euresys_Open_eVision_EasyDeepOCR_ESampleConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__Euresys_Open_eVision_EasyDeepOCR_ESampleConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_Euresys_Open_eVision_ERegionConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_Euresys_Open_eVision_ERegionConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_Euresys_Open_eVision_ERegionConstRef_StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_Euresys_Open_eVision_ERegionConstRef_StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_DTor_Euresys_Open_eVision_EasyDeepOCR_ESample_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_DTor_Euresys_Open_eVision_EasyDeepOCR_ESample { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_IsEqual_Boolean_Euresys_Open_eVision_EasyDeepOCR_ESampleConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_IsEqual_Boolean_Euresys_Open_eVision_EasyDeepOCR_ESampleConstRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_Load__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_Load__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_Save__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_Save__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		/// <summary>
+		/// GetImage and GetROI each exist with and without a trailing EImageType. Both forms take
+		/// an EBaseROI by const reference.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetImage_Euresys_Open_eVision_EBaseROIConstRef_Euresys_Open_eVision_EImageType_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetImage_Euresys_Open_eVision_EBaseROIConstRef_Euresys_Open_eVision_EImageType_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetROI_Euresys_Open_eVision_EBaseROIConstRef_Euresys_Open_eVision_EImageType_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetROI_Euresys_Open_eVision_EBaseROIConstRef_Euresys_Open_eVision_EImageType_Const { get; set; }
+		/// <summary>
+		/// Both arguments are string references, so passing them in swapped order still compiles
+		/// and is not caught by the delegate type.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_ReplaceBasePath__StringConstRef_StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_ReplaceBasePath__StringConstRef_StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetImage_Euresys_Open_eVision_EBaseROIConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetImage_Euresys_Open_eVision_EBaseROIConstRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetROI_Euresys_Open_eVision_EBaseROIConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetROI_Euresys_Open_eVision_EBaseROIConstRef_Const { get; set; }
+		/// <summary>
+		/// This is the only ESample entry here that yields an EImageType rather than taking one.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetAutomaticImageType_Euresys_Open_eVision_EImageType_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetAutomaticImageType_Euresys_Open_eVision_EImageType_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetImagePath_String_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetImagePath_String_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_SetImagePath__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_SetImagePath__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetTexts_StdVectorEuresys_Open_eVision_EasyDeepOCR_EText_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetTexts_StdVectorEuresys_Open_eVision_EasyDeepOCR_EText_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_SetTexts__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_SetTexts__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextConstRef { get; set; }
+		/// <summary>
+		/// The region is read, written and tested through three separate entries: GetRegion,
+		/// SetRegion and GetHasRegion.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetRegion_Euresys_Open_eVision_ERegion_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetRegion_Euresys_Open_eVision_ERegion_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_SetRegion__Euresys_Open_eVision_ERegionConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_SetRegion__Euresys_Open_eVision_ERegionConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESample_GetHasRegion_Boolean_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESample_GetHasRegion_Boolean_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_SetExternalObject_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_SetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetConcreteTypeName_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_GetConcreteTypeName { get; set; }
+		/// <summary>
+		/// ESampleList has three constructor entries: default, copy from another list, and from a
+		/// vector of ESample.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList__Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList__Euresys_Open_eVision_EasyDeepOCR_ESampleListConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList__Euresys_Open_eVision_EasyDeepOCR_ESampleListConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList__StdVectorEuresys_Open_eVision_EasyDeepOCR_ESampleConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_CTor_ESampleList__StdVectorEuresys_Open_eVision_EasyDeepOCR_ESampleConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_DTor_Euresys_Open_eVision_EasyDeepOCR_ESampleList_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_DTor_Euresys_Open_eVision_EasyDeepOCR_ESampleList { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_IsEqual_Boolean_Euresys_Open_eVision_EasyDeepOCR_ESampleListConstRef_Const_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_IsEqual_Boolean_Euresys_Open_eVision_EasyDeepOCR_ESampleListConstRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_Load__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_Load__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_Save__StringConstRef_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_Save__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_EasyDeepOCR_ESampleList_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EasyDeepOCR_ESampleList_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+	}
+}

@@ -1,0 +1,319 @@
+using System;
+using System.Collections.Generic;
+using System.Security;
+using Euresys.Open_eVision;
+using Euresys.Open_eVision.GenTL;
+using System.Runtime.Versioning;
+
+namespace CsWrapper {
+    /// <summary>
+/// Specialized delegates to interact with dlls.
+/// These delegates are not part of Open_eVision.Net public API.
+///
+/// All delegates name express type information about the interface between managed and unmanaged code. 
+///
+/// Each signature token is separated by an underscore
+/// for an easy mapping with unmanaged code signatures.
+///
+/// For a signature token <token>, a signature token with the same name suffixed by <i>Ref</i> means that 
+/// the argument is passed by address, e.g. for some <c>size_t</c> type argument we write :
+/// <code>
+/// ... SomeDelegate(NewSizeType sz, NewSizeTypeRef szRef, ...)
+/// </code>
+///
+/// This convention for passing arguments is not automatic: 
+/// it's up to delegates' clients to make sure that arguments passed by address are properly marshalled 
+/// from managed to unmanaged code.
+/// </summary>
+internal sealed partial class ExternC{
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawWithCurrentPen(NewReference<DrawingContext> dc, Euresys.Open_eVision.EDrawingMode drawingMode, NewBoolean setBrushFirst)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawWithCurrentPen(NewReference<DrawingContext> dc, Euresys.Open_eVision.EDrawingMode drawingMode)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawWithCurrentPen(NewReference<DrawingContext> dc)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<EDrawAdapter> drawAdapterPtr, NewSingle centerX, NewSingle centerY, NewSingle sizeX, NewSingle sizeY, NewUnsignedInteger32 numCrossesX, NewUnsignedInteger32 numCrossesY)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<EDrawAdapter> drawAdapterPtr, NewSingle centerX, NewSingle centerY, NewSingle sizeX, NewSingle sizeY, NewUnsignedInteger32 numCrossesX)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<EDrawAdapter> drawAdapterPtr, NewSingle centerX, NewSingle centerY, NewSingle sizeX, NewSingle sizeY)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<EDrawAdapter> drawAdapterPtr, NewSingle centerX, NewSingle centerY, NewSingle sizeX)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<EDrawAdapter> drawAdapterPtr, NewSingle centerX, NewSingle centerY)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<EDrawAdapter> drawAdapterPtr, NewSingle centerX)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<EDrawAdapter> drawAdapterPtr)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<DrawingContext> dc, NewSingle centerX, NewSingle centerY, NewSingle sizeX, NewSingle sizeY, NewUnsignedInteger32 numCrossesX, NewUnsignedInteger32 numCrossesY)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<DrawingContext> dc, NewSingle centerX, NewSingle centerY, NewSingle sizeX, NewSingle sizeY, NewUnsignedInteger32 numCrossesX)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<DrawingContext> dc, NewSingle centerX, NewSingle centerY, NewSingle sizeX, NewSingle sizeY)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<DrawingContext> dc, NewSingle centerX, NewSingle centerY, NewSingle sizeX)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<DrawingContext> dc, NewSingle centerX, NewSingle centerY)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<DrawingContext> dc, NewSingle centerX)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.DrawCrossGrid(NewReference<DrawingContext> dc)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Delegate Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.GetType()const
+internal static Euresys_Open_eVision_Legacy_EFrameShape_GetType_Euresys_Open_eVision_EShapeType_Const_Delegate Euresys_Open_eVision_Legacy_EFrameShape_GetType_Euresys_Open_eVision_EShapeType_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.GetCenter(NewReference<EPoint> center)const
+internal static Euresys_Open_eVision_Legacy_EFrameShape_GetCenter_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EFrameShape_GetCenter_Euresys_Open_eVision_EPoint_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.SetCenter(NewConstReference<EPoint> center)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_SetCenter__Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_EFrameShape_SetCenter__Euresys_Open_eVision_EPointConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.GetCenterX()const
+internal static Euresys_Open_eVision_Legacy_EFrameShape_GetCenterX_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EFrameShape_GetCenterX_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.GetCenterY()const
+internal static Euresys_Open_eVision_Legacy_EFrameShape_GetCenterY_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EFrameShape_GetCenterY_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.GetAngle()const
+internal static Euresys_Open_eVision_Legacy_EFrameShape_GetAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EFrameShape_GetAngle_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.SetAngle(NewSingle angle)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_SetAngle__Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_SetAngle__Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.GetScale()const
+internal static Euresys_Open_eVision_Legacy_EFrameShape_GetScale_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EFrameShape_GetScale_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.SetScale(NewSingle scaleX)
+internal static Euresys_Open_eVision_Legacy_EFrameShape_SetScale__Float32_Delegate Euresys_Open_eVision_Legacy_EFrameShape_SetScale__Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.GetSizeX()const
+internal static Euresys_Open_eVision_Legacy_EFrameShape_GetSizeX_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EFrameShape_GetSizeX_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.EFrameShape.GetSizeY()const
+internal static Euresys_Open_eVision_Legacy_EFrameShape_GetSizeY_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EFrameShape_GetSizeY_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetExternalObject()const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetExternalObject_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetExternalObject { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetExternalObject(NewReference<EExternalObject> obj)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetExternalObject_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetExternalObject { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetConcreteTypeName()
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetConcreteTypeName_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetConcreteTypeName { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape."ELineShape"()
+internal static Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Delegate Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape_ { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape."ELineShape"(NewConstReference<EPoint> org, NewConstReference<EPoint> end)
+internal static Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape."ELineShape"(NewConstReference<EPoint> org, NewSingle angle, NewSingle length)
+internal static Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_EPointConstRef_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_EPointConstRef_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape."ELineShape"(NewConstReference<EPoint> org, NewSingle angle)
+internal static Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_EPointConstRef_Float32_Delegate Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_EPointConstRef_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape."ELineShape"(NewConstReference<EPoint> org)
+internal static Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_EPointConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape."ELineShape"(NewConstReference<ELineShape> p)
+internal static Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_Legacy_ELineShapeConstRef_Delegate Euresys_Open_eVision_Legacy_ELineShape_CTor_ELineShape__Euresys_Open_eVision_Legacy_ELineShapeConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape."~ELineShape"()
+internal static Euresys_Open_eVision_Legacy_ELineShape_DTor_Euresys_Open_eVision_Legacy_ELineShape_Delegate Euresys_Open_eVision_Legacy_ELineShape_DTor_Euresys_Open_eVision_Legacy_ELineShape { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetCenterXY(NewSingle newCenterX, NewSingle newCenterY)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetCenterXY__Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetCenterXY__Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetFromTwoPoints(NewConstReference<EPoint> org, NewConstReference<EPoint> end)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetFromOriginAndEnd(NewConstReference<EPoint> org, NewConstReference<EPoint> end)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetFromOriginAndEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetFromOriginAndEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetPoint(NewReference<EPoint> pt, NewSingle pos)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetPoint_Euresys_Open_eVision_EPoint_Float32_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetPoint_Euresys_Open_eVision_EPoint_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.CopyTo(NewReference<ELineShape> dest, NewBoolean ignoreLimits)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_CopyTo__Euresys_Open_eVision_Legacy_ELineShapeRef_Boolean_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_CopyTo__Euresys_Open_eVision_Legacy_ELineShapeRef_Boolean_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.CopyTo(NewReference<ELineShape> dest)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_CopyTo__Euresys_Open_eVision_Legacy_ELineShapeRef_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_CopyTo__Euresys_Open_eVision_Legacy_ELineShapeRef_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<EDrawAdapter> drawAdapterPtr, Euresys.Open_eVision.EDrawingMode drawingMode, NewBoolean setBrushFirst)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<EDrawAdapter> drawAdapterPtr, Euresys.Open_eVision.EDrawingMode drawingMode)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<EDrawAdapter> drawAdapterPtr)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<DrawingContext> dc, Euresys.Open_eVision.EDrawingMode drawingMode, NewBoolean setBrushFirst)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<DrawingContext> dc, Euresys.Open_eVision.EDrawingMode drawingMode)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<DrawingContext> dc)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<DrawingContext> dc, NewConstReference<ERGBColor> color, Euresys.Open_eVision.EDrawingMode drawingMode, NewBoolean setBrushFirst)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<DrawingContext> dc, NewConstReference<ERGBColor> color, Euresys.Open_eVision.EDrawingMode drawingMode)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Draw(NewReference<DrawingContext> dc, NewConstReference<ERGBColor> color)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Delegate Euresys_Open_eVision_Legacy_ELineShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.DrawWithCurrentPen(NewReference<DrawingContext> dc, Euresys.Open_eVision.EDrawingMode drawingMode, NewBoolean setBrushFirst)
+internal static Euresys_Open_eVision_Legacy_ELineShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_ELineShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.DrawWithCurrentPen(NewReference<DrawingContext> dc, Euresys.Open_eVision.EDrawingMode drawingMode)
+internal static Euresys_Open_eVision_Legacy_ELineShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_ELineShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.DrawWithCurrentPen(NewReference<DrawingContext> dc)
+internal static Euresys_Open_eVision_Legacy_ELineShape_DrawWithCurrentPen__DrawingContext_Delegate Euresys_Open_eVision_Legacy_ELineShape_DrawWithCurrentPen__DrawingContext { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Closest(NewReference<EPoint> pt)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_Closest__Delegate Euresys_Open_eVision_Legacy_ELineShape_Closest_ { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.HitTest(NewReference<EShapeHitLocation> pHitLocation, NewBoolean lineEndsOnly)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_HitTest_Boolean_Boolean_Delegate Euresys_Open_eVision_Legacy_ELineShape_HitTest_Boolean_Boolean { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.HitTest(NewReference<EShapeHitLocation> pHitLocation)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_HitTest_Boolean_Delegate Euresys_Open_eVision_Legacy_ELineShape_HitTest_Boolean { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.Drag(NewInteger32 deltaX, NewInteger32 deltaY)
+internal static Euresys_Open_eVision_Legacy_ELineShape_Drag__NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_Legacy_ELineShape_Drag__NewInteger32_NewInteger32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetCenter(NewReference<EPoint> ptCenter)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetCenter_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetCenter_Euresys_Open_eVision_EPoint_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetCenter(NewConstReference<EPoint> newCenter)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetCenter__Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetCenter__Euresys_Open_eVision_EPointConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetCenterX()const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetCenterX_Float32_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetCenterX_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetCenterY()const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetCenterY_Float32_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetCenterY_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetAngle()const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetAngle_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetAngle(NewSingle newAngle)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetAngle__Float32_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetAngle__Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetScale()const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetScale_Float32_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetScale_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetScale(NewSingle newScale)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetScale__Float32_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetScale__Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetLine(NewConstReference<ELine> d)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetLine__Euresys_Open_eVision_Legacy_ELineConstRef_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetLine__Euresys_Open_eVision_Legacy_ELineConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetLength()const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetLength_Float32_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetLength_Float32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.SetLength(NewSingle length)
+internal static Euresys_Open_eVision_Legacy_ELineShape_SetLength__Float32_Delegate Euresys_Open_eVision_Legacy_ELineShape_SetLength__Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetOrg(NewReference<EPoint> pt)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetOrg_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetOrg_Euresys_Open_eVision_EPoint_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetEnd(NewReference<EPoint> pt)const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetEnd_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetEnd_Euresys_Open_eVision_EPoint_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineShape.GetType()const
+internal static Euresys_Open_eVision_Legacy_ELineShape_GetType_Euresys_Open_eVision_EShapeType_Const_Delegate Euresys_Open_eVision_Legacy_ELineShape_GetType_Euresys_Open_eVision_EShapeType_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.GetExternalObject()const
+internal static Euresys_Open_eVision_Legacy_ELineGauge_GetExternalObject_Delegate Euresys_Open_eVision_Legacy_ELineGauge_GetExternalObject { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.SetExternalObject(NewReference<EExternalObject> obj)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_SetExternalObject_Delegate Euresys_Open_eVision_Legacy_ELineGauge_SetExternalObject { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.GetConcreteTypeName()
+internal static Euresys_Open_eVision_Legacy_ELineGauge_GetConcreteTypeName_Delegate Euresys_Open_eVision_Legacy_ELineGauge_GetConcreteTypeName { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge."ELineGauge"()
+internal static Euresys_Open_eVision_Legacy_ELineGauge_CTor_ELineGauge__Delegate Euresys_Open_eVision_Legacy_ELineGauge_CTor_ELineGauge_ { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge."ELineGauge"(NewConstReference<ELineGauge> p)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_CTor_ELineGauge__Euresys_Open_eVision_Legacy_ELineGaugeConstRef_Delegate Euresys_Open_eVision_Legacy_ELineGauge_CTor_ELineGauge__Euresys_Open_eVision_Legacy_ELineGaugeConstRef { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge."~ELineGauge"()
+internal static Euresys_Open_eVision_Legacy_ELineGauge_DTor_Euresys_Open_eVision_Legacy_ELineGauge_Delegate Euresys_Open_eVision_Legacy_ELineGauge_DTor_Euresys_Open_eVision_Legacy_ELineGauge { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.GetMeasuredPeak(NewReference<EPeak> peak, NewUnsignedInteger32 index)const
+internal static Euresys_Open_eVision_Legacy_ELineGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak_NewUnsignedInteger32_Const_Delegate Euresys_Open_eVision_Legacy_ELineGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak_NewUnsignedInteger32_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.GetMeasuredPeak(NewReference<EPeak> peak)const
+internal static Euresys_Open_eVision_Legacy_ELineGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak_Const_Delegate Euresys_Open_eVision_Legacy_ELineGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak_Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<EDrawAdapter> drawAdapterPtr, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength, NewSingle zeroPosition, NewSingle fullScaleLength)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<EDrawAdapter> drawAdapterPtr, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength, NewSingle zeroPosition)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<EDrawAdapter> drawAdapterPtr, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<DrawingContext> dc, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength, NewSingle zeroPosition, NewSingle fullScaleLength)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<DrawingContext> dc, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength, NewSingle zeroPosition)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<DrawingContext> dc, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<DrawingContext> dc, NewConstReference<ERGBColor> color, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength, NewSingle zeroPosition, NewSingle fullScaleLength)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<DrawingContext> dc, NewConstReference<ERGBColor> color, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength, NewSingle zeroPosition)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.Plot(NewReference<DrawingContext> dc, NewConstReference<ERGBColor> color, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.PlotWithCurrentPen(NewReference<DrawingContext> dc, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength, NewSingle zeroPosition, NewSingle fullScaleLength)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.PlotWithCurrentPen(NewReference<DrawingContext> dc, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength, NewSingle zeroPosition)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.PlotWithCurrentPen(NewReference<DrawingContext> dc, Euresys.Open_eVision.EPlotItem plotItem, NewSingle zeroOffset, NewSingle zeroLength)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Delegate Euresys_Open_eVision_Legacy_ELineGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32 { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.GetMinNumFitSamples(NewReference<NewInteger32> maxBorderWidth0, NewReference<NewInteger32> minBorderWidth0, NewReference<NewInteger32> maxBorderWidth1, NewReference<NewInteger32> minBorderWidth1)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_GetMinNumFitSamples__NewInteger32Ref_NewInteger32Ref_NewInteger32Ref_NewInteger32Ref_Delegate Euresys_Open_eVision_Legacy_ELineGauge_GetMinNumFitSamples__NewInteger32Ref_NewInteger32Ref_NewInteger32Ref_NewInteger32Ref { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.AddSkipRange(NewUnsignedInteger32 segment, NewConstReference<NewUnsignedInteger32> start, NewConstReference<NewUnsignedInteger32> end)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_AddSkipRange_NewUnsignedInteger32_NewUnsignedInteger32Const_NewUnsignedInteger32Const_Delegate Euresys_Open_eVision_Legacy_ELineGauge_AddSkipRange_NewUnsignedInteger32_NewUnsignedInteger32Const_NewUnsignedInteger32Const { get; set; }
+
+/// Euresys.Open_eVision.Legacy.ELineGauge.AddSkipRange(NewUnsignedInteger32 segment, NewConstReference<Euresys.Open_eVision.EIntegerRange> range)
+internal static Euresys_Open_eVision_Legacy_ELineGauge_AddSkipRange_NewUnsignedInteger32_Euresys_Open_eVision_EIntegerRangeConstRef_Delegate Euresys_Open_eVision_Legacy_ELineGauge_AddSkipRange_NewUnsignedInteger32_Euresys_Open_eVision_EIntegerRangeConstRef { get; set; }
+}}

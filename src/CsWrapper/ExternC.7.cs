@@ -1,0 +1,171 @@
+namespace CsWrapper
+{
+	internal sealed partial class ExternC
+	{
+		/// <summary>
+		/// Every member here is a static auto-property that holds a delegate. Each stays null until
+		/// something assigns it, and invoking an unassigned one throws NullReferenceException.
+		/// Because they are static, one assignment replaces the hook for every caller in the
+		/// process. No lock is taken here, so assign hooks before any caller can reach them. Each
+		/// delegate type is named after its property plus "_Delegate". The name spells out one
+		/// native overload: the return type follows the member name, then come the parameters, and
+		/// a trailing "Const" marks the const form. C# properties cannot be overloaded, so every
+		/// overload needs its own property.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DAxisSystem_GetAxisZ_Euresys_Open_eVision_Easy3D_E3DPoint_Const_Delegate Euresys_Open_eVision_Easy3D_E3DAxisSystem_GetAxisZ_Euresys_Open_eVision_Easy3D_E3DPoint_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DAxisSystem_GetNormX_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DAxisSystem_GetNormX_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DAxisSystem_GetNormY_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DAxisSystem_GetNormY_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DAxisSystem_GetNormZ_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DAxisSystem_GetNormZ_Float32_Const { get; set; }
+		/// <summary>
+		/// The external-object and concrete-type-name hooks exist separately for each geometry
+		/// type. Assigning the E3DObject ones below does not cover E3DOrthonormalAxisSystem, E3DBox
+		/// or E3DSphere, so each type's hooks must be assigned.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_GetExternalObject_Delegate Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_GetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_SetExternalObject_Delegate Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_SetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_GetConcreteTypeName_Delegate Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_GetConcreteTypeName { get; set; }
+		/// <summary>
+		/// Each constructor overload has its own property. There is a default one, one taking an
+		/// E3DAxisSystem reference, one taking an E3DOrthonormalAxisSystem reference, and one
+		/// taking four E3DPoint references.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__Delegate Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__Euresys_Open_eVision_Easy3D_E3DAxisSystemConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__Euresys_Open_eVision_Easy3D_E3DAxisSystemConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystemConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystemConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef { get; set; }
+		/// <summary>
+		/// This type has a single DTor hook, paired by name with its CTor hooks above. E3DBox,
+		/// E3DSphere and E3DObject each have their own DTor hook.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_DTor_Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_Delegate Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_DTor_Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetExternalObject_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_SetExternalObject_Delegate Euresys_Open_eVision_Easy3D_E3DBox_SetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetConcreteTypeName_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetConcreteTypeName { get; set; }
+		/// <summary>
+		/// E3DBox has seven construction hooks, told apart only by the parameter lists in their
+		/// names. They take: nothing; three Float32; an axis system plus three Float32; another
+		/// box; a point plus three Float32; three EFloatRange; and a point plus six Float32. A
+		/// caller of any one form depends on that exact property being set.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Delegate Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Float32_Float32_Float32_Delegate Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Float32_Float32_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystemConstRef_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystemConstRef_Float32_Float32_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_Easy3D_E3DBoxConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_Easy3D_E3DBoxConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32_Float32_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_EFloatRangeConstRef_Euresys_Open_eVision_EFloatRangeConstRef_Euresys_Open_eVision_EFloatRangeConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_EFloatRangeConstRef_Euresys_Open_eVision_EFloatRangeConstRef_Euresys_Open_eVision_EFloatRangeConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32_Float32_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_Easy3D_E3DBox_CTor_E3DBox__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32_Float32_Float32_Float32_Float32_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_DTor_Euresys_Open_eVision_Easy3D_E3DBox_Delegate Euresys_Open_eVision_Easy3D_E3DBox_DTor_Euresys_Open_eVision_Easy3D_E3DBox { get; set; }
+		/// <summary>
+		/// Load and Save each come in two forms, by string path and by ESerializerPtr, stored in
+		/// separate properties. A serializer-based caller is not served by the string hooks, and
+		/// the reverse also holds. E3DSphere and E3DObject follow the same split.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_Load__StringConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DBox_Load__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_Easy3D_E3DBox_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_Save__StringConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DBox_Save__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_Easy3D_E3DBox_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		/// <summary>
+		/// The name gives E3DBox as the return type and marks the method Const. The sphere and
+		/// object Transform hooks follow the same pattern with their own types.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_Transform_Euresys_Open_eVision_Easy3D_E3DBox_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_Transform_Euresys_Open_eVision_Easy3D_E3DBox_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetCenter_Euresys_Open_eVision_Easy3D_E3DPoint_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetCenter_Euresys_Open_eVision_Easy3D_E3DPoint_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_SetCenter__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DBox_SetCenter__Euresys_Open_eVision_Easy3D_E3DPointConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetXAxis_Euresys_Open_eVision_Easy3D_E3DPoint_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetXAxis_Euresys_Open_eVision_Easy3D_E3DPoint_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetYAxis_Euresys_Open_eVision_Easy3D_E3DPoint_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetYAxis_Euresys_Open_eVision_Easy3D_E3DPoint_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetZAxis_Euresys_Open_eVision_Easy3D_E3DPoint_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetZAxis_Euresys_Open_eVision_Easy3D_E3DPoint_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetAxes_Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetAxes_Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystem_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_SetAxes__Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystemConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DBox_SetAxes__Euresys_Open_eVision_Easy3D_E3DOrthonormalAxisSystemConstRef { get; set; }
+		/// <summary>
+		/// Each axis size has its own getter and setter hook. Assigning the X pair says nothing
+		/// about the Y or Z pairs.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetXSize_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetXSize_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_SetXSize__Float32_Delegate Euresys_Open_eVision_Easy3D_E3DBox_SetXSize__Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetYSize_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetYSize_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_SetYSize__Float32_Delegate Euresys_Open_eVision_Easy3D_E3DBox_SetYSize__Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetZSize_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetZSize_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_SetZSize__Float32_Delegate Euresys_Open_eVision_Easy3D_E3DBox_SetZSize__Float32 { get; set; }
+		/// <summary>
+		/// The name gives an EQuadrangle as the result, the only 2D type among the E3DBox hooks.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DBox_GetXYQuadrangle_Euresys_Open_eVision_EQuadrangle_Const_Delegate Euresys_Open_eVision_Easy3D_E3DBox_GetXYQuadrangle_Euresys_Open_eVision_EQuadrangle_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_GetExternalObject_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_GetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_SetExternalObject_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_SetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_GetConcreteTypeName_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_GetConcreteTypeName { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_CTor_E3DSphere__Delegate Euresys_Open_eVision_Easy3D_E3DSphere_CTor_E3DSphere_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_CTor_E3DSphere__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_CTor_E3DSphere__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_CTor_E3DSphere__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_CTor_E3DSphere__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_CTor_E3DSphere__Euresys_Open_eVision_Easy3D_E3DSphereConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_CTor_E3DSphere__Euresys_Open_eVision_Easy3D_E3DSphereConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_DTor_Euresys_Open_eVision_Easy3D_E3DSphere_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_DTor_Euresys_Open_eVision_Easy3D_E3DSphere { get; set; }
+		/// <summary>
+		/// Define takes the same argument lists as the center-and-radius and four-point
+		/// constructors above, but it is a separate hook. Assigning those constructor hooks still
+		/// leaves Define null.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_Define__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_Define__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32 { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_Define__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_Define__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Euresys_Open_eVision_Easy3D_E3DPointConstRef { get; set; }
+		/// <summary>
+		/// The name gives a Float32 result and a single const E3DPoint reference as the argument.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_DistanceTo_Float32_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Const_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_DistanceTo_Float32_Euresys_Open_eVision_Easy3D_E3DPointConstRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_Transform_Euresys_Open_eVision_Easy3D_E3DSphere_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_Transform_Euresys_Open_eVision_Easy3D_E3DSphere_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_Load__StringConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_Load__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_Save__StringConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_Save__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_GetCenter_Euresys_Open_eVision_Easy3D_E3DPoint_Const_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_GetCenter_Euresys_Open_eVision_Easy3D_E3DPoint_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DSphere_GetRadius_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DSphere_GetRadius_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_GetExternalObject_Delegate Euresys_Open_eVision_Easy3D_E3DObject_GetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_SetExternalObject_Delegate Euresys_Open_eVision_Easy3D_E3DObject_SetExternalObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_GetConcreteTypeName_Delegate Euresys_Open_eVision_Easy3D_E3DObject_GetConcreteTypeName { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_CTor_E3DObject__Delegate Euresys_Open_eVision_Easy3D_E3DObject_CTor_E3DObject_ { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_CTor_E3DObject__Euresys_Open_eVision_Easy3D_E3DObjectConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DObject_CTor_E3DObject__Euresys_Open_eVision_Easy3D_E3DObjectConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_DTor_Euresys_Open_eVision_Easy3D_E3DObject_Delegate Euresys_Open_eVision_Easy3D_E3DObject_DTor_Euresys_Open_eVision_Easy3D_E3DObject { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Load__StringConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Load__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Save__StringConstRef_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Save__StringConstRef { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+		/// <summary>
+		/// These six Draw hooks on an EDrawAdapterPtr differ in how many trailing Float32 arguments
+		/// they take, from four down to none, and the last one also drops the color. Each is a
+		/// separate property. Assigning the four-float form leaves the shorter forms null, so every
+		/// arity a caller uses must be set on its own.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Const { get; set; }
+		/// <summary>
+		/// This second Draw family mirrors the one above, with a DrawingContext in place of the
+		/// EDrawAdapterPtr. The same arity rule holds, and setting one family does not fill the
+		/// other.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_ERGBColorConstRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Draw__DrawingContext_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Const { get; set; }
+		/// <summary>
+		/// AddToMesh receives the EMesh as EMeshRef, a non-const reference, unlike the ConstRef
+		/// parameters elsewhere, even though the method itself is marked Const.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_AddToMesh__Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_Easy3D_EMeshRef_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_AddToMesh__Euresys_Open_eVision_Easy3D_E3DObjectFeature_Euresys_Open_eVision_Easy3D_EMeshRef_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_Transform_Euresys_Open_eVision_Easy3D_E3DObject_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_Transform_Euresys_Open_eVision_Easy3D_E3DObject_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const { get; set; }
+		/// <summary>
+		/// This check takes the same E3DObjectFeature parameter that the Draw and AddToMesh hooks
+		/// take.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_GetIsFeatureComputed_Boolean_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_GetIsFeatureComputed_Boolean_Euresys_Open_eVision_Easy3D_E3DObjectFeature_Const { get; set; }
+		/// <summary>
+		/// This is the only getter here whose name gives an Integer32 result; the other scalar
+		/// getters name Float32.
+		/// </summary>
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_GetNumPixels_Integer32_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_GetNumPixels_Integer32_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_GetBoundingBox_Euresys_Open_eVision_Easy3D_E3DBox_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_GetBoundingBox_Euresys_Open_eVision_Easy3D_E3DBox_Const { get; set; }
+		internal static ExternC.Euresys_Open_eVision_Easy3D_E3DObject_GetAveragePosition_Euresys_Open_eVision_Easy3D_E3DPoint_Const_Delegate Euresys_Open_eVision_Easy3D_E3DObject_GetAveragePosition_Euresys_Open_eVision_Easy3D_E3DPoint_Const { get; set; }
+	}
+}

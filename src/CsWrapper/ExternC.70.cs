@@ -1,0 +1,195 @@
+namespace CsWrapper
+{
+	internal sealed partial class ExternC
+    {		
+		/// <summary>
+		/// Each entry point is a static property with an assembly-wide setter, not a readonly
+		/// field. It stays null until something assigns it at runtime. Calling one that was never
+		/// assigned throws NullReferenceException at the call site instead of failing when the
+		/// class loads. Code that might race a rebinding should read the property once into a
+		/// local, check that local for null, and call through it.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedge_SetDiameters__Float32_Delegate Euresys_Open_eVision_Legacy_EWedge_SetDiameters__Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetInnerPoint_Euresys_Open_eVision_EPoint_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetInnerPoint_Euresys_Open_eVision_EPoint_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetPoint_Euresys_Open_eVision_EPoint_Float32_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetPoint_Euresys_Open_eVision_EPoint_Float32_Float32_Const {get; set;}
+		/// <summary>
+		/// The Ref slots spelled in the name are the only record here of which argument is which.
+		/// Two arguments of the same type swapped at a call site still compile, so keep call order
+		/// matched to the name.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetMidEdges__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Delegate Euresys_Open_eVision_Legacy_EWedge_GetMidEdges__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetCorners__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Delegate Euresys_Open_eVision_Legacy_EWedge_GetCorners__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef {get; set;}
+		/// <summary>
+		/// Edges come back as two ELineRef and two ECircleRef values, unlike the point-based
+		/// getters around it. Keep this overload distinct from the EPointRef ones when binding.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetEdges__Euresys_Open_eVision_Legacy_ELineRef_Euresys_Open_eVision_Legacy_ELineRef_Euresys_Open_eVision_Legacy_ECircleRef_Euresys_Open_eVision_Legacy_ECircleRef_Delegate Euresys_Open_eVision_Legacy_EWedge_GetEdges__Euresys_Open_eVision_Legacy_ELineRef_Euresys_Open_eVision_Legacy_ELineRef_Euresys_Open_eVision_Legacy_ECircleRef_Euresys_Open_eVision_Legacy_ECircleRef {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetAmplitude_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetAmplitude_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_SetAmplitude__Float32_Delegate Euresys_Open_eVision_Legacy_EWedge_SetAmplitude__Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetInnerDiameter_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetInnerDiameter_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetOuterDiameter_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetOuterDiameter_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetInnerRadius_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetInnerRadius_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetOuterRadius_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetOuterRadius_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetBreadth_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetBreadth_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetInnerArcLength_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetInnerArcLength_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetOuterArcLength_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetOuterArcLength_Float32_Const {get; set;}
+		/// <summary>
+		/// The Org, Apex and End getters for angles and points are separate native calls. Reading
+		/// several of them while the wedge is changed elsewhere can combine values from different
+		/// states.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetOrgAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetOrgAngle_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetApexAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetApexAngle_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetEndAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetEndAngle_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetInnerOrg_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetInnerOrg_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetInnerApex_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetInnerApex_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetInnerEnd_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetInnerEnd_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetOuterOrg_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetOuterOrg_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetOuterApex_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetOuterApex_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetOuterEnd_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetOuterEnd_Euresys_Open_eVision_EPoint_Const {get; set;}
+		/// <summary>
+		/// The boolean getters below are read-only here except Direct, which is the only flag with
+		/// a matching setter in this list.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetFullBreadth_Boolean_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetFullBreadth_Boolean_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetFullCircle_Boolean_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetFullCircle_Boolean_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_GetDirect_Boolean_Const_Delegate Euresys_Open_eVision_Legacy_EWedge_GetDirect_Boolean_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedge_SetDirect__Boolean_Delegate Euresys_Open_eVision_Legacy_EWedge_SetDirect__Boolean {get; set;}
+		/// <summary>
+		/// The EWedgeShape entries start here and repeat most EWedge getters as separate
+		/// properties. Binding, rebinding or clearing one family never touches the other, so each
+		/// must be assigned on its own.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetExternalObject_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetExternalObject {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetExternalObject_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetExternalObject {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetConcreteTypeName_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetConcreteTypeName {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_DTor_Euresys_Open_eVision_Legacy_EWedgeShape_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_DTor_Euresys_Open_eVision_Legacy_EWedgeShape {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetCenterXY__Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetCenterXY__Float32_Float32 {get; set;}
+		/// <summary>
+		/// A property cannot be overloaded, so each native overload gets its own property, and the
+		/// name spells out the parameter list. The two CopyTo forms differ only by the trailing
+		/// Boolean. Each is a separate binding, and the caller picks which arguments reach the
+		/// native side by picking the property.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_CopyTo__Euresys_Open_eVision_Legacy_EWedgeShapeRef_Boolean_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_CopyTo__Euresys_Open_eVision_Legacy_EWedgeShapeRef_Boolean_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_CopyTo__Euresys_Open_eVision_Legacy_EWedgeShapeRef_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_CopyTo__Euresys_Open_eVision_Legacy_EWedgeShapeRef_Const {get; set;}
+		/// <summary>
+		/// The three SetFromCenterAndOrigin forms drop the trailing Boolean, then the Float32. A
+		/// null in any one of them fails only the callers of that exact form. A bound sibling does
+		/// not stand in for it.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef {get; set;}
+		/// <summary>
+		/// SetFromTwoPoints follows the same three-form pattern as SetFromCenterAndOrigin: full,
+		/// without Boolean, without Float32 and Boolean.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef {get; set;}
+		/// <summary>
+		/// SetFromOriginMiddleEnd takes three EPointConstRef arguments, then the same optional
+		/// Float32 and Boolean tail in three separate forms.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef {get; set;}
+		/// <summary>
+		/// The shape family has one-value and two-value forms of SetRadii and SetDiameters. The
+		/// EWedge family above binds only the one-value SetDiameters, so code moved from a shape to
+		/// a plain wedge loses the two-value forms.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetRadii__Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetRadii__Float32_Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetRadii__Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetRadii__Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetDiameters__Float32_Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetDiameters__Float32_Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetDiameters__Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetDiameters__Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerPoint_Euresys_Open_eVision_EPoint_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerPoint_Euresys_Open_eVision_EPoint_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetPoint_Euresys_Open_eVision_EPoint_Float32_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetPoint_Euresys_Open_eVision_EPoint_Float32_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetMidEdges__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetMidEdges__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetCorners__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetCorners__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetEdges__Euresys_Open_eVision_Legacy_ELineRef_Euresys_Open_eVision_Legacy_ELineRef_Euresys_Open_eVision_Legacy_ECircleRef_Euresys_Open_eVision_Legacy_ECircleRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetEdges__Euresys_Open_eVision_Legacy_ELineRef_Euresys_Open_eVision_Legacy_ELineRef_Euresys_Open_eVision_Legacy_ECircleRef_Euresys_Open_eVision_Legacy_ECircleRef {get; set;}
+		/// <summary>
+		/// Draw has two target kinds, an EDrawAdapterPtr and a DrawingContext. Each comes in forms
+		/// that drop the trailing Boolean and then the EDrawingMode. Those six, the three colour
+		/// forms and the three DrawWithCurrentPen forms are twelve independent bindings.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext {get; set;}
+		/// <summary>
+		/// These overloads add an ERGBColorConstRef before the drawing mode. Unlike the forms
+		/// above, they fix the colour per call.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef {get; set;}
+		/// <summary>
+		/// DrawWithCurrentPen takes only a DrawingContext target, with no EDrawAdapterPtr or colour
+		/// form.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_DrawWithCurrentPen__DrawingContext_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_DrawWithCurrentPen__DrawingContext {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Closest__Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Closest_ {get; set;}
+		/// <summary>
+		/// HitTest exists with and without its second Boolean. As with Draw, each form is bound and
+		/// called separately.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_HitTest_Boolean_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_HitTest_Boolean_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_HitTest_Boolean_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_HitTest_Boolean {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_Drag__NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_Drag__NewInteger32_NewInteger32 {get; set;}
+		/// <summary>
+		/// The center can be read whole through GetCenter or per axis through GetCenterX and
+		/// GetCenterY. The per-axis pair is two native calls, so a center moved between them gives
+		/// a mixed point. GetCenter avoids that.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetCenter_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetCenter_Euresys_Open_eVision_EPoint_Const {get; set;}
+		/// <summary>
+		/// SetCenter takes an EPointConstRef, while SetCenterXY above takes two Float32 values.
+		/// They are two bindings for the same setting, so both must be assigned for either style of
+		/// caller to work.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetCenter__Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetCenter__Euresys_Open_eVision_EPointConstRef {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetCenterX_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetCenterX_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetCenterY_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetCenterY_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetAngle_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetAngle__Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetAngle__Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetScale_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetScale_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetScale__Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetScale__Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetType_Euresys_Open_eVision_EShapeType_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetType_Euresys_Open_eVision_EShapeType_Const {get; set;}
+		/// <summary>
+		/// SetWedge is the only entry here that takes an EWedge value into a shape. It is the link
+		/// between the two families when moving geometry from a plain wedge to a shape.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetWedge__Euresys_Open_eVision_Legacy_EWedgeConstRef_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetWedge__Euresys_Open_eVision_Legacy_EWedgeConstRef {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetAmplitude_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetAmplitude_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_SetAmplitude__Float32_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_SetAmplitude__Float32 {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerDiameter_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerDiameter_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterDiameter_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterDiameter_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerRadius_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerRadius_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterRadius_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterRadius_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetBreadth_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetBreadth_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerArcLength_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerArcLength_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterArcLength_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterArcLength_Float32_Const {get; set;}
+		/// <summary>
+		/// The shape's angle getters repeat those of EWedge but are distinct entry points. A
+		/// shape's Org, Apex and End values are read through these, never through the EWedge
+		/// properties.
+		/// </summary>
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetOrgAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetOrgAngle_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetApexAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetApexAngle_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetEndAngle_Float32_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetEndAngle_Float32_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerOrg_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerOrg_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerApex_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerApex_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerEnd_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerEnd_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterOrg_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterOrg_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterApex_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterApex_Euresys_Open_eVision_EPoint_Const {get; set;}
+		internal static Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterEnd_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterEnd_Euresys_Open_eVision_EPoint_Const {get; set;}
+    }
+}

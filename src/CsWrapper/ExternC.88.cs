@@ -1,0 +1,160 @@
+namespace CsWrapper
+{
+internal sealed partial class ExternC
+{
+    /// <summary>
+    /// Every entry here is a static delegate property that starts out null, so invoking one before
+    /// it has been assigned throws NullReferenceException. The setter is internal and static, so
+    /// reassigning an entry changes the target for every caller in the assembly. A caller that has
+    /// already copied the delegate into a local keeps calling the old target. Reads and writes of a
+    /// delegate reference are atomic, so a concurrent reader sees either the old delegate or the
+    /// new one, never a mix of both.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_ConvertBGRAImageToRGBA__Euresys_Open_eVision_EROIC24AConstRef_Euresys_Open_eVision_EROIC24ARef_Delegate Euresys_Open_eVision_EasyColor_ConvertBGRAImageToRGBA__Euresys_Open_eVision_EROIC24AConstRef_Euresys_Open_eVision_EROIC24ARef { get; set; }
+    /// <summary>
+    /// C# properties cannot be overloaded, so each native overload is bound as its own property.
+    /// Its name lists the parameter types after the double underscore, and its delegate type
+    /// carries the same name with _Delegate appended.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_Compose__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Delegate Euresys_Open_eVision_EasyColor_Compose__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EColorLookupConstPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_Compose__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyColor_Compose__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+    /// <summary>
+    /// These entries differ from the ones above only in the ROI types named in the suffix. The
+    /// caller must pick the entry whose suffix matches the images it holds, because the delegate
+    /// signature is the only thing that tells the entries apart.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_Compose__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIC48Ptr_Delegate Euresys_Open_eVision_EasyColor_Compose__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIC48Ptr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_Decompose__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Delegate Euresys_Open_eVision_EasyColor_Decompose__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_Decompose__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyColor_Decompose__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_Decompose__Euresys_Open_eVision_EROIC48ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyColor_Decompose__Euresys_Open_eVision_EROIC48ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetComponent__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_Euresys_Open_eVision_EColorLookupConstPtr_Delegate Euresys_Open_eVision_EasyColor_GetComponent__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_Euresys_Open_eVision_EColorLookupConstPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetComponent__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyColor_GetComponent__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetComponent__Euresys_Open_eVision_EROIC48ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyColor_GetComponent__Euresys_Open_eVision_EROIC48ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_SetComponent__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyColor_SetComponent__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_SetComponent__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIC48Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyColor_SetComponent__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIC48Ptr_NewUnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_Transform__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Delegate Euresys_Open_eVision_EasyColor_Transform__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EColorLookupConstPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_AlphaBlend__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EROIC24Ref_Float64_Delegate Euresys_Open_eVision_EasyColor_AlphaBlend__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EROIC24Ref_Float64 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_AssignNearestClassCenter__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24VectorConstPtr_Delegate Euresys_Open_eVision_EasyColor_AssignNearestClassCenter__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24VectorConstPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_AssignNearestClass__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EC24VectorConstPtr_Delegate Euresys_Open_eVision_EasyColor_AssignNearestClass__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EC24VectorConstPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_ImproveClassCenters__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24VectorPtr_Delegate Euresys_Open_eVision_EasyColor_ImproveClassCenters__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24VectorPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_ClassAverages__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24VectorConstPtr_Euresys_Open_eVision_EColorVectorPtr_Delegate Euresys_Open_eVision_EasyColor_ClassAverages__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24VectorConstPtr_Euresys_Open_eVision_EColorVectorPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_ClassVariances__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24VectorConstPtr_Euresys_Open_eVision_EColorVectorPtr_Euresys_Open_eVision_EColorVectorPtr_Delegate Euresys_Open_eVision_EasyColor_ClassVariances__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24VectorConstPtr_Euresys_Open_eVision_EColorVectorPtr_Euresys_Open_eVision_EColorVectorPtr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_Format422To444__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Delegate Euresys_Open_eVision_EasyColor_Format422To444__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_Format444To422__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIBW16Ptr_Boolean_Delegate Euresys_Open_eVision_EasyColor_Format444To422__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIBW16Ptr_Boolean { get; set; }
+    /// <summary>
+    /// BayerToC24 is bound once per argument count. The five Boolean-suffixed entries take four,
+    /// three, two, one or no trailing Booleans, and the two EBayerConfiguration entries form a
+    /// separate group. Each count is its own native entry, so leaving an argument out means
+    /// choosing the shorter entry rather than passing a default.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean_Boolean_Boolean_Delegate Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean_Boolean_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean_Boolean_Delegate Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean_Delegate Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Delegate Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EBayerConfiguration_Integer32_Delegate Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EBayerConfiguration_Integer32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EBayerConfiguration_Delegate Euresys_Open_eVision_EasyColor_BayerToC24__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EBayerConfiguration { get; set; }
+    /// <summary>
+    /// C24ToBayer follows the same pattern: one entry takes EBayerConfiguration, then three entries
+    /// take two, one or no Booleans.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_C24ToBayer__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EBayerConfiguration_Delegate Euresys_Open_eVision_EasyColor_C24ToBayer__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EBayerConfiguration { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_C24ToBayer__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Boolean_Delegate Euresys_Open_eVision_EasyColor_C24ToBayer__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_C24ToBayer__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Delegate Euresys_Open_eVision_EasyColor_C24ToBayer__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_C24ToBayer__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyColor_C24ToBayer__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+    /// <summary>
+    /// TransformBayer follows the same pattern after the EColorLookupConstPtr argument: one entry
+    /// takes EBayerConfiguration, then three entries take two, one or no Booleans.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_TransformBayer__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Euresys_Open_eVision_EBayerConfiguration_Delegate Euresys_Open_eVision_EasyColor_TransformBayer__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Euresys_Open_eVision_EBayerConfiguration { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_TransformBayer__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Boolean_Boolean_Delegate Euresys_Open_eVision_EasyColor_TransformBayer__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Boolean_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_TransformBayer__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Boolean_Delegate Euresys_Open_eVision_EasyColor_TransformBayer__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Boolean { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_TransformBayer__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr_Delegate Euresys_Open_eVision_EasyColor_TransformBayer__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EColorLookupConstPtr { get; set; }
+    /// <summary>
+    /// RegisterPlanes has seven entries, taking from six down to zero NewInteger32 arguments after
+    /// the two ROIs. Each length is a separate binding, so a caller supplying fewer values must use
+    /// the matching shorter entry.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_NewInteger32_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_NewInteger32_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_NewInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_NewInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32_Delegate Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyColor_RegisterPlanes__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+    /// <summary>
+    /// Getter names end in a single underscore followed by the returned type, and setter names end
+    /// in a double underscore followed by the parameter type. Get and Set are therefore two
+    /// independent bindings, not one property with an accessor pair, and each must be assigned on
+    /// its own.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_GetRgbStandard_Euresys_Open_eVision_ERgbStandard_Delegate Euresys_Open_eVision_EasyColor_GetRgbStandard_Euresys_Open_eVision_ERgbStandard { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_SetRgbStandard__Euresys_Open_eVision_ERgbStandard_Delegate Euresys_Open_eVision_EasyColor_SetRgbStandard__Euresys_Open_eVision_ERgbStandard { get; set; }
+    /// <summary>
+    /// Source and destination quantization each have their own Get and Set entries, so reading or
+    /// changing one is a separate call from the other.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_GetSrcQuantization_Euresys_Open_eVision_EColorQuantization_Delegate Euresys_Open_eVision_EasyColor_GetSrcQuantization_Euresys_Open_eVision_EColorQuantization { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_SetSrcQuantization__Euresys_Open_eVision_EColorQuantization_Delegate Euresys_Open_eVision_EasyColor_SetSrcQuantization__Euresys_Open_eVision_EColorQuantization { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetDstQuantization_Euresys_Open_eVision_EColorQuantization_Delegate Euresys_Open_eVision_EasyColor_GetDstQuantization_Euresys_Open_eVision_EColorQuantization { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_SetDstQuantization__Euresys_Open_eVision_EColorQuantization_Delegate Euresys_Open_eVision_EasyColor_SetDstQuantization__Euresys_Open_eVision_EColorQuantization { get; set; }
+    /// <summary>
+    /// Each gamma getter returns one Float32 for one standard. The Compensate getters below are
+    /// distinct entries, not flags on these.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_GetNtscGamma_Float32_Delegate Euresys_Open_eVision_EasyColor_GetNtscGamma_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetPalGamma_Float32_Delegate Euresys_Open_eVision_EasyColor_GetPalGamma_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetSmpteGamma_Float32_Delegate Euresys_Open_eVision_EasyColor_GetSmpteGamma_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCompensateNtscGamma_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCompensateNtscGamma_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCompensatePalGamma_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCompensatePalGamma_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCompensateSmpteGamma_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCompensateSmpteGamma_Float32 { get; set; }
+    /// <summary>
+    /// Each CIE illuminant is exposed as three getters, one per R, G and B channel, each returning
+    /// a single Float32. Reading a full triple for one illuminant therefore takes three calls, for
+    /// example GetCieD65R, GetCieD65G and GetCieD65B.
+    /// </summary>
+    internal static Euresys_Open_eVision_EasyColor_GetCieAR_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieAR_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieAG_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieAG_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieAB_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieAB_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD50R_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD50R_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD50G_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD50G_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD50B_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD50B_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD55R_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD55R_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD55G_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD55G_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD55B_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD55B_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD65R_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD65R_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD65G_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD65G_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieD65B_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieD65B_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieFR_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieFR_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieFG_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieFG_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EasyColor_GetCieFB_Float32_Delegate Euresys_Open_eVision_EasyColor_GetCieFB_Float32 { get; set; }
+    internal static Euresys_Open_eVision_EVector_GetExternalObject_Delegate Euresys_Open_eVision_EVector_GetExternalObject { get; set; }
+    internal static Euresys_Open_eVision_EVector_SetExternalObject_Delegate Euresys_Open_eVision_EVector_SetExternalObject { get; set; }
+    internal static Euresys_Open_eVision_EVector_GetConcreteTypeName_Delegate Euresys_Open_eVision_EVector_GetConcreteTypeName { get; set; }
+    internal static Euresys_Open_eVision_EVector_DTor_Euresys_Open_eVision_EVector_Delegate Euresys_Open_eVision_EVector_DTor_Euresys_Open_eVision_EVector { get; set; }
+    internal static Euresys_Open_eVision_EVector_Empty__Delegate Euresys_Open_eVision_EVector_Empty_ { get; set; }
+    internal static Euresys_Open_eVision_EVector_RemoveElement__NewUnsignedInteger32_Delegate Euresys_Open_eVision_EVector_RemoveElement__NewUnsignedInteger32 { get; set; }
+    /// <summary>
+    /// Save and Load each come in a string form and an ESerializerPtr form. Both are repeated
+    /// further down with an extra NewUnsignedInteger32 argument, giving four Save entries and four
+    /// Load entries in all.
+    /// </summary>
+    internal static Euresys_Open_eVision_EVector_Save__StringConstRef_Delegate Euresys_Open_eVision_EVector_Save__StringConstRef { get; set; }
+    internal static Euresys_Open_eVision_EVector_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EVector_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
+    internal static Euresys_Open_eVision_EVector_Load__StringConstRef_Delegate Euresys_Open_eVision_EVector_Load__StringConstRef { get; set; }
+    internal static Euresys_Open_eVision_EVector_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EVector_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+    /// <summary>
+    /// These repeat the Save and Load forms above with one more NewUnsignedInteger32 argument. They
+    /// are separate native entries, not the shorter ones with a default filled in.
+    /// </summary>
+    internal static Euresys_Open_eVision_EVector_Save__StringConstRef_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EVector_Save__StringConstRef_NewUnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EVector_Save__Euresys_Open_eVision_ESerializerPtr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EVector_Save__Euresys_Open_eVision_ESerializerPtr_NewUnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EVector_Load__StringConstRef_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EVector_Load__StringConstRef_NewUnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EVector_Load__Euresys_Open_eVision_ESerializerPtr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EVector_Load__Euresys_Open_eVision_ESerializerPtr_NewUnsignedInteger32 { get; set; }
+    /// <summary>
+    /// The trailing Const segment is part of the bound name, so it must stay in step with the
+    /// delegate type name when either is renamed.
+    /// </summary>
+    internal static Euresys_Open_eVision_EVector_GetNumElements_NewUnsignedInteger32_Const_Delegate Euresys_Open_eVision_EVector_GetNumElements_NewUnsignedInteger32_Const { get; set; }
+}
+}

@@ -1,0 +1,217 @@
+using System;
+using System.Text;
+
+// Internal Wrapper functions
+
+namespace CsWrapper
+{
+  internal sealed partial class ExternC
+  {
+    //-------------------------------------------------------
+    // Operators
+    //-------------------------------------------------------
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EC24,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EBW8,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EBW16,Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EC24,Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EBW8,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EBW16,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EC24,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Oper(Euresys.Open_eVision.EArithmeticLogicOperation,Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Oper__Euresys_Open_eVision_EArithmeticLogicOperation_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+
+    //-------------------------------------------------------
+    // Drawing
+    //-------------------------------------------------------
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Float,Float,Euresys.Open_eVision.EC24)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Euresys_Open_eVision_EC24_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Euresys_Open_eVision_EC24 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Float,Float)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Float)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Float,Float)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Float)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Euresys.Open_eVision.EROIC24Ptr,Float,Float,Euresys.Open_eVision.EC24)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Euresys_Open_eVision_EC24_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Euresys_Open_eVision_EC24 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Euresys.Open_eVision.EROIC24Ptr,Float,Float)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Euresys.Open_eVision.EROIC24Ptr,Float)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Float32_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Overlay(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Overlay__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24APtr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24APtr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24APtr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24APtr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24APtr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24APtr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24AConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24AConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24AConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24AConstPtr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24AConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24AConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    //-------------------------------------------------------
+    // Conversions
+    //-------------------------------------------------------
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW32ConstPtr,Euresys.Open_eVision.EROIBW16Ptr,NewUnsignedInteger32)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW32ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW32ConstPtr,Euresys.Open_eVision.EROIBW8Ptr,NewUnsignedInteger32)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW32ConstPtr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW8Ptr,NewUnsignedInteger32)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW16Ptr,NewUnsignedInteger32)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW32Ptr,NewUnsignedInteger32)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW32Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW32Ptr_NewUnsignedInteger32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW32Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW32Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW32Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW32Ptr,NewUnsignedInteger32)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW32Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW32Ptr_NewUnsignedInteger32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW32Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW32Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW32Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24APtr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24APtr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24APtr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIC24APtr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24APtr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIC24APtr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24AConstPtr,Euresys.Open_eVision.EROIC24Ptr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24AConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24AConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24AConstPtr,Euresys.Open_eVision.EROIBW8Ptr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24AConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24AConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC48ConstPtr,Euresys.Open_eVision.EROIC24Ptr,NewUnsignedInteger32)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC48ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC48ConstPtr_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC48ConstPtr,Euresys.Open_eVision.EROIC24Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC48ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC48ConstPtr_Euresys_Open_eVision_EROIC24Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC48Ptr,NewUnsignedInteger32)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC48Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC48Ptr_NewUnsignedInteger32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Convert(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC48Ptr)
+    internal static Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC48Ptr_Delegate Euresys_Open_eVision_EasyImage_Convert__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC48Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.ConvertTo422(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_ConvertTo422__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_ConvertTo422__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    //-- Adjustments --------------------------------------------------------------------------
+    // void Euresys.Open_eVision.EasyImage.GainOffset(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8Ptr,Float,Float)
+    internal static Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Float32_Float32_Delegate Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Float32_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.GainOffset(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8Ptr,Float)
+    internal static Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Float32_Delegate Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.GainOffset(Euresys.Open_eVision.EROIBW8ConstPtr,Euresys.Open_eVision.EROIBW8Ptr)
+    internal static Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.GainOffset(Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW16Ptr,Float,Float)
+    internal static Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Float32_Float32_Delegate Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Float32_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.GainOffset(Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW16Ptr,Float)
+    internal static Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Float32_Delegate Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Float32 { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.GainOffset(Euresys.Open_eVision.EROIBW16ConstPtr,Euresys.Open_eVision.EROIBW16Ptr)
+    internal static Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr_Delegate Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW16Ptr { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.GainOffset(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Euresys.Open_eVision.EColor,Euresys.Open_eVision.EColor)
+    internal static Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EColor_Euresys_Open_eVision_EColor_Delegate Euresys_Open_eVision_EasyImage_GainOffset__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EColor_Euresys_Open_eVision_EColor { get; set; }
+
+    // void Euresys.Open_eVision.EasyImage.Gain(Euresys.Open_eVision.EROIC24ConstPtr,Euresys.Open_eVision.EROIC24Ptr,Euresys.Open_eVision.EColor)
+    internal static Euresys_Open_eVision_EasyImage_Gain__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EColor_Delegate Euresys_Open_eVision_EasyImage_Gain__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EColor { get; set; }
+  }
+}

@@ -1,0 +1,4 @@
+namespace Euresys {
+    namespace Open_eVision {
+    }
+}
