@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using CsWrapper.ExternalObjectReferenceTable;
 
 namespace CsWrapper
 {

@@ -1,6 +1,4 @@
 namespace CsWrapper {
-	using EVStringBuffer=ASXCBasicStringBuffer<CTypeStringBufferKind<char>>;
-	using EVStringBuffer16=ASXCBasicStringBuffer<CTypeStringBufferKind<ushort>>;
 	
 	internal sealed partial class ExternC
 	{

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices.ComTypes;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Erl;
 
 namespace CsWrapper
 {

@@ -1,6 +1,5 @@
 using System.Runtime;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Helper;
 namespace CsWrapper
 {
 	internal sealed partial class ExternC 

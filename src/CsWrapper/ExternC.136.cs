@@ -1,6 +1,5 @@
 using System.Security;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision_Helpers;
 using NLog;
 
 namespace CsWrapper

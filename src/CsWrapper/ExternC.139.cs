@@ -1,11 +1,4 @@
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Definitions;
-using Euresys.Open_eVision.ImageProcessing;
-using Euresys.Open_eVision.ImageProcessing.Fit;
-using Euresys.Open_eVision.ImageProcessing.ClassificationToolBox;
-using Euresys.Open_eVision.ImageProcessing.Feeder;
-using Euresys.Open_eVision.ImageProcessing.Calibration;
-using Euresys.Open_eVision.ImageProcessing.NativeWindow;
 namespace CsWrapper
 {
     internal sealed partial class ExternC

@@ -1,6 +1,5 @@
 using Euresys.Open_eVision;
 using Euresys.Open_eVision.Easy3D;
-using EuresysCsWrapper;
 using NLog;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.ConstrainedExecution;

@@ -4,12 +4,6 @@ namespace CsWrapper {
   using global::System.Collections.Generic;
   using global::System.IO;
   using global::System.Reflection;
-  using global::Euresys.Open_eVision_26;
-  using global::Euresys.Open_eVision_26.Processing.Morphology;
-  using global::Euresys.Open_eVision_26.Processing.ImageSpaceTransforms;
-  using global::Euresys.Open_eVision_26.StreamingEngine;
-  using global::Euresys.Open_eVision_26.StreamingEngine.AcquisitionEngine;
-  using global::Euresys.Open_eVision_26.StreamingEngine.CameraDescriptor;
 
 
   internal sealed partial class ExternC {

@@ -1,8 +1,6 @@
 namespace CsWrapper
 {
     using Euresys.Open_eVision;
-    using Euresys.Open_eVision.Language;
-    using Euresys.Open_eVision.Misc;
     
     internal sealed partial class ExternC {
         

@@ -115,7 +115,7 @@ namespace CsWrapper
 		/// must stay referenced for as long as the native object may invoke it; if the garbage
 		/// collector collects it, a later native call-back lands on a freed thunk.
 		/// </summary>
-		internal delegate IntPtr Euresys_Open_eVision_EBW8PathVector_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, ExternC.LifeCycleCallbackFunction callback);
+		internal delegate IntPtr Euresys_Open_eVision_EBW8PathVector_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
 
 		internal delegate IntPtr Euresys_Open_eVision_EBW8Vector_AddElement__Euresys_Open_eVision_EBW8_Delegate(IntPtr this_, EBW8 element);
 
@@ -191,7 +191,7 @@ namespace CsWrapper
 		/// Like the other SetExternalObject signatures, this takes a callback the native side
 		/// keeps, so the delegate instance must outlive the native vector it is attached to.
 		/// </summary>
-		internal delegate IntPtr Euresys_Open_eVision_EBW8Vector_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, ExternC.LifeCycleCallbackFunction callback);
+		internal delegate IntPtr Euresys_Open_eVision_EBW8Vector_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
 
 		internal delegate IntPtr Euresys_Open_eVision_EBW8Vector_SetYRange__Delegate(IntPtr this_);
 
@@ -290,7 +290,7 @@ namespace CsWrapper
 		/// The callback is stored natively; keep the managed delegate alive for the lifetime of the
 		/// native histogram vector.
 		/// </summary>
-		internal delegate IntPtr Euresys_Open_eVision_EBWHistogramVector_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, ExternC.LifeCycleCallbackFunction callback);
+		internal delegate IntPtr Euresys_Open_eVision_EBWHistogramVector_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
 
 		internal delegate IntPtr Euresys_Open_eVision_EBarCode_CTor_EBarCode__Delegate(out IntPtr this_);
 

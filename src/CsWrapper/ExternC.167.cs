@@ -8,7 +8,7 @@ namespace CsWrapper
   /// back through out parameters, and the call itself returns an IntPtr. Renaming a delegate or
   /// reordering its parameters changes how the native entry point is called.
   /// </summary>
-  internal sealed class ExternC
+  internal sealed partial class ExternC
   {
     /// <summary>
     /// Any getter result comes back through the out parameter rather than as the delegate's return

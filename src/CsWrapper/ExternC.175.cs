@@ -1,5 +1,4 @@
 using System;
-using Eu.Evi;
 using Euresys;
 using NLog;
 using System.Security;

@@ -1,11 +1,10 @@
-using Euresys.Open_eVision.Wrappers;
 using System;
 using System.Runtime.InteropServices;
 
 namespace CsWrapper
 {
     /** \cond HIDDEN_SYMBOLS  */
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         /// <summary>
         /// ExternC holds only delegate types and no state. Each name spells out the native

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Security;
 using System.Security.Permissions;
-using Euresys.MultiCam;
 using Euresys.Open_eVision;using Euresys.Open_eVision.Easy3D;
 namespace CsWrapper {	
 	internal sealed partial class ExternC {

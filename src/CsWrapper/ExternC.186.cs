@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using CsUtil;
 
 namespace CsWrapper {
     internal sealed partial class ExternC

@@ -1,5 +1,4 @@
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Helper;
 using NLog;
 using System;
 using System.Runtime.CompilerServices;

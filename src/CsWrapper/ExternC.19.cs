@@ -1,5 +1,4 @@
 using System.Security;
-using CsWrapper.Runtime;
 using CsWrapper;
 #pragma warning disable 1591
 

@@ -8,7 +8,7 @@ namespace CsWrapper {
 /// of its own, so a name must change whenever its parameter list changes. Otherwise two overloads
 /// would collide.
 /// </summary>
-internal sealed class ExternC {
+internal sealed partial class ExternC {
     /// <summary>
     /// Every delegate returns IntPtr from the native call. The shown code does not say what that
     /// pointer refers to, so callers must not assume it is a drawing result. this_ is the native

@@ -33,13 +33,13 @@ namespace CsWrapper
         /// GetConcreteTypeName takes the raw native handle rather than this_. This lets a wrapper
         /// pick the managed type from the runtime class before any managed object exists.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_ESpotDetector_GetConcreteTypeName_Delegate(nint internalValue_, out global::CsWrapper.ExternC.AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_ESpotDetector_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
 
         /// <summary>
         /// The string comes back in the InternalString out structure. Reading it into a managed
         /// string is left to the caller.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_ESpotDetector_GetDLClassifierPath_String_Const_Delegate(nint this_, out global::CsWrapper.ExternC.InternalString returnValue_);
+        internal delegate nint Euresys_Open_eVision_ESpotDetector_GetDLClassifierPath_String_Const_Delegate(nint this_, out InternalString returnValue_);
 
         internal delegate nint Euresys_Open_eVision_ESpotDetector_GetDLExecutionSettings_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Const_Delegate(nint this_, out nint returnValue_);
 
@@ -79,7 +79,7 @@ namespace CsWrapper
         /// The spots come back as an InternalStdVector out value, which describes a native
         /// std::vector. Element conversion and release belong to the caller.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_ESpotDetector_GetSpots_StdVectorEuresys_Open_eVision_ESpot_Const_Delegate(nint this_, out global::CsWrapper.ExternC.InternalStdVector returnValue_);
+        internal delegate nint Euresys_Open_eVision_ESpotDetector_GetSpots_StdVectorEuresys_Open_eVision_ESpot_Const_Delegate(nint this_, out InternalStdVector returnValue_);
 
         internal delegate nint Euresys_Open_eVision_ESpotDetector_IsDLClassifierSet_Boolean_Const_Delegate(nint this_, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool returnValue_);
 
@@ -89,17 +89,17 @@ namespace CsWrapper
         /// Load and Save come in two forms. One takes a serializer handle, the other a path passed
         /// by ref as an InternalString.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_ESpotDetector_Load__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString path);
+        internal delegate nint Euresys_Open_eVision_ESpotDetector_Load__StringConstRef_Delegate(nint this_, ref InternalString path);
 
         internal delegate nint Euresys_Open_eVision_ESpotDetector_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
 
-        internal delegate nint Euresys_Open_eVision_ESpotDetector_Save__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString path);
+        internal delegate nint Euresys_Open_eVision_ESpotDetector_Save__StringConstRef_Delegate(nint this_, ref InternalString path);
 
         internal delegate nint Euresys_Open_eVision_ESpotDetector_SetAlignmentArea__Euresys_Open_eVision_ERectangleConstRef_Delegate(nint this_, nint value);
 
         internal delegate nint Euresys_Open_eVision_ESpotDetector_SetAlignmentTolerance__NewUnsignedInteger32_Delegate(nint this_, uint value);
 
-        internal delegate nint Euresys_Open_eVision_ESpotDetector_SetDLClassifierPath__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString value);
+        internal delegate nint Euresys_Open_eVision_ESpotDetector_SetDLClassifierPath__StringConstRef_Delegate(nint this_, ref InternalString value);
 
         internal delegate nint Euresys_Open_eVision_ESpotDetector_SetDLExecutionSettings__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningExecutionSettingsConstRef_Delegate(nint this_, nint value);
 
@@ -115,7 +115,7 @@ namespace CsWrapper
         /// any later native call into it fails. This applies to every SetExternalObject in the
         /// file.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_ESpotDetector_SetExternalObject_Delegate(nint internalValue_, nint externalObject, global::CsWrapper.ExternC.LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_ESpotDetector_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
 
         /// <summary>
         /// The guard band is passed by ref to match a const reference on the native side. The
@@ -213,9 +213,9 @@ namespace CsWrapper
         /// </summary>
         internal delegate nint Euresys_Open_eVision_ESpot_GetCenter_Euresys_Open_eVision_EPoint_Const_Delegate(nint this_, out global::Euresys.Open_eVision.EPoint returnValue_);
 
-        internal delegate nint Euresys_Open_eVision_ESpot_GetConcreteTypeName_Delegate(nint internalValue_, out global::CsWrapper.ExternC.AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_ESpot_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
 
-        internal delegate nint Euresys_Open_eVision_ESpot_GetDLLabel_String_Const_Delegate(nint this_, out global::CsWrapper.ExternC.InternalString returnValue_);
+        internal delegate nint Euresys_Open_eVision_ESpot_GetDLLabel_String_Const_Delegate(nint this_, out InternalString returnValue_);
 
         internal delegate nint Euresys_Open_eVision_ESpot_GetDLProbability_Float32_Const_Delegate(nint this_, out float returnValue_);
 
@@ -237,7 +237,7 @@ namespace CsWrapper
 
         internal delegate nint Euresys_Open_eVision_ESpot_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
 
-        internal delegate nint Euresys_Open_eVision_ESpot_Load__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString path);
+        internal delegate nint Euresys_Open_eVision_ESpot_Load__StringConstRef_Delegate(nint this_, ref InternalString path);
 
         /// <summary>
         /// LocalToSensor and SensorToLocal return a new ESpot handle through the out parameter. The
@@ -247,11 +247,11 @@ namespace CsWrapper
 
         internal delegate nint Euresys_Open_eVision_ESpot_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
 
-        internal delegate nint Euresys_Open_eVision_ESpot_Save__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString path);
+        internal delegate nint Euresys_Open_eVision_ESpot_Save__StringConstRef_Delegate(nint this_, ref InternalString path);
 
         internal delegate nint Euresys_Open_eVision_ESpot_SensorToLocal_Euresys_Open_eVision_ESpot_Euresys_Open_eVision_EFrameConstRef_Delegate(nint this_, out nint returnValue_, nint frame);
 
-        internal delegate nint Euresys_Open_eVision_ESpot_SetExternalObject_Delegate(nint internalValue_, nint externalObject, global::CsWrapper.ExternC.LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_ESpot_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
 
         internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_CTor_EStitchingGridOrder__Delegate(out nint this_);
 
@@ -263,13 +263,13 @@ namespace CsWrapper
 
         internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_DTor_Euresys_Open_eVision_EStitchingGridOrder_Delegate(nint this_);
 
-        internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_GetConcreteTypeName_Delegate(nint internalValue_, out global::CsWrapper.ExternC.AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
 
         /// <summary>
         /// This getter has no Const suffix, unlike the other getters here. It is bound as a
         /// non-const native method.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_GetCustomTraversal_StdVectorEuresys_Open_eVision_EIntPoint_Delegate(nint this_, out global::CsWrapper.ExternC.InternalStdVector returnValue_);
+        internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_GetCustomTraversal_StdVectorEuresys_Open_eVision_EIntPoint_Delegate(nint this_, out InternalStdVector returnValue_);
 
         internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
 
@@ -288,9 +288,9 @@ namespace CsWrapper
         /// Here coordinates is passed by value as an InternalStdVector, not by ref, together with
         /// the column and row counts of the grid. The vector describes the order of cells.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_SetCustomTraversal__NewInteger32_NewInteger32_StdVectorEuresys_Open_eVision_EIntPoint_Delegate(nint this_, int colCount, int rowCount, global::CsWrapper.ExternC.InternalStdVector coordinates);
+        internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_SetCustomTraversal__NewInteger32_NewInteger32_StdVectorEuresys_Open_eVision_EIntPoint_Delegate(nint this_, int colCount, int rowCount, InternalStdVector coordinates);
 
-        internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_SetExternalObject_Delegate(nint internalValue_, nint externalObject, global::CsWrapper.ExternC.LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
 
         internal delegate nint Euresys_Open_eVision_EStitchingGridOrder_SetGridStartingCorner__Euresys_Open_eVision_EStitchingGridStartingCorner_Delegate(nint this_, global::Euresys.Open_eVision.EStitchingGridStartingCorner value);
 
@@ -302,19 +302,19 @@ namespace CsWrapper
         /// The key and value are passed by ref as InternalString. Both must stay valid until the
         /// call returns.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_EStringPair_CTor_EStringPair__StringConstRef_StringConstRef_Delegate(out nint this_, ref global::CsWrapper.ExternC.InternalString key, ref global::CsWrapper.ExternC.InternalString value);
+        internal delegate nint Euresys_Open_eVision_EStringPair_CTor_EStringPair__StringConstRef_StringConstRef_Delegate(out nint this_, ref InternalString key, ref InternalString value);
 
         internal delegate nint Euresys_Open_eVision_EStringPair_DTor_Euresys_Open_eVision_EStringPair_Delegate(nint this_);
 
-        internal delegate nint Euresys_Open_eVision_EStringPair_GetConcreteTypeName_Delegate(nint internalValue_, out global::CsWrapper.ExternC.AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_EStringPair_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
 
         internal delegate nint Euresys_Open_eVision_EStringPair_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
 
-        internal delegate nint Euresys_Open_eVision_EStringPair_GetKey_String_Const_Delegate(nint this_, out global::CsWrapper.ExternC.InternalString returnValue_);
+        internal delegate nint Euresys_Open_eVision_EStringPair_GetKey_String_Const_Delegate(nint this_, out InternalString returnValue_);
 
-        internal delegate nint Euresys_Open_eVision_EStringPair_GetValue_String_Const_Delegate(nint this_, out global::CsWrapper.ExternC.InternalString returnValue_);
+        internal delegate nint Euresys_Open_eVision_EStringPair_GetValue_String_Const_Delegate(nint this_, out InternalString returnValue_);
 
-        internal delegate nint Euresys_Open_eVision_EStringPair_SetExternalObject_Delegate(nint internalValue_, nint externalObject, global::CsWrapper.ExternC.LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_EStringPair_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
 
         /// <summary>
         /// Unlike the other constructors, this one fills a managed struct through the out parameter
@@ -329,7 +329,7 @@ namespace CsWrapper
 
         internal delegate nint Euresys_Open_eVision_EToneMapperParameters_DTor_Euresys_Open_eVision_EToneMapperParameters_Delegate(nint this_);
 
-        internal delegate nint Euresys_Open_eVision_EToneMapperParameters_GetConcreteTypeName_Delegate(nint internalValue_, out global::CsWrapper.ExternC.AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_EToneMapperParameters_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
 
         internal delegate nint Euresys_Open_eVision_EToneMapperParameters_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
 
@@ -337,7 +337,7 @@ namespace CsWrapper
 
         internal delegate nint Euresys_Open_eVision_EToneMapperParameters_GetToneMapperType_Euresys_Open_eVision_EToneMapperType_Const_Delegate(nint this_, out global::Euresys.Open_eVision.EToneMapperType returnValue_);
 
-        internal delegate nint Euresys_Open_eVision_EToneMapperParameters_SetExternalObject_Delegate(nint internalValue_, nint externalObject, global::CsWrapper.ExternC.LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_EToneMapperParameters_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
 
         /// <summary>
         /// Only the gamma has a setter here. The tone mapper type can be read but is not set
@@ -349,23 +349,23 @@ namespace CsWrapper
 
         internal delegate nint Euresys_Open_eVision_ETopologyLine_CTor_ETopologyLine__Euresys_Open_eVision_ETopologyLineConstRef_Delegate(out nint this_, nint other);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_CTor_ETopologyLine__StringConstRef_Delegate(out nint this_, ref global::CsWrapper.ExternC.InternalString format);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_CTor_ETopologyLine__StringConstRef_Delegate(out nint this_, ref InternalString format);
 
         /// <summary>
         /// The format is interpreted according to the given ETopologyFormatType. The
         /// single-argument constructor leaves the type to a native default.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_CTor_ETopologyLine__StringConstRef_Euresys_Open_eVision_ETopologyFormatType_Delegate(out nint this_, ref global::CsWrapper.ExternC.InternalString format, global::Euresys.Open_eVision.ETopologyFormatType type);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_CTor_ETopologyLine__StringConstRef_Euresys_Open_eVision_ETopologyFormatType_Delegate(out nint this_, ref InternalString format, global::Euresys.Open_eVision.ETopologyFormatType type);
 
         internal delegate nint Euresys_Open_eVision_ETopologyLine_DTor_Euresys_Open_eVision_ETopologyLine_Delegate(nint this_);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_GetConcreteTypeName_Delegate(nint internalValue_, out global::CsWrapper.ExternC.AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
 
         internal delegate nint Euresys_Open_eVision_ETopologyLine_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
 
         internal delegate nint Euresys_Open_eVision_ETopologyLine_GetFormatType_Euresys_Open_eVision_ETopologyFormatType_Const_Delegate(nint this_, out global::Euresys.Open_eVision.ETopologyFormatType returnValue_);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_GetFormat_String_Const_Delegate(nint this_, out global::CsWrapper.ExternC.InternalString returnValue_);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_GetFormat_String_Const_Delegate(nint this_, out InternalString returnValue_);
 
         /// <summary>
         /// IsEqual compares against another native ETopologyLine handle. The bool result comes back
@@ -375,7 +375,7 @@ namespace CsWrapper
 
         internal delegate nint Euresys_Open_eVision_ETopologyLine_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_Load__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString path);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_Load__StringConstRef_Delegate(nint this_, ref InternalString path);
 
         /// <summary>
         /// Match has two forms. One checks a DeepOCR text-line handle, the other a plain string
@@ -383,17 +383,17 @@ namespace CsWrapper
         /// </summary>
         internal delegate nint Euresys_Open_eVision_ETopologyLine_Match_Boolean_Euresys_Open_eVision_EasyDeepOCR_ETextLineConstRef_Const_Delegate(nint this_, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool returnValue_, nint textLine);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_Match_Boolean_StringConstRef_Const_Delegate(nint this_, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool returnValue_, ref global::CsWrapper.ExternC.InternalString textLine);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_Match_Boolean_StringConstRef_Const_Delegate(nint this_, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool returnValue_, ref InternalString textLine);
 
         internal delegate nint Euresys_Open_eVision_ETopologyLine_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_Save__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString path);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_Save__StringConstRef_Delegate(nint this_, ref InternalString path);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_SetExternalObject_Delegate(nint internalValue_, nint externalObject, global::CsWrapper.ExternC.LifeCycleCallbackFunction callback);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_SetFormat__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString format);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_SetFormat__StringConstRef_Delegate(nint this_, ref InternalString format);
 
-        internal delegate nint Euresys_Open_eVision_ETopologyLine_SetFormat__StringConstRef_Euresys_Open_eVision_ETopologyFormatType_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString format, global::Euresys.Open_eVision.ETopologyFormatType type);
+        internal delegate nint Euresys_Open_eVision_ETopologyLine_SetFormat__StringConstRef_Euresys_Open_eVision_ETopologyFormatType_Delegate(nint this_, ref InternalString format, global::Euresys.Open_eVision.ETopologyFormatType type);
 
         internal delegate nint Euresys_Open_eVision_ETopology_CTor_ETopology__Delegate(out nint this_);
 
@@ -403,21 +403,21 @@ namespace CsWrapper
         /// The lines vector is passed by ref as a const reference, so the native constructor reads
         /// it but does not take ownership of it.
         /// </summary>
-        internal delegate nint Euresys_Open_eVision_ETopology_CTor_ETopology__StdVectorEuresys_Open_eVision_ETopologyLineConstRef_Delegate(out nint this_, ref global::CsWrapper.ExternC.InternalStdVector lines);
+        internal delegate nint Euresys_Open_eVision_ETopology_CTor_ETopology__StdVectorEuresys_Open_eVision_ETopologyLineConstRef_Delegate(out nint this_, ref InternalStdVector lines);
 
         internal delegate nint Euresys_Open_eVision_ETopology_DTor_Euresys_Open_eVision_ETopology_Delegate(nint this_);
 
-        internal delegate nint Euresys_Open_eVision_ETopology_GetConcreteTypeName_Delegate(nint internalValue_, out global::CsWrapper.ExternC.AllClasses returns);
+        internal delegate nint Euresys_Open_eVision_ETopology_GetConcreteTypeName_Delegate(nint internalValue_, out AllClasses returns);
 
         internal delegate nint Euresys_Open_eVision_ETopology_GetExternalObject_Delegate(nint internalValue_, out nint externalObject);
 
-        internal delegate nint Euresys_Open_eVision_ETopology_GetTopologyLines_StdVectorEuresys_Open_eVision_ETopologyLine_Const_Delegate(nint this_, out global::CsWrapper.ExternC.InternalStdVector returnValue_);
+        internal delegate nint Euresys_Open_eVision_ETopology_GetTopologyLines_StdVectorEuresys_Open_eVision_ETopologyLine_Const_Delegate(nint this_, out InternalStdVector returnValue_);
 
         internal delegate nint Euresys_Open_eVision_ETopology_IsEqual_Boolean_Euresys_Open_eVision_ETopologyConstRef_Const_Delegate(nint this_, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool returnValue_, nint other);
 
         internal delegate nint Euresys_Open_eVision_ETopology_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
 
-        internal delegate nint Euresys_Open_eVision_ETopology_Load__StringConstRef_Delegate(nint this_, ref global::CsWrapper.ExternC.InternalString path);
+        internal delegate nint Euresys_Open_eVision_ETopology_Load__StringConstRef_Delegate(nint this_, ref InternalString path);
 
         /// <summary>
         /// The Match overloads accept a single sample, a sample list, a text handle or a plain
@@ -429,7 +429,7 @@ namespace CsWrapper
 
         internal delegate nint Euresys_Open_eVision_ETopology_Match_Boolean_Euresys_Open_eVision_EasyDeepOCR_ETextConstRef_Const_Delegate(nint this_, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool returnValue_, nint text);
 
-        internal delegate nint Euresys_Open_eVision_ETopology_Match_Boolean_StringConstRef_Const_Delegate(nint this_, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool returnValue_, ref global::CsWrapper.ExternC.InternalString text);
+        internal delegate nint Euresys_Open_eVision_ETopology_Match_Boolean_StringConstRef_Const_Delegate(nint this_, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] out bool returnValue_, ref InternalString text);
 
         internal delegate nint Euresys_Open_eVision_ETopology_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
     }

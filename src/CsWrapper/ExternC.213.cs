@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Exceptions = Euresys.Open_eVision.Exceptions;
 using Euresys.Open_eVision;
 using Euresys.Open_eVision.Easy3D;
-using Euresys.Open_eVision.Helpers;
-using InternalStdVector = Euresys.Open_eVision.Helpers.InternalStdVector;
-using InternalString = Euresys.Open_eVision.Helpers.InternalString;
 
 namespace CsWrapper
 {

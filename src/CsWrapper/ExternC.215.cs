@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 using Euresys.Open_eVision;
 using Euresys.Open_eVision.Easy3D;
-using EuresysHelperNamespace;
 using System.Runtime.CompilerServices;
 
 namespace CsWrapper

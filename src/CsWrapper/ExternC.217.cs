@@ -15,7 +15,7 @@ namespace CsWrapper
         /// <summary>
         /// Managed wrapping of 'E3DSphere_SetExternalObject'.
         /// </summary>
-        internal delegate IntPtr Euresys_Open_eVision_Easy3D_E3DSphere_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, Euresys.Open_eVision.Easy3D.LifeCycleCallbackFunction callback);
+        internal delegate IntPtr Euresys_Open_eVision_Easy3D_E3DSphere_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
 
         /// <summary>
         /// Managed wrapping of 'E3DSphere_Transform___E3DSphere_E3DTransformMatrixConstRef_Const'.
@@ -185,7 +185,7 @@ namespace CsWrapper
         /// <summary>
         /// Managed wrapping of 'E3DTransformMatrix_SetExternalObject'.
         /// </summary>
-        internal delegate IntPtr Euresys_Open_eVision_Easy3D_E3DTransformMatrix_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, Euresys.Open_eVision.Easy3D.LifeCycleCallbackFunction callback);
+        internal delegate IntPtr Euresys_Open_eVision_Easy3D_E3DTransformMatrix_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
 
         /// <summary>
         /// Managed wrapping of 'E3DTransformMatrix_SetValue__UnsignedInteger32_UnsignedInteger32_Float32'.

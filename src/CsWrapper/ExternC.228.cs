@@ -2,10 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Chef;
-using Euresys.Open_eVision.CodeReader;
 using Euresys.Open_eVision.Easy3D;
-using Euresys.Open_eVision.Helpers;
 namespace CsWrapper
 {
     internal sealed partial class ExternC {

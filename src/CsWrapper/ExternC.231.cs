@@ -11,7 +11,7 @@ namespace CsWrapper
     /// the real result comes back through an out parameter, which leaves the return slot free for
     /// whatever the native side reports on failure.
     /// </summary>
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         /// <summary>
         /// The name encodes the full native overload, including parameter types and constness,

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.EasyImage;
 using Euresys.Open_eVision.EasyDeepLearning;
-using Euresys.Open_eVision.EasyOCR;
 using NLog;
 namespace CsWrapper
 {

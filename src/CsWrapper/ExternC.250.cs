@@ -2,7 +2,6 @@ namespace CsWrapper {
 	using System;
 	using Euresys;
 	using Euresys.Open_eVision;
-	using Euresys.Open_eVision.Helpers;
 	using System.Drawing.Imaging;
 	sealed partial class ExternC {
 		/// <summary>

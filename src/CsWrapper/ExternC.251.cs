@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace CsWrapper 
 { 
-  internal sealed class ExternC
+  internal sealed partial class ExternC
   {
             ///extern ROIC24Ptr ConvolRoberts (ROIC24Ptr  sourceImage, ROIC24Ptr destinationImage);
             internal delegate IntPtr Euresys_Open_eVision_EasyImage_ConvolRoberts__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Delegate (IntPtr sourceImage, IntPtr destinationImage) ;

@@ -4,7 +4,6 @@ namespace CsWrapper {
   using global::System.Reflection;
   using global::System.Threading;
   using global::Euresys.Open_eVision;
-  using global::Euresys.Open_eVision.Internal;
 
   /// <summary>
   ///  This class wrap in CLR all the P/Invoke functions

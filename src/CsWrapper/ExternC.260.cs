@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Euresys.Open_eVision;
-using Exception = Euresys.Open_eVision.Exception;
 
 namespace CsWrapper
 {

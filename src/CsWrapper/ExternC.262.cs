@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Euresys.Open_eVision.Helper;
 #pragma warning disable 1591        // Disable warning about missing XML comments
 namespace CsWrapper {
     internal sealed partial class ExternC {

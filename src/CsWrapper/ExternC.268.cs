@@ -4,7 +4,6 @@ using System.Security;
 using NLog;
 
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Helper;
 using Euresys.Open_eVision.Legacy;
 
 namespace CsWrapper

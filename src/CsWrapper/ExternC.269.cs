@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using NLog;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Helpers;
 
 ///////////////////////////////////////////////////////////////////////////////
 // Implementation of the CsWrapper.ExternC.

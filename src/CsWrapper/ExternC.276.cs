@@ -4,7 +4,7 @@ namespace CsWrapper {
     /// Holds the Cdecl delegate types for the native segmenter entry points. Each returns an IntPtr
     /// that carries a native error result, so the real value comes back through an out parameter.
     /// </summary>
-    internal sealed class ExternC {
+    internal sealed partial class ExternC {
 
         /// <summary>
         /// Reads the lower layer bound into an EBW16 out value. The native side fills returnValue_,

@@ -4,24 +4,18 @@ using System.Runtime.InteropServices;
 namespace CsWrapper {
 internal sealed partial class ExternC {
   /*sig: ptr(ptr)*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate IntPtr Euresys_Open_eVision_Legacy_EPolygon_GetExternalObject_Delegate(IntPtr self);
   /// <summary>
   /// An opaque pointer that this declaration neither reads nor frees.
   /// </summary>
   internal static Euresys_Open_eVision_Legacy_EPolygon_GetExternalObject_Delegate Euresys_Open_eVision_Legacy_EPolygon_GetExternalObject { get; set; }
   
   /*sig: void(ptr, ptr)*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate void Euresys_Open_eVision_Legacy_EPolygon_SetExternalObject_Delegate(IntPtr self, IntPtr value);
   /// <summary>
   /// Only the pointer value crosses. Nothing behind it is pinned or kept alive by the marshaler.
   /// </summary>
   internal static Euresys_Open_eVision_Legacy_EPolygon_SetExternalObject_Delegate Euresys_Open_eVision_Legacy_EPolygon_SetExternalObject { get; set; }
   
   /*sig: str(ptr)*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate IntPtr Euresys_Open_eVision_Legacy_EPolygon_GetConcreteTypeName_Delegate(IntPtr self);
   /// <summary>
   /// IntPtr, so the marshaler does not free the native text. Copy it out with a Marshal.PtrToString
   /// method.
@@ -29,24 +23,18 @@ internal sealed partial class ExternC {
   internal static Euresys_Open_eVision_Legacy_EPolygon_GetConcreteTypeName_Delegate Euresys_Open_eVision_Legacy_EPolygon_GetConcreteTypeName { get; set; }
   
   /*sig: ptr()*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate IntPtr Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__Delegate();
   /// <summary>
   /// Returns a fresh handle with no managed owner. Pair it with the DTor entry point.
   /// </summary>
   internal static Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__Delegate Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon_ { get; set; }
   
   /*sig: ptr(ptr)*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate IntPtr Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__Euresys_Open_eVision_Legacy_EPolygonConstRef_Delegate(IntPtr p);
   /// <summary>
   /// p must be a live polygon handle. The copy needs its own DTor call.
   /// </summary>
   internal static Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__Euresys_Open_eVision_Legacy_EPolygonConstRef_Delegate Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__Euresys_Open_eVision_Legacy_EPolygonConstRef { get; set; }
   
   /*sig: ptr(ptr, int)*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate IntPtr Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Boolean_Delegate(IntPtr vertex, int isOpen);
   /// <summary>
   /// vertex points at a native vector of points, not a managed array. isOpen is a boolean carried
   /// as int.
@@ -54,21 +42,15 @@ internal sealed partial class ExternC {
   internal static Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Boolean_Delegate Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Boolean { get; set; }
   
   /*sig: ptr(ptr)*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate IntPtr Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Delegate(IntPtr vertex);
   internal static Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__StdVectorEuresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_Legacy_EPolygon_CTor_EPolygon__StdVectorEuresys_Open_eVision_EPointConstRef { get; set; }
   
   /*sig: void(ptr)*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate void Euresys_Open_eVision_Legacy_EPolygon_DTor_Euresys_Open_eVision_Legacy_EPolygon_Delegate(IntPtr self);
   /// <summary>
   /// Treat self as released after this call. Reusing the IntPtr reaches freed memory.
   /// </summary>
   internal static Euresys_Open_eVision_Legacy_EPolygon_DTor_Euresys_Open_eVision_Legacy_EPolygon_Delegate Euresys_Open_eVision_Legacy_EPolygon_DTor_Euresys_Open_eVision_Legacy_EPolygon { get; set; }
   
   /*sig: void(ptr, ptr)*/
-  [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-  internal delegate void Euresys_Open_eVision_Legacy_EPolygon_CopyTo__Euresys_Open_eVision_Legacy_EPolygonRef_Const_Delegate(IntPtr self, IntPtr dst);
   /// <summary>
   /// dst must be a live polygon handle distinct in lifetime from self's release.
   /// </summary>

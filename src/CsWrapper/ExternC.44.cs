@@ -14,11 +14,6 @@ namespace CsWrapper  {
         #region EDeepLearningDefectDetectionMetrics_extern
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetFScore_Float32_Integer32_Const_Delegate(
-			IntPtr _this,
-			System.Int32 inClassificationTypeMask);
 		/// <summary>
 		/// The static delegate properties in this class are null until something assigns them, so
 		/// calling one before it is bound throws NullReferenceException rather than reaching native
@@ -29,10 +24,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetFScore_Float32_Const_Delegate(
-			IntPtr _this);
 		/// <summary>
 		/// This is the overload without a mask. It keeps a separate delegate type so each native
 		/// entry point has exactly one signature.
@@ -41,12 +32,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetPrecisionRecallCurvePoint_Euresys_Open_eVision_EasyDeepLearning_EROCPoint_Integer32_Const_Delegate(
-			IntPtr _this,
-			out EROCPointStruct outPoint,
-			System.Int32 inClassificationTypeMask);
 		/// <summary>
 		/// The native side writes the point straight into the caller's EROCPointStruct. The
 		/// struct's field order, types and packing must match the native layout exactly, or the
@@ -56,11 +41,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetPrecisionRecallCurvePoint_Euresys_Open_eVision_EasyDeepLearning_EROCPoint_Const_Delegate(
-			IntPtr _this,
-			out EROCPointStruct outPoint);
 		/// <summary>
 		/// This is the maskless twin of the point getter above. It relies on the same
 		/// EROCPointStruct layout rule.
@@ -69,12 +49,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetROCPoint_Euresys_Open_eVision_EasyDeepLearning_EROCPoint_Integer32_Const_Delegate(
-			IntPtr _this,
-			out EROCPointStruct outPoint,
-			System.Int32 inClassificationTypeMask);
 		/// <summary>
 		/// The out struct is written by the callee, so its value before the call is ignored. The
 		/// layout rule for EROCPointStruct applies here as well.
@@ -83,11 +57,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetROCPoint_Euresys_Open_eVision_EasyDeepLearning_EROCPoint_Const_Delegate(
-			IntPtr _this,
-			out EROCPointStruct outPoint);
 		/// <summary>
 		/// Every delegate here uses Cdecl, where the caller cleans the stack. On x86, binding a
 		/// native export that uses another convention unbalances the stack on each call.
@@ -96,11 +65,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Int32 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetNumDefectiveSample_Integer32_Const_Delegate(
-			IntPtr _this,
-			System.Int32 inClassificationTypeMask);
 		/// <summary>
 		/// The count comes back as a signed 32-bit value. Callers that size arrays from it should
 		/// treat a negative result as invalid rather than cast it to unsigned.
@@ -109,11 +73,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Int32 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetNumGoodSample_Integer32_Const_Delegate(
-			IntPtr _this,
-			System.Int32 inClassificationTypeMask);
 		/// <summary>
 		/// The mask selects which classification types are counted. Zero is passed through
 		/// unchanged, and the shown code does not check it.
@@ -122,10 +81,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestAccuracy_Float32_Const_Delegate(
-			IntPtr _this);
 		/// <summary>
 		/// Float32 results map to System.Single. Widening to double in managed code does not
 		/// recover precision lost on the native side.
@@ -134,18 +89,10 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestBalancedAccuracy_Float32_Const_Delegate(
-			IntPtr _this);
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestBalancedAccuracy_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestBalancedAccuracy_Float32_Const { get; set; }
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestAccuracyClassificationThreshold_Float32_Const_Delegate(
-			IntPtr _this);
 		/// <summary>
 		/// Only a value is returned. Applying this threshold takes a separate call to the
 		/// SetClassificationThreshold delegate.
@@ -154,51 +101,26 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestBalancedAccuracyClassificationThreshold_Float32_Const_Delegate(
-			IntPtr _this);
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestBalancedAccuracyClassificationThreshold_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestBalancedAccuracyClassificationThreshold_Float32_Const { get; set; }
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetAreaUnderROCCurve_Float32_Const_Delegate(
-			IntPtr _this);
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetAreaUnderROCCurve_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetAreaUnderROCCurve_Float32_Const { get; set; }
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetAveragePrecision_Float32_Const_Delegate(
-			IntPtr _this);
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetAveragePrecision_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetAveragePrecision_Float32_Const { get; set; }
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestFScore_Float32_Const_Delegate(
-			IntPtr _this);
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestFScore_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestFScore_Float32_Const { get; set; }
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestFScoreThreshold_Float32_Const_Delegate(
-			IntPtr _this);
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestFScoreThreshold_Float32_Const_Delegate Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetBestFScoreThreshold_Float32_Const { get; set; }
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Int32 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetPrecisionRecallCurveIndex_Integer32_Const_Delegate(
-			IntPtr _this,
-			System.Int32 inClassificationTypeMask);
 		/// <summary>
 		/// This returns an index, not a point. It is meant to be paired with the point getters,
 		/// which read the curve for the same mask.
@@ -207,11 +129,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Int32 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetNumPrecisionRecallCurvePoint_Integer32_Const_Delegate(
-			IntPtr _this,
-			System.Int32 inClassificationTypeMask);
 		/// <summary>
 		/// The curve length is reported per mask. A count obtained under one mask should not bound
 		/// reads made under a different mask.
@@ -220,11 +137,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Int32 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetNumberOfClassifiers_Integer32_Const_Delegate(
-			IntPtr _this,
-			System.Int32 inClassificationTypeMask);
 		/// <summary>
 		/// The mask is forwarded as is. The result depends on which bits are set.
 		/// </summary>
@@ -232,10 +144,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate System.Single Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_GetClassificationThreshold_Float32_Const_Delegate(
-			IntPtr _this);
 		/// <summary>
 		/// This reads the threshold that the setter below stores. Both act on the same object
 		/// passed as _this.
@@ -244,11 +152,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary> Declaration of the external function. </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningDefectDetectionMetrics_SetClassificationThreshold__Float32_Delegate(
-			IntPtr _this,
-			System.Single inThreshold);
 		/// <summary>
 		/// The threshold travels as a 32-bit float. A double argument is narrowed by the caller
 		/// before marshaling, so values that differ only beyond single precision become equal.
@@ -263,9 +166,6 @@ namespace CsWrapper  {
         #region EDeepLearningProject_extern
 
         // Class specifics
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate IntPtr Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetExternalObject_Delegate(
-            EDeepLearningProjectHandle _this);
 
         /// <summary>
         /// The project delegates take typed handle parameters instead of IntPtr. The marshaler
@@ -275,56 +175,20 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetExternalObject_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetExternalObject { get; set; }
 
-        /// <summary>
-        /// This stores an opaque IntPtr on the native object. The marshaler does nothing to keep
-        /// alive whatever that pointer refers to.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetExternalObject_Delegate(
-            EDeepLearningProjectHandle _this,
-            IntPtr inExternalObject);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetExternalObject_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetExternalObject { get; set; }
 
-        /// <summary>
-        /// There is no _this argument, so this is a per-type query. The native side writes into the
-        /// byte array without being given its length, so the caller must allocate enough room for
-        /// the name and its terminator. [Out] on a blittable byte[] lets the native code write into
-        /// the pinned managed array.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate System.Int32 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetConcreteTypeName_Delegate(
-            [Out] byte[] oCTypeName);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetConcreteTypeName_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetConcreteTypeName { get; set; }
 
-        /// <summary>
-        /// LPStr marshaling converts the path to an ANSI string in the system code page. Characters
-        /// outside that code page are replaced during conversion, so non-ANSI file names may not
-        /// reach native code intact.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate EDeepLearningProjectHandle 
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__StringConstRef_Delegate(
-			[MarshalAs(UnmanagedType.LPStr)]string inProjectFilename);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__StringConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__StringConstRef { get; set; }
 
 
 
-        /// <summary>
-        /// The two strings are marshaled independently as ANSI. The tool type enum is passed by its
-        /// underlying integer value, so its underlying type must match the native enum's size.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate EDeepLearningProjectHandle 
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__StringConstRef_StringConstRef_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Delegate(
-			[MarshalAs(UnmanagedType.LPStr)]string inName,
-			[MarshalAs(UnmanagedType.LPStr)]string inProject,
-			EDeepLearningToolType inToolType);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__StringConstRef_StringConstRef_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__StringConstRef_StringConstRef_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType { get; set; }
@@ -332,9 +196,6 @@ namespace CsWrapper  {
 
 
         // Class specifics
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate EDeepLearningProjectHandle 
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__Delegate();
 
 		/// <summary>
 		/// The default constructor takes no arguments. The returned handle is the only reference
@@ -345,14 +206,6 @@ namespace CsWrapper  {
 
 
 
-        /// <summary>
-        /// This copy constructor reads from a const handle. The source project is not meant to be
-        /// modified by the call.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate EDeepLearningProjectHandle 
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProjectConstRef_Delegate(
-			EDeepLearningProjectConstHandle inProject);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProjectConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CTor_EDeepLearningProject__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProjectConstRef { get; set; }
@@ -360,9 +213,6 @@ namespace CsWrapper  {
 
 
         // Class specifics
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_DTor_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Delegate(
-            EDeepLearningProjectHandle _this);
 
         /// <summary>
         /// After this destructor runs, any handle still referring to the destroyed object must not
@@ -371,22 +221,11 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_DTor_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_DTor_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject { get; set; }
 
-        /// <summary>
-        /// The destination handle must already refer to an existing project. CopyTo writes into it
-        /// and does not create one.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CopyTo__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProjectRef_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            EDeepLearningProjectHandle outProject);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CopyTo__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProjectRef_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CopyTo__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProjectRef_Const { get; set; }
 
         // Specifics
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SaveProject__Delegate(
-            EDeepLearningProjectHandle _this);
 
         /// <summary>
         /// This takes no file name, so it saves to whatever file the project already refers to.
@@ -394,35 +233,15 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SaveProject__Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SaveProject_ { get; set; }
 
-        /// <summary>
-        /// The file name is marshaled as ANSI. The same code-page limits as the constructor path
-        /// apply.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Save__StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inOutFilename);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Save__StringConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Save__StringConstRef { get; set; }
 
-        /// <summary>
-        /// The serializer is an opaque IntPtr. Its lifetime is managed entirely by the caller.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(
-            EDeepLearningProjectHandle _this,
-            IntPtr inOutSerializer);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Save__Euresys_Open_eVision_ESerializerPtr_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
 
         // Specifics
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Load__StringConstRef_Delegate(
-            EDeepLearningProjectHandle _this,
-            [MarshalAs(UnmanagedType.LPStr)]string inProjectFilename);
 
         /// <summary>
         /// This loads into an existing project object. The handle must have been created before the
@@ -431,22 +250,11 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Load__StringConstRef_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Load__StringConstRef { get; set; }
 
-        /// <summary>
-        /// This is the serializer-based load. As with the save overload, the pointer is passed
-        /// through unchecked.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(
-            EDeepLearningProjectHandle _this,
-            IntPtr inOutSerializer);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Load__Euresys_Open_eVision_ESerializerPtr_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
 
         // Specifics
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_CloseSerializer__Delegate(
-            EDeepLearningProjectHandle _this);
 
         /// <summary>
         /// This closes a serializer bound to the project, so a following save or load through that
@@ -458,9 +266,6 @@ namespace CsWrapper  {
 
         // File format upgrade related functions
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate bool Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_HasFileStructureUpdates_Boolean_Const_Delegate(
-            EDeepLearningProjectConstHandle _this);
 
         /// <summary>
         /// A delegate bool return marshals by default as a 4-byte Win32 BOOL. If the native
@@ -469,9 +274,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_HasFileStructureUpdates_Boolean_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_HasFileStructureUpdates_Boolean_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_UpdateProjectFileStructure__Delegate(
-            EDeepLearningProjectHandle _this);
 
         /// <summary>
         /// Call this only when HasFileStructureUpdates has reported true.
@@ -482,9 +284,6 @@ namespace CsWrapper  {
 
         // Good label - unset
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_UnsetGoodLabel__Delegate(
-            EDeepLearningProjectHandle _this);
 
         /// <summary>
         /// This only clears the label. Re-establishing it takes SetGoodLabel.
@@ -493,17 +292,6 @@ namespace CsWrapper  {
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_UnsetGoodLabel_ { get; set; }
 
 
-        /// <summary>
-        /// The bool parameter also marshals as a 4-byte BOOL by default, and that must match the
-        /// native parameter's width. Tool indices are plain Int32 values and are not range-checked
-        /// here.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate EDeepLearningToolConstHandle
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCopy_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolUniquePtr_Integer32_Boolean_Const_Delegate(
-            EDeepLearningProjectConstHandle _this, 
-            int inToolIndex, 
-            bool loadImages);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCopy_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolUniquePtr_Integer32_Boolean_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCopy_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolUniquePtr_Integer32_Boolean_Const { get; set; }
@@ -511,11 +299,6 @@ namespace CsWrapper  {
 
 
         // Specifics
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate EDeepLearningToolConstHandle
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCopy_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolUniquePtr_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this, 
-            System.Int32 inToolIndex);
 
         /// <summary>
         /// This is the overload without the loadImages flag. Any default it applies is native-side
@@ -524,151 +307,58 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCopy_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolUniquePtr_Integer32_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCopy_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolUniquePtr_Integer32_Const { get; set; }
 
-        /// <summary>
-        /// With an [Out] StringBuilder, the marshaler passes a buffer of the builder's current
-        /// capacity. The native function receives no length, so the caller must set Capacity large
-        /// enough for the name plus its terminator.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolName_String_Integer32_Const_Delegate(
-			EDeepLearningProjectConstHandle _this,
-			[Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder outToolName, 
-			int inToolIndex);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolName_String_Integer32_Const_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolName_String_Integer32_Const { get; set; }
 
 
 
-        /// <summary>
-        /// The index selects the tool and the new name is passed as ANSI. IsToolNameValid can be
-        /// checked beforehand.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetToolName__Integer32_StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			int inToolIndex,
-			[MarshalAs(UnmanagedType.LPStr)]string inToolName);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetToolName__Integer32_StringConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetToolName__Integer32_StringConstRef { get; set; }
 
 
 
-        /// <summary>
-        /// The date comes back as a raw signed 64-bit value. Converting it to DateTime requires
-        /// knowing the native epoch and unit, which this declaration does not carry.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate System.Int64 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCreationDate_SignedInteger64_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            int inToolIndex);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCreationDate_SignedInteger64_Integer32_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolCreationDate_SignedInteger64_Integer32_Const { get; set; }
 
-        /// <summary>
-        /// The ISO date is written into the caller's StringBuilder. Its capacity must cover the
-        /// full date text and terminator.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolISOCreationDate_String_Integer32_Const_Delegate(
-			EDeepLearningProjectConstHandle _this,
-			[Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder outDate, 
-			int inToolIndex);
         
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolISOCreationDate_String_Integer32_Const_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolISOCreationDate_String_Integer32_Const { get; set; }
 
 
 
-        /// <summary>
-        /// This returns a BOOL-marshaled result, with the same 4-byte default as the other bool
-        /// returns.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate bool
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_IsToolNameValid_Boolean_StringConstRef_Const_Delegate(
-			EDeepLearningProjectConstHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inToolName);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_IsToolNameValid_Boolean_StringConstRef_Const_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_IsToolNameValid_Boolean_StringConstRef_Const { get; set; }
 
 
 
-        /// <summary>
-        /// The tool is created by name only. Its type and settings are decided natively.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddTool__StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inName);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddTool__StringConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddTool__StringConstRef { get; set; }
 
 
 
-        /// <summary>
-        /// Removing a tool can shift the indices of later tools. Cached tool indices should be
-        /// refreshed after this call.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveTool__Integer32_Delegate(
-            EDeepLearningProjectHandle _this,
-            int inToolIndex);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveTool__Integer32_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveTool__Integer32 { get; set; }
 
 
 
-        /// <summary>
-        /// The path and the name are two separate ANSI strings. Swapping the arguments compiles but
-        /// passes the wrong values.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_ImportTool__StringConstRef_StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inPath,
-			[MarshalAs(UnmanagedType.LPStr)]string inName);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_ImportTool__StringConstRef_StringConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_ImportTool__StringConstRef_StringConstRef { get; set; }
 
 
 
-        /// <summary>
-        /// In this overload the name comes before the tool handle. That is the reverse of the
-        /// path-based overload's layout.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_ImportTool__StringConstRef_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolConstRef_Delegate(
-            EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inName,
-            EDeepLearningToolConstHandle inTool);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_ImportTool__StringConstRef_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolConstRef_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_ImportTool__StringConstRef_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolConstRef { get; set; }
 
 
 
-        /// <summary>
-        /// inIndex is a second Int32 next to the tool index. Transposing the two compiles silently
-        /// because both are int.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetToolSplit__Integer32_Integer32_Delegate(
-            EDeepLearningProjectHandle _this,
-            int inToolIndex,
-            int inIndex);
 
         /// <summary>
         /// The getter below returns the value stored here for the same tool index.
@@ -678,47 +368,22 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate int Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolSplit_Integer32_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            int inToolIndex);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolSplit_Integer32_Integer32_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolSplit_Integer32_Integer32_Const { get; set; }
 
 
 
-        /// <summary>
-        /// Both arguments are int here as well, so the order of tool index and augmentation index
-        /// must be kept.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetToolDataAugmentation__Integer32_Integer32_Delegate(
-            EDeepLearningProjectHandle _this,
-            int inToolIndex,
-            int inIndex);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetToolDataAugmentation__Integer32_Integer32_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetToolDataAugmentation__Integer32_Integer32 { get; set; }
 
-        /// <summary>
-        /// The returned int is an index. It is not a handle to the augmentation.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate int
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolDataAugmentation_Integer32_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            int inToolIndex);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolDataAugmentation_Integer32_Integer32_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetToolDataAugmentation_Integer32_Integer32_Const { get; set; }
 
 
         // Benchmark
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate int Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetNumBenchmarks_Integer32_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            int inToolIndex);
 
         /// <summary>
         /// Use this count to bound the benchmark index passed to GetBenchmark, RemoveBenchmark and
@@ -729,71 +394,27 @@ namespace CsWrapper  {
 
 
 
-        /// <summary>
-        /// This returns a const handle, so the benchmark is exposed read-only through this call.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate EDeepLearningBenchmarkConstHandle
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetBenchmark_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef_Integer32_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            int inToolIndex,
-            int inIndex);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetBenchmark_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef_Integer32_Integer32_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetBenchmark_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef_Integer32_Integer32_Const { get; set; }
 
 
 
-        /// <summary>
-        /// The benchmark is passed as a const handle, so this call does not modify the caller's
-        /// object.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddBenchmark__Integer32_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef_Delegate(
-            EDeepLearningProjectHandle _this,
-            int inToolIndex,
-            EDeepLearningBenchmarkConstHandle inBenchmark);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddBenchmark__Integer32_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddBenchmark__Integer32_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef { get; set; }
 
 
 
-        /// <summary>
-        /// Removing a benchmark can renumber the ones after it, so indices held by callers should
-        /// be re-read.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveBenchmark__Integer32_Integer32_Delegate(
-            EDeepLearningProjectHandle _this,
-            int inToolIndex,
-            int inIndex);
 
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveBenchmark__Integer32_Integer32_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveBenchmark__Integer32_Integer32 { get; set; }
 
-        /// <summary>
-        /// The two leading ints are the tool index then the benchmark index. Their order must match
-        /// the native signature.
-        /// </summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetBenchmark__Integer32_Integer32_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			int inToolIndex,
-            int inIndex,
-			EDeepLearningBenchmarkConstHandle inBenchmark);
 
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetBenchmark__Integer32_Integer32_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetBenchmark__Integer32_Integer32_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkConstRef { get; set; }
 
         // Dataset Split
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddSplit__StringConstRef_Euresys_Open_eVision_EasyDeepLearning_EDatasetSplitConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inSplitName,
-			EDatasetSplitConstHandle inSplit);
 
 		/// <summary>
 		/// The split is passed as a const handle together with its ANSI name.
@@ -804,10 +425,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveSplit__Integer32_Delegate(
-            EDeepLearningProjectHandle _this,
-            int inSplitIndex);
 
         /// <summary>
         /// Removing a split can renumber later splits, which affects the indices used by the other
@@ -819,11 +436,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate EDatasetSplitConstHandle
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetSplit_Euresys_Open_eVision_EasyDeepLearning_EDatasetSplitConstRef_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            int inSplitIndex);
 
         /// <summary>
         /// This returns a const handle, so the split is exposed read-only.
@@ -833,12 +445,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetSplitName_String_Integer32_Const_Delegate(
-			EDeepLearningProjectConstHandle _this,
-			[Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder outSplitName, 
-			int inSplitIndex);
 
 		/// <summary>
 		/// The caller must preallocate the StringBuilder capacity for the split name, since no
@@ -849,12 +455,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetSplitName__Integer32_StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			int inSplitIndex,
-			[MarshalAs(UnmanagedType.LPStr)]string inSplitName);
 
 		/// <summary>
 		/// The new split name is marshaled as ANSI.
@@ -864,10 +464,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate System.Int64 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetSplitCreationDate_SignedInteger64_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            int inSplitIndex);
 
         /// <summary>
         /// This is a raw Int64 date whose epoch and unit are not stated here.
@@ -875,12 +471,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetSplitCreationDate_SignedInteger64_Integer32_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetSplitCreationDate_SignedInteger64_Integer32_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetSplitCreationISODate_String_Integer32_Const_Delegate(
-			EDeepLearningProjectConstHandle _this,
-			[Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder outDate, 
-			int inSplitIndex);
 
 		/// <summary>
 		/// The ISO date text needs a preallocated buffer large enough for it.
@@ -890,11 +480,6 @@ namespace CsWrapper  {
 
         // Data augmentation
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate EDataAugmentationConstHandle
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentationConstRef_Integer32_Const_Delegate(
-			EDeepLearningProjectConstHandle _this,
-			int inDataAugmentationIndex);
 
 		/// <summary>
 		/// This returns a const handle to the augmentation at the given index.
@@ -902,11 +487,6 @@ namespace CsWrapper  {
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentationConstRef_Integer32_Const_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentationConstRef_Integer32_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDataAugmentationName_String_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            [Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder outDataAugmentationName, 
-            int inDataAugmentationIndex);
 
         /// <summary>
         /// Size the name buffer before the call, because the native side is not told its length.
@@ -916,12 +496,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetDataAugmentationName__Integer32_StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			int inDataAugmentationIndex,
-			[MarshalAs(UnmanagedType.LPStr)]string inDataAugmentationName);
 
 		/// <summary>
 		/// The name is passed as an ANSI string.
@@ -931,10 +505,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate System.Int64 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDataAugmentationCreationDate_SignedInteger64_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            int inDataAugmentationIndex);
 
         /// <summary>
         /// This is a raw 64-bit date value.
@@ -942,11 +512,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDataAugmentationCreationDate_SignedInteger64_Integer32_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDataAugmentationCreationDate_SignedInteger64_Integer32_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDataAugmentationCreationISODate_String_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            [Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder outDate, 
-            int inDataAugmentationIndex);
 
         /// <summary>
         /// The ISO date buffer must be preallocated.
@@ -956,11 +521,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddDataAugmentation__StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inDataAugmentationName);
 
 		/// <summary>
 		/// This creates an augmentation from a name only.
@@ -970,12 +530,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_AddDataAugmentation__StringConstRef_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentationConstRef_Delegate(
-            EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inDataAugmentationName,
-            EDataAugmentationConstHandle inDataAugmentation);
 
         /// <summary>
         /// This adds the given augmentation under the given name, passed as a const handle.
@@ -985,10 +539,6 @@ namespace CsWrapper  {
 
 
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveDataAugmentaton__Integer32_Delegate(
-            EDeepLearningProjectHandle _this,
-            int inDataAugmentationIndex);
 
 		/// <summary>
 		/// The member name keeps the export's spelling, RemoveDataAugmentaton. Binding by name must
@@ -997,11 +547,6 @@ namespace CsWrapper  {
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveDataAugmentaton__Integer32_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_RemoveDataAugmentaton__Integer32 { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetResultFilename_String_Integer32_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            [Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder outFilename,
-            int inToolIndex);
 
         /// <summary>
         /// The result file name is written into a caller-sized buffer.
@@ -1009,14 +554,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetResultFilename_String_Integer32_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetResultFilename_String_Integer32_Const { get; set; }
 
-        ///<summary>
-        ///Get the default data augmentation to use with this project and the given tool type.
-        ///</summary>
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDefaultDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            EDataAugmentationHandle outDefaultDataAug,
-            EDeepLearningToolType inToolType);
 
         /// <summary>
         /// The output handle must refer to an existing object that receives the default values.
@@ -1024,10 +561,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDefaultDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetDefaultDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDataAugmentation_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetProjectDirectory_String_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            [Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder oCString);
 
         /// <summary>
         /// The directory path is written into a preallocated StringBuilder, and the path length is
@@ -1036,11 +569,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetProjectDirectory_String_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetProjectDirectory_String_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetProjectDirectory__StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inDirectory);
 
 		/// <summary>
 		/// The directory is marshaled as ANSI, with the usual code-page limits.
@@ -1048,11 +576,6 @@ namespace CsWrapper  {
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetProjectDirectory__StringConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetProjectDirectory__StringConstRef { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetProjectFile_String_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            [Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder oProjectFile);
 
         /// <summary>
         /// The project file path needs a buffer large enough for the full path.
@@ -1060,11 +583,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetProjectFile_String_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetProjectFile_String_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetImageDirectory_String_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            [Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder oCString);
 
         /// <summary>
         /// The image directory path uses the same preallocated buffer rule.
@@ -1072,9 +590,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetImageDirectory_String_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetImageDirectory_String_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate bool Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetImportImageIntoProjectDirectory_Boolean_Const_Delegate(
-            EDeepLearningProjectConstHandle _this);
 
         /// <summary>
         /// This is a 4-byte BOOL-marshaled return, which must match the native bool width.
@@ -1082,10 +597,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetImportImageIntoProjectDirectory_Boolean_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetImportImageIntoProjectDirectory_Boolean_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetImportImageIntoProjectDirectory__Boolean_Delegate(
-            EDeepLearningProjectHandle _this,
-            bool inEnable);
 
         /// <summary>
         /// The bool argument is marshaled as a 4-byte BOOL by default.
@@ -1093,10 +604,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetImportImageIntoProjectDirectory__Boolean_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetImportImageIntoProjectDirectory__Boolean { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate Open_eVision_2_18.EDeepLearningToolType
-            Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetType_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Const_Delegate(
-            EDeepLearningProjectConstHandle _this);
 
         /// <summary>
         /// The enum is returned by its underlying integer value, so its size must match the native
@@ -1106,10 +613,6 @@ namespace CsWrapper  {
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetType_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Const { get; set; }
 
         
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetType__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Delegate(
-            EDeepLearningProjectHandle _this,
-            Open_eVision_2_18.EDeepLearningToolType inToolType);
 
         /// <summary>
         /// The enum argument is passed by value. An undefined value is not rejected by the
@@ -1118,11 +621,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetType__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetType__Euresys_Open_eVision_EasyDeepLearning_EDeepLearningToolType { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetName_String_Const_Delegate(
-			EDeepLearningProjectConstHandle _this,
-			[Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder oProjectName);
 
 		/// <summary>
 		/// The project name needs a preallocated StringBuilder.
@@ -1130,11 +628,6 @@ namespace CsWrapper  {
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetName_String_Const_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetName_String_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetName__StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inName);
 
 		/// <summary>
 		/// The name is marshaled as ANSI.
@@ -1142,9 +635,6 @@ namespace CsWrapper  {
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetName__StringConstRef_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetName__StringConstRef { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate System.Int64 Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetCreationDate_SignedInteger64_Const_Delegate(
-            EDeepLearningProjectConstHandle _this);
 
         /// <summary>
         /// This is a raw Int64 creation date.
@@ -1152,10 +642,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetCreationDate_SignedInteger64_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetCreationDate_SignedInteger64_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetISOCreationDate_String_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            [Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder oDate);
 
         /// <summary>
         /// The ISO date buffer must be sized by the caller.
@@ -1163,10 +649,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetISOCreationDate_String_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetISOCreationDate_String_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetFileStructureUpdateDescription_String_Const_Delegate(
-            EDeepLearningProjectConstHandle _this,
-            [Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder oUpdateDescription);
 
         /// <summary>
         /// The description length is not known in advance, so the buffer must be large enough.
@@ -1174,11 +656,6 @@ namespace CsWrapper  {
         internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetFileStructureUpdateDescription_String_Const_Delegate
             Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetFileStructureUpdateDescription_String_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetGoodLabel_String_Const_Delegate(
-			EDeepLearningProjectConstHandle _this,
-			[Out][MarshalAs(UnmanagedType.LPStr)]StringBuilder outGoodLabel);
 
 		/// <summary>
 		/// The good label is read into a caller-sized buffer.
@@ -1186,11 +663,6 @@ namespace CsWrapper  {
 		internal static Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetGoodLabel_String_Const_Delegate
 			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_GetGoodLabel_String_Const { get; set; }
 
-        [UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public delegate void
-			Euresys_Open_eVision_EasyDeepLearning_EDeepLearningProject_SetGoodLabel__StringConstRef_Delegate(
-			EDeepLearningProjectHandle _this,
-			[MarshalAs(UnmanagedType.LPStr)]string inGoodLabel);
 
 		/// <summary>
 		/// This sets the label that UnsetGoodLabel clears.

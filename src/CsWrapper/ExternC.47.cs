@@ -3,8 +3,6 @@ namespace CsWrapper
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using Euresys.Open_eVision;
-    using Euresys.Open_eVision.EasyImage;
-    using Internal;
     
     internal sealed partial class ExternC
     {

@@ -1,5 +1,4 @@
 using System.Security.Permissions;
-using Euresys.Open_eVision_26_06;
 namespace CsWrapper
 {
 	internal sealed partial class ExternC

@@ -1,6 +1,5 @@
 namespace CsWrapper
 {
-    using CsWrapper.Basics;
     using System.Security;
 
     internal sealed partial class ExternC

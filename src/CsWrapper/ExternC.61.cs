@@ -1,7 +1,6 @@
 namespace CsWrapper
 
 {
-    using MScorlibWrapper;
     
     internal sealed partial class ExternC
     {

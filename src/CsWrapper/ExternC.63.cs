@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.GenTL;
 using System.Runtime.Versioning;
 
 namespace CsWrapper {

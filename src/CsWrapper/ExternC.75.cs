@@ -1,8 +1,4 @@
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Helpers;
-using Euresys.Open_eVision.Serializer;
-using Euresys.Open_eVision.Sequencer;
-using Euresys.Open_eVision.Segmenters;
 
 namespace CsWrapper
 {

@@ -1,6 +1,5 @@
 using System.Security;
 using CsWrapper;
-using CoreStdDotNet.Interfaces;
 
 namespace CsWrapper
 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace CsWrapper
 {
-    using Euresys.Open_eVision.Gauge;
     using Euresys.Open_eVision;
 
     // internal (native) C declarations
@@ -12,11 +11,6 @@ namespace CsWrapper
     internal sealed partial class ExternC
     {
         // ######################
-        /// <summary>
-        /// Returns the external object (External objects are also named "dynamic wrappers").  Returns IntPtr.Zero if no external object is has been set.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_GetExternalObject_Delegate(IntPtr self, out IntPtr pAddr, out CExternalObjectVTable vtbl);
         /// <summary>
         /// Both the address and the vtable come back through out parameters; an address of
         /// IntPtr.Zero means no external object is attached, and the vtable should not be used
@@ -26,11 +20,6 @@ namespace CsWrapper
 
         // ######################
         /// <summary>
-        /// Sets an external object.(External objects are also named "dynamic wrappers").
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_SetExternalObject_Delegate(IntPtr self, IntPtr pAddr, ref CExternalObjectVTable vtbl);
-        /// <summary>
         /// The vtable goes by ref, so the struct is passed by address rather than copied onto the
         /// call stack.
         /// </summary>
@@ -38,19 +27,12 @@ namespace CsWrapper
 
         // ######################
         /// <summary>
-        /// Returns the concrete type name (in human readable form)
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_GetConcreteTypeName_Delegate(IntPtr self, out IntPtr name);
-        /// <summary>
         /// The name comes back as a raw pointer, not a string; the caller has to marshal it, as
         /// UTF-16 going by CharSet.Unicode.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_GetConcreteTypeName_Delegate Euresys_Open_eVision_EBW16PathVector_GetConcreteTypeName { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector__Delegate(out IntPtr self);
 
         /// <summary>
         /// Default constructor. The new native object comes back through the out handle, and the
@@ -59,8 +41,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector__Delegate Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector_ { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector__NewUnsignedInteger32_Delegate(out IntPtr self, int element_count);
 
         /// <summary>
         /// Pre-sizes the vector. The element count is an unsigned native value passed as int, so a
@@ -69,8 +49,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector__NewUnsignedInteger32_Delegate Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector__NewUnsignedInteger32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector__Euresys_Open_eVision_EBW16PathVectorConstRef_Delegate(out IntPtr self, IntPtr argCopy);
 
         /// <summary>
         /// Copy constructor. argCopy must be a live handle of the same type; the new handle is a
@@ -79,8 +57,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector__Euresys_Open_eVision_EBW16PathVectorConstRef_Delegate Euresys_Open_eVision_EBW16PathVector_CTor_EBW16PathVector__Euresys_Open_eVision_EBW16PathVectorConstRef { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DTor_Euresys_Open_eVision_EBW16PathVector_Delegate(IntPtr self);
 
         /// <summary>
         /// Frees the native object. The handle must not be used again afterwards, and each CTor
@@ -89,8 +65,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_DTor_Euresys_Open_eVision_EBW16PathVector_Delegate Euresys_Open_eVision_EBW16PathVector_DTor_Euresys_Open_eVision_EBW16PathVector { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_IndexOperator_Getter_Euresys_Open_eVision_EBW16Path_NewUnsignedInteger32_Delegate(IntPtr self, int element_index, out IntPtr element);
 
         /// <summary>
         /// The element comes back as a handle to a native path. The index is unsigned on the native
@@ -99,8 +73,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_IndexOperator_Getter_Euresys_Open_eVision_EBW16Path_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EBW16PathVector_IndexOperator_Getter_Euresys_Open_eVision_EBW16Path_NewUnsignedInteger32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_IndexOperator_Setter__NewUnsignedInteger32_Euresys_Open_eVision_EBW16Path_Delegate(IntPtr self, int element_index, IntPtr element);
 
         /// <summary>
         /// The element is passed as a handle to an existing native path.
@@ -108,8 +80,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_IndexOperator_Setter__NewUnsignedInteger32_Euresys_Open_eVision_EBW16Path_Delegate Euresys_Open_eVision_EBW16PathVector_IndexOperator_Setter__NewUnsignedInteger32_Euresys_Open_eVision_EBW16Path { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_AddElement__Euresys_Open_eVision_EBW16Path_Delegate(IntPtr self, IntPtr element);
 
         /// <summary>
         /// Appends the path given by the handle to the end of the vector.
@@ -117,8 +87,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_AddElement__Euresys_Open_eVision_EBW16Path_Delegate Euresys_Open_eVision_EBW16PathVector_AddElement__Euresys_Open_eVision_EBW16Path { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_GetElement_Euresys_Open_eVision_EBW16Path_NewInteger32_Const_Delegate(IntPtr self, int index, out IntPtr element);
 
         /// <summary>
         /// GetElement takes a signed 32-bit index, unlike the index operator, which takes an
@@ -127,8 +95,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_GetElement_Euresys_Open_eVision_EBW16Path_NewInteger32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_GetElement_Euresys_Open_eVision_EBW16Path_NewInteger32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_SetElement__NewInteger32_Euresys_Open_eVision_EBW16Path_Delegate(IntPtr self, int index, IntPtr element);
 
         /// <summary>
         /// Signed-index counterpart of the index-operator setter.
@@ -136,8 +102,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_SetElement__NewInteger32_Euresys_Open_eVision_EBW16Path_Delegate Euresys_Open_eVision_EBW16PathVector_SetElement__NewInteger32_Euresys_Open_eVision_EBW16Path { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, float color_r, float color_g, float color_b, float color_a);
         /// <summary>
         /// Overload set in which trailing colour components are dropped one at a time; the native
         /// side supplies defaults for the ones left out. Colour values are floats.
@@ -145,40 +109,30 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, float color_r, float color_g, float color_b);
         /// <summary>
         /// Same as above, without the alpha component.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, float color_r, float color_g);
         /// <summary>
         /// Only red and green are given.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const_Delegate(IntPtr self, IntPtr da, float color_r);
         /// <summary>
         /// Only red is given.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const_Delegate(IntPtr self, IntPtr da);
         /// <summary>
         /// No colour at all; the native default colour is used.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal drawOption, float color_r, float color_g, float color_b, float color_a);
         /// <summary>
         /// The draw option goes by ref as EnumWrapperInternal rather than as a plain int, so the
         /// native side reads it through a pointer.
@@ -186,40 +140,30 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal drawOption, float color_r, float color_g, float color_b);
         /// <summary>
         /// Draw option without alpha.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal drawOption, float color_r, float color_g);
         /// <summary>
         /// Draw option with red and green only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal drawOption, float color_r);
         /// <summary>
         /// Draw option with red only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal drawOption);
         /// <summary>
         /// Draw option and the default colour.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPathVectorDrawOption_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, float color_r, float color_g, float color_b, float color_a);
         /// <summary>
         /// Same colour overloads as above, but drawing to a DrawingContext handle instead of a draw
         /// adapter.
@@ -227,40 +171,30 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, float color_r, float color_g, float color_b);
         /// <summary>
         /// DrawingContext overload without alpha.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, float color_r, float color_g);
         /// <summary>
         /// DrawingContext overload with red and green only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Const_Delegate(IntPtr self, IntPtr dc, float color_r);
         /// <summary>
         /// DrawingContext overload with red only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Const_Delegate(IntPtr self, IntPtr dc);
         /// <summary>
         /// DrawingContext overload with the default colour.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, IntPtr colorValues, float penWidth, float size, float transparency, float z_order);
         /// <summary>
         /// The colour goes as a handle to an ERGBColor const reference, followed by pen width,
         /// size, transparency and z-order; trailing values are dropped in the overloads that
@@ -269,40 +203,30 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, IntPtr colorValues, float penWidth, float size, float transparency);
         /// <summary>
         /// Without z_order.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, IntPtr colorValues, float penWidth, float size);
         /// <summary>
         /// Without transparency or z_order.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate(IntPtr self, IntPtr dc, IntPtr colorValues, float penWidth);
         /// <summary>
         /// Pen width only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate(IntPtr self, IntPtr dc, IntPtr colorValues);
         /// <summary>
         /// Colour only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Const_Delegate Euresys_Open_eVision_EBW16PathVector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, float size, float transparency, float z_order, float group_id);
         /// <summary>
         /// Uses the pen already set on the context, so no colour is passed; the final float is a
         /// group id.
@@ -310,40 +234,30 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, float size, float transparency, float z_order);
         /// <summary>
         /// Without group_id.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, float size, float transparency);
         /// <summary>
         /// Without z_order or group_id.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Const_Delegate(IntPtr self, IntPtr dc, float size);
         /// <summary>
         /// Size only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Const_Delegate(IntPtr self, IntPtr dc);
         /// <summary>
         /// Current pen with all defaults.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawWithCurrentPen__DrawingContext_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal mode, float color_r, float color_g, float color_b, float color_a);
         /// <summary>
         /// The contour mode is an enum passed by ref through EnumWrapperInternal, like the draw
         /// option.
@@ -351,43 +265,30 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal mode, float color_r, float color_g, float color_b);
         /// <summary>
         /// Closed contour without alpha.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal mode, float color_r, float color_g);
         /// <summary>
         /// Closed contour with red and green only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal mode, float color_r);
         /// <summary>
         /// Closed contour with red only.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Const_Delegate(IntPtr self, IntPtr da, ref EnumWrapperInternal mode);
         /// <summary>
         /// Closed contour with the default colour.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Const_Delegate Euresys_Open_eVision_EBW16PathVector_DrawClosedContour__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EContourMode_Const { get; set; }
 
         // ######################
-        /// <summary>
-        ///  Returns a pointer to the raw data.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_GetRawDataPtr_VoidPtr_Const_Delegate(IntPtr self, out IntPtr pval);
         /// <summary>
         /// The pointer refers to storage owned by the vector; it is only valid while the vector
         /// lives and is not resized.
@@ -396,21 +297,11 @@ namespace CsWrapper
 
         // ######################
         /// <summary>
-        ///  Returns true if the path vector is considered as a closed contour
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_GetClosed_Boolean_Const_Delegate(IntPtr self, out byte pval);
-        /// <summary>
         /// The bool is marshalled as a single byte, where nonzero means closed.
         /// </summary>
         internal static Euresys_Open_eVision_EBW16PathVector_GetClosed_Boolean_Const_Delegate Euresys_Open_eVision_EBW16PathVector_GetClosed_Boolean_Const { get; set; }
 
         // ######################
-        /// <summary>
-        ///  Returns true if the path vector is considered as a closed contour and allows to define the path vector as closed.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW16PathVector_SetClosed__Boolean_Delegate(IntPtr self, byte pval);
         /// <summary>
         /// Closed state is written as a byte, 1 for true and 0 for false.
         /// </summary>

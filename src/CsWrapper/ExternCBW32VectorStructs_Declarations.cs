@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace CsWrapper
 {
-    using Euresys.Open_eVision.Gauge;
     using Euresys.Open_eVision;
 
     // internal (native) C declarations
@@ -13,21 +12,11 @@ namespace CsWrapper
     {
         // ######################
         /// <summary>
-        /// Returns the external object (External objects are also named "dynamic wrappers").  Returns IntPtr.Zero if no external object is has been set.
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_GetExternalObject_Delegate(IntPtr self, out IntPtr pAddr, out CExternalObjectVTable vtbl);
-        /// <summary>
         /// IntPtr.Zero means no external object is attached.
         /// </summary>
         internal static Euresys_Open_eVision_EBW32Vector_GetExternalObject_Delegate Euresys_Open_eVision_EBW32Vector_GetExternalObject { get; set; }
 
         // ######################
-        /// <summary>
-        /// Sets an external object.(External objects are also named "dynamic wrappers").
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_SetExternalObject_Delegate(IntPtr self, IntPtr pAddr, ref CExternalObjectVTable vtbl);
         /// <summary>
         /// The vtable is passed by ref.
         /// </summary>
@@ -35,18 +24,11 @@ namespace CsWrapper
 
         // ######################
         /// <summary>
-        /// Returns the concrete type name (in human readable form)
-        /// </summary>
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_GetConcreteTypeName_Delegate(IntPtr self, out IntPtr name);
-        /// <summary>
         /// Returns a UTF-16 pointer to be marshalled by the caller.
         /// </summary>
         internal static Euresys_Open_eVision_EBW32Vector_GetConcreteTypeName_Delegate Euresys_Open_eVision_EBW32Vector_GetConcreteTypeName { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Delegate(out IntPtr self);
 
         /// <summary>
         /// Creates an empty vector owned by the caller until DTor.
@@ -54,8 +36,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Delegate Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector_ { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__NewUnsignedInteger32_Delegate(out IntPtr self, int element_count);
 
         /// <summary>
         /// Unsigned count passed as int.
@@ -63,8 +43,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__NewUnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__NewUnsignedInteger32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Euresys_Open_eVision_EBW32VectorConstRef_Delegate(out IntPtr self, IntPtr argCopy);
 
         /// <summary>
         /// Copy constructor; the copy is owned and freed separately.
@@ -72,8 +50,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Euresys_Open_eVision_EBW32VectorConstRef_Delegate Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Euresys_Open_eVision_EBW32VectorConstRef { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_DTor_Euresys_Open_eVision_EBW32Vector_Delegate(IntPtr self);
 
         /// <summary>
         /// The handle is invalid after this call.
@@ -81,8 +57,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_DTor_Euresys_Open_eVision_EBW32Vector_Delegate Euresys_Open_eVision_EBW32Vector_DTor_Euresys_Open_eVision_EBW32Vector { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_IndexOperator_Getter_Euresys_Open_eVision_EBW32_NewUnsignedInteger32_Delegate(IntPtr self, int element_index, out int element);
 
         /// <summary>
         /// A 32-bit element maps directly onto int; values above int.MaxValue would read as
@@ -91,8 +65,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_IndexOperator_Getter_Euresys_Open_eVision_EBW32_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_IndexOperator_Getter_Euresys_Open_eVision_EBW32_NewUnsignedInteger32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_IndexOperator_Setter__NewUnsignedInteger32_Euresys_Open_eVision_EBW32_Delegate(IntPtr self, int element_index, ref int element);
 
         /// <summary>
         /// Element passed by ref int.
@@ -100,8 +72,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_IndexOperator_Setter__NewUnsignedInteger32_Euresys_Open_eVision_EBW32_Delegate Euresys_Open_eVision_EBW32Vector_IndexOperator_Setter__NewUnsignedInteger32_Euresys_Open_eVision_EBW32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_AddElement__Euresys_Open_eVision_EBW32_Delegate(IntPtr self, ref int element);
 
         /// <summary>
         /// Appends the value given by ref.
@@ -109,8 +79,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_AddElement__Euresys_Open_eVision_EBW32_Delegate Euresys_Open_eVision_EBW32Vector_AddElement__Euresys_Open_eVision_EBW32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_GetElement_Euresys_Open_eVision_EBW32_NewInteger32_Const_Delegate(IntPtr self, int index, out int element);
 
         /// <summary>
         /// Signed-index getter.
@@ -118,8 +86,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_GetElement_Euresys_Open_eVision_EBW32_NewInteger32_Const_Delegate Euresys_Open_eVision_EBW32Vector_GetElement_Euresys_Open_eVision_EBW32_NewInteger32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_SetElement__NewInteger32_Euresys_Open_eVision_EBW32_Delegate(IntPtr self, int index, ref int element);
 
         /// <summary>
         /// Signed-index setter.
@@ -127,8 +93,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_SetElement__NewInteger32_Euresys_Open_eVision_EBW32_Delegate Euresys_Open_eVision_EBW32Vector_SetElement__NewInteger32_Euresys_Open_eVision_EBW32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_SetYRange__NewInteger32_NewUnsignedInteger32_Delegate(IntPtr self, int start, int count);
 
         /// <summary>
         /// Start and count of the Y range.
@@ -136,8 +100,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_SetYRange__NewInteger32_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_SetYRange__NewInteger32_NewUnsignedInteger32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_SetYRange__NewInteger32_Delegate(IntPtr self, int start);
 
         /// <summary>
         /// Start only, with the native default count.
@@ -145,8 +107,6 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_SetYRange__NewInteger32_Delegate Euresys_Open_eVision_EBW32Vector_SetYRange__NewInteger32 { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_SetYRange__Delegate(IntPtr self);
 
         /// <summary>
         /// Native defaults for both.
@@ -154,37 +114,27 @@ namespace CsWrapper
         internal static Euresys_Open_eVision_EBW32Vector_SetYRange__Delegate Euresys_Open_eVision_EBW32Vector_SetYRange_ { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, float color_r, float color_g, float color_b, float color_a);
         /// <summary>
         /// Draw adapter with RGBA floats.
         /// </summary>
         internal static Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, float color_r, float color_g, float color_b);
         internal static Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const_Delegate(IntPtr self, IntPtr da, float color_r, float color_g);
         /// <summary>
         /// The shortest draw-adapter overload here takes red and green.
         /// </summary>
         internal static Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, float color_r, float color_g, float color_b, float color_a);
         /// <summary>
         /// DrawingContext with RGBA floats.
         /// </summary>
         internal static Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const { get; set; }
 
         // ######################
-        [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
-        internal delegate void Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Const_Delegate(IntPtr self, IntPtr dc, float color_r, float color_g, float color_b);
         /// <summary>
         /// DrawingContext without alpha.
         /// </summary>

@@ -1,11 +1,7 @@
 using System;
 using System.Security;
 using System.Runtime.InteropServices;
-using Euresys.MultiCam;
-using Euresys.Open_eGrab;
-using Euresys.Open_eCLHS;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.LowLevelApi;
 
 namespace CsWrapper {
 	internal sealed partial class ExternC {

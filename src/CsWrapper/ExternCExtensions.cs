@@ -1,7 +1,6 @@
 namespace CsWrapper
 {
     using System;
-    using EuresysVisionNetFramework;
     
     using CInt8 = System.SByte;
     using CUint8 = System.Byte;
@@ -14,7 +13,6 @@ namespace CsWrapper
     using CFloat = System.Single;
     using CDouble = System.Double;
     using CChar = System.Char;
-    using CVoid = System.Void;
     using CVoidPtr = System.IntPtr;
     using CBool = System.Boolean;
     using CBoolPtr = System.IntPtr;
@@ -23,7 +21,6 @@ namespace CsWrapper
     using CCString       = System.String;    /* const char*           */
     using CFunctionPtr   = System.IntPtr;    /* void*                   */
 
-using NetApiLogger = EuresysVisionNetFramework.Logger;
 
     partial class ExternC
     {

@@ -1,6 +1,4 @@
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Algorithms;
-using Euresys.Open_eVision.IO;
 
 // The external C interface
 namespace CsWrapper

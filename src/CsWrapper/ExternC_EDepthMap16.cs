@@ -53,7 +53,7 @@ internal sealed partial class ExternC
     /// colorUndefinedPixel is passed by value as the EC24 struct. Its managed layout must match the
     /// native colour type byte for byte, or every later argument is read from the wrong place.
     /// </summary>
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     /// <summary>
     /// This is the same overload ladder as the bw8Vector series, but with a colour palette pointer
@@ -69,7 +69,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     /// <summary>
     /// This is the no-palette ladder. The float arguments follow graphicContext directly, so they
@@ -83,7 +83,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     /// <summary>
     /// The graphicContext name is reused here, but in this branch it carries an EDrawAdapterPtr,
@@ -102,7 +102,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EC24VectorPtr_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector);
 
@@ -114,7 +114,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX);
 
@@ -124,7 +124,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_DrawImage__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     /// <summary>
     /// Draw mirrors DrawImage overload for overload. A change to one signature usually has to be
@@ -142,7 +142,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector);
 
@@ -154,7 +154,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX);
 
@@ -164,7 +164,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     /// <summary>
     /// These are the EDrawAdapterPtr overloads of Draw. They have the same argument order as the
@@ -182,7 +182,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr bw8Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EC24VectorPtr_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector);
 
@@ -194,7 +194,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, IntPtr c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX);
 
@@ -204,7 +204,7 @@ internal sealed partial class ExternC
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, CsWrapper.Euresys.Open_eVision.EC24 colorUndefinedPixel);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel);
 
     /// <summary>
     /// outMap is a separate native map that receives the result, and the call itself is const on
@@ -229,18 +229,18 @@ internal sealed partial class ExternC
     /// </summary>
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_FillUndefinedPixels__Euresys_Open_eVision_Easy3D_EDepthMap16Ref_Const_Delegate(IntPtr this_, IntPtr outMap);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_FillUndefinedPixels__Euresys_Open_eVision_Easy3D_EDepthMap16Ref_Euresys_Open_eVision_Easy3D_EFillUndefinedPixelsDirection_Const_Delegate(IntPtr this_, IntPtr outMap, CsWrapper.Euresys.Open_eVision.Easy3D.EFillUndefinedPixelsDirection direction);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_FillUndefinedPixels__Euresys_Open_eVision_Easy3D_EDepthMap16Ref_Euresys_Open_eVision_Easy3D_EFillUndefinedPixelsDirection_Const_Delegate(IntPtr this_, IntPtr outMap, Euresys.Open_eVision.Easy3D.EFillUndefinedPixelsDirection direction);
 
     /// <summary>
     /// Both enums cross by value. Their managed underlying values must match the native ones.
     /// </summary>
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_FillUndefinedPixels__Euresys_Open_eVision_Easy3D_EDepthMap16Ref_Euresys_Open_eVision_Easy3D_EFillUndefinedPixelsDirection_Euresys_Open_eVision_Easy3D_EFillUndefinedPixelsMethod_Const_Delegate(IntPtr this_, IntPtr outMap, CsWrapper.Euresys.Open_eVision.Easy3D.EFillUndefinedPixelsDirection direction, CsWrapper.Euresys.Open_eVision.Easy3D.EFillUndefinedPixelsMethod method);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_FillUndefinedPixels__Euresys_Open_eVision_Easy3D_EDepthMap16Ref_Euresys_Open_eVision_Easy3D_EFillUndefinedPixelsDirection_Euresys_Open_eVision_Easy3D_EFillUndefinedPixelsMethod_Const_Delegate(IntPtr this_, IntPtr outMap, Euresys.Open_eVision.Easy3D.EFillUndefinedPixelsDirection direction, Euresys.Open_eVision.Easy3D.EFillUndefinedPixelsMethod method);
 
     /// <summary>
     /// Getters return their value through an out parameter. returnValue_ always comes before any
     /// input arguments.
     /// </summary>
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetAxisSystemType_Euresys_Open_eVision_Easy3D_EAxisSystemType_Const_Delegate(IntPtr this_, out CsWrapper.Euresys.Open_eVision.Easy3D.EAxisSystemType returnValue_);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetAxisSystemType_Euresys_Open_eVision_Easy3D_EAxisSystemType_Const_Delegate(IntPtr this_, out Euresys.Open_eVision.Easy3D.EAxisSystemType returnValue_);
 
     /// <summary>
     /// The returned pointer refers to memory owned by the native map. It is only usable while this_
@@ -279,7 +279,7 @@ internal sealed partial class ExternC
     /// The pixel is returned as the EDepth16 struct by value. Its layout has to match the native
     /// 16-bit depth type.
     /// </summary>
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetPixel_Euresys_Open_eVision_EDepth16_NewInteger32_NewInteger32_Const_Delegate(IntPtr this_, out CsWrapper.Euresys.Open_eVision.EDepth16 returnValue_, int x, int y);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetPixel_Euresys_Open_eVision_EDepth16_NewInteger32_NewInteger32_Const_Delegate(IntPtr this_, out Euresys.Open_eVision.EDepth16 returnValue_, int x, int y);
 
     /// <summary>
     /// The row pitch can differ from the width times the pixel size. Walk GetBufferPtr data by this
@@ -287,13 +287,13 @@ internal sealed partial class ExternC
     /// </summary>
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetRowPitch_NewInteger32_Const_Delegate(IntPtr this_, out int returnValue_);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetType_Euresys_Open_eVision_EImageType_Const_Delegate(IntPtr this_, out CsWrapper.Euresys.Open_eVision.EImageType returnValue_);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetType_Euresys_Open_eVision_EImageType_Const_Delegate(IntPtr this_, out Euresys.Open_eVision.EImageType returnValue_);
 
     /// <summary>
     /// This is the depth value treated as undefined. The FillUndefinedPixels calls and
     /// colorUndefinedPixel in drawing act on pixels holding it.
     /// </summary>
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetUndefinedValue_Euresys_Open_eVision_EDepth16_Const_Delegate(IntPtr this_, out CsWrapper.Euresys.Open_eVision.EDepth16 returnValue_);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetUndefinedValue_Euresys_Open_eVision_EDepth16_Const_Delegate(IntPtr this_, out Euresys.Open_eVision.EDepth16 returnValue_);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_GetWidth_NewInteger32_Const_Delegate(IntPtr this_, out int returnValue_);
 
@@ -350,7 +350,7 @@ internal sealed partial class ExternC
     /// <summary>
     /// The file type is passed as the EImageFileType enum by value, after both paths.
     /// </summary>
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_SaveImageAndMetadata__StringConstRef_StringConstRef_Euresys_Open_eVision_EImageFileType_Const_Delegate(IntPtr this_, ref InternalString pathImage, ref InternalString pathMetadata, CsWrapper.Euresys.Open_eVision.EImageFileType type);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_SaveImageAndMetadata__StringConstRef_StringConstRef_Euresys_Open_eVision_EImageFileType_Const_Delegate(IntPtr this_, ref InternalString pathImage, ref InternalString pathMetadata, Euresys.Open_eVision.EImageFileType type);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_SaveImage__StringConstRef_Const_Delegate(IntPtr this_, ref InternalString path);
 
@@ -358,9 +358,9 @@ internal sealed partial class ExternC
     /// The argument order here is path, type, then withMetadata. This differs from LoadImage, where
     /// the bool follows the path directly.
     /// </summary>
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_SaveImage__StringConstRef_Euresys_Open_eVision_EImageFileType_Boolean_Const_Delegate(IntPtr this_, ref InternalString path, CsWrapper.Euresys.Open_eVision.EImageFileType type, [MarshalAs(UnmanagedType.U1)] bool withMetadata);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_SaveImage__StringConstRef_Euresys_Open_eVision_EImageFileType_Boolean_Const_Delegate(IntPtr this_, ref InternalString path, Euresys.Open_eVision.EImageFileType type, [MarshalAs(UnmanagedType.U1)] bool withMetadata);
 
-    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_SaveImage__StringConstRef_Euresys_Open_eVision_EImageFileType_Const_Delegate(IntPtr this_, ref InternalString path, CsWrapper.Euresys.Open_eVision.EImageFileType type);
+    internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_SaveImage__StringConstRef_Euresys_Open_eVision_EImageFileType_Const_Delegate(IntPtr this_, ref InternalString path, Euresys.Open_eVision.EImageFileType type);
 
     internal delegate IntPtr Euresys_Open_eVision_Easy3D_EDepthMap16_SaveJpeg2K__StringConstRef_Const_Delegate(IntPtr this_, ref InternalString path);
 

@@ -5,7 +5,6 @@ namespace Euresys.Open_eVision
 {
     using System;
     using System.Runtime.InteropServices;
-    using global::Euresys.Open_eVision.Properties;
     using CsWrapper;
 
     /// <summary>

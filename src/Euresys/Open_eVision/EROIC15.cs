@@ -4,15 +4,12 @@ namespace Euresys.Open_eVision
 
 	using Class = CsWrapper.AllClasses;
 	using CheckHelpers = CsWrapper.CheckHelpers;
-	using EventCallbackDelegate = CsWrapper.EventCallbackFunction;
 	using ExternC = CsWrapper.ExternC;
 	using InternalConstructor = CsWrapper.InternalConstructor;
 	using LifeCycleCallbackDelegate = CsWrapper.LifeCycleCallbackFunction;
 	using LifeCycleEvent = CsWrapper.LifeCycleEvent;
 	using MemoryPolicy = CsWrapper.MemoryPolicy;
 	using ObjectReferenceCounter = CsWrapper.ObjectReferenceCounter;
-	using DranelorHandle = CsWrapper.DranelorHandle;
-	using RawType = CsWrapper.RawType;
 	using WrapperLogger = CsWrapper.WrapperLogger;
 	using WrappedClass = CsWrapper.WrappedClass;
 

@@ -6,7 +6,6 @@ using global::System.Collections.Generic;
 using global::System.Diagnostics;
 using global::System.Drawing;
 using global::System.Runtime.InteropServices;
-using global::Euresys.Open_eVision.Win32;
 using global::CsWrapper;
 [System.Obsolete]
 public class EROIC16 : EBaseROI, WrappedClass

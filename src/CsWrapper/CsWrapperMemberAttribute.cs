@@ -1,0 +1,34 @@
+using System;
+
+namespace CsWrapper {
+    /// <summary>
+    /// The kinds of wrapper member that CsWrapperMemberAttribute marks.
+    /// </summary>
+    internal enum CsWrapperMemberKind {
+        ExternCMethod
+    }
+
+    /// <summary>
+    /// Marks a declaration of the ExternC layer with the kind of wrapper member it is.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    internal sealed class CsWrapperMemberAttribute : Attribute {
+        public CsWrapperMemberAttribute(CsWrapperMemberKind kind) {
+            Kind = kind;
+        }
+
+        public CsWrapperMemberKind Kind { get; }
+    }
+
+    /// <summary>
+    /// Names the C++ member that calls the native export a delegate stands for.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    internal sealed class CalledByAttribute : Attribute {
+        public CalledByAttribute(string member) {
+            Member = member;
+        }
+
+        public string Member { get; }
+    }
+}
