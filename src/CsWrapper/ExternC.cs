@@ -1,6 +1,7 @@
 namespace CsWrapper 
 {
   using System;
+  using System.Reflection;
   using System.Runtime.InteropServices;
 
   internal sealed partial class ExternC
@@ -34,6 +35,24 @@ namespace CsWrapper
       // later use of ExternC in the same application domain then fails with that exception, with
       // no retry, so a failure here disables the whole class until the process restarts.
       Initialize();
+    }
+
+    /// <summary>
+    /// Loads the native library and binds every delegate slot of this class to the export of the
+    /// same name. A slot whose export is absent stays null.
+    /// </summary>
+    private static void Initialize()
+    {
+      DynamicLoader.Instance.Initialize();
+      InternalAlloc = DynamicLoader.Instance.InternalAlloc;
+      InternalDelete = DynamicLoader.Instance.InternalDelete;
+      foreach (var property in typeof(ExternC).GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+      {
+        if (typeof(Delegate).IsAssignableFrom(property.PropertyType) && property.Name != nameof(InternalAlloc) && property.Name != nameof(InternalDelete))
+        {
+          property.SetValue(null, DynamicLoader.Instance.GetDelegateFromFunctionName(property.Name, property.PropertyType));
+        }
+      }
     }
 
     /// <summary>

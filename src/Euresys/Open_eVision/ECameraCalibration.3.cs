@@ -5,11 +5,6 @@ namespace Euresys.Open_eVision
 {
 public partial class ECameraCalibration : CsWrapper.WrappedClass
 {
-    /// <summary>
-    /// This is the native handle that every call in this class passes as its first argument. Each
-    /// method is only as valid as this handle.
-    /// </summary>
-    internal  IntPtr InternalValue{get;}
     public void  HitLandmarks(int x, int y)
     {
         // The using block ends after the native call, the error check and any return, so whatever

@@ -388,5 +388,25 @@ IntPtr exceptionReference = ExternC.Euresys_Open_eVision_Legacy_EWorldShape_Draw
 EException.CheckThrowFromIntPtr(exceptionReference);
 }
 }
+
+[Obsolete("Use the overload of <see cref=\"Euresys.Open_eVision.Legacy.EWorldShape.Draw\">EWorldShape.Draw</see> taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+public override void DrawWithCurrentPen(nint graphicContext, EDrawingMode drawingModes)
+{
+using(new CsWrapper.DranelorDeleter())  {
+WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode");
+IntPtr exceptionReference = ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode(InternalValue, graphicContext, drawingModes);WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode");
+EException.CheckThrowFromIntPtr(exceptionReference);
+}
+}
+
+[Obsolete("Use the overload of <see cref=\"Euresys.Open_eVision.Legacy.EWorldShape.Draw\">EWorldShape.Draw</see> taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+public override void DrawWithCurrentPen(nint graphicContext)
+{
+using(new CsWrapper.DranelorDeleter())  {
+WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawWithCurrentPen__DrawingContext");
+IntPtr exceptionReference = ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawWithCurrentPen__DrawingContext(InternalValue, graphicContext);WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawWithCurrentPen__DrawingContext");
+EException.CheckThrowFromIntPtr(exceptionReference);
+}
+}
 } 
 } 
