@@ -91,7 +91,7 @@ public class AdvancedCalibrationParameters : WrappedClass
         // Only the exact concrete type is accepted. Any derived native type reports a different
         // name and is rejected here rather than wrapped with the wrong class.
         EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_AdvancedCalibrationParameters_GetConcreteTypeName(cApiObject, out datatype));
-        if (datatype == AllClasses.None) {
+        if (datatype == AllClasses.AllClasses_Euresys_Open_eVision_AdvancedCalibrationParameters) {
             return GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
         } else {
             throw new InvalidOperationException("Invalid datatype received when trying to wrap object in class Euresys.Open_eVision.AdvancedCalibrationParameters");

@@ -189,7 +189,7 @@ namespace Euresys.Open_eVision {
       get {
         // Every native call passes through here, so any use of an unbound wrapper fails before any
         // pointer reaches native code.
-        CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.None, "Attempting to use unbound object of type Euresys.Open_eVision.EBaseGauge.");
+        CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type Euresys.Open_eVision.EBaseGauge.");
         return _internalValue;
       }
     }

@@ -26,7 +26,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, interpolate, resizeDestination);
+                    .Invoke(InternalValue, __1, __2, interpolate, resizeDestination);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -43,7 +43,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, interpolate);
+                    .Invoke(InternalValue, __1, __2, interpolate);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -60,7 +60,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Const
-                    .Invoke(m_pInternal, __1, __2);
+                    .Invoke(InternalValue, __1, __2);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -77,7 +77,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, interpolate, resizeDestination);
+                    .Invoke(InternalValue, __1, __2, interpolate, resizeDestination);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -94,7 +94,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, interpolate);
+                    .Invoke(InternalValue, __1, __2, interpolate);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -111,7 +111,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Const
-                    .Invoke(m_pInternal, __1, __2);
+                    .Invoke(InternalValue, __1, __2);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -130,7 +130,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, __3, interpolate, resizeDestination);
+                    .Invoke(InternalValue, __1, __2, __3, interpolate, resizeDestination);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -149,7 +149,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, __3, interpolate);
+                    .Invoke(InternalValue, __1, __2, __3, interpolate);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -168,7 +168,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Const
-                    .Invoke(m_pInternal, __1, __2, __3);
+                    .Invoke(InternalValue, __1, __2, __3);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -187,7 +187,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, __3, interpolate, resizeDestination);
+                    .Invoke(InternalValue, __1, __2, __3, interpolate, resizeDestination);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -206,7 +206,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, __3, interpolate);
+                    .Invoke(InternalValue, __1, __2, __3, interpolate);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -225,7 +225,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Const
-                    .Invoke(m_pInternal, __1, __2, __3);
+                    .Invoke(InternalValue, __1, __2, __3);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -244,7 +244,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, __3, interpolate);
+                    .Invoke(InternalValue, __1, __2, __3, interpolate);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -263,7 +263,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Const
-                    .Invoke(m_pInternal, __1, __2, __3);
+                    .Invoke(InternalValue, __1, __2, __3);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -282,7 +282,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, __3, interpolate);
+                    .Invoke(InternalValue, __1, __2, __3, interpolate);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -301,7 +301,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Const
-                    .Invoke(m_pInternal, __1, __2, __3);
+                    .Invoke(InternalValue, __1, __2, __3);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -322,7 +322,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, __3, __4, interpolate);
+                    .Invoke(InternalValue, __1, __2, __3, __4, interpolate);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -343,7 +343,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Const
-                    .Invoke(m_pInternal, __1, __2, __3, __4);
+                    .Invoke(InternalValue, __1, __2, __3, __4);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionRef_Const");
                 EException.CheckThrowFromIntPtr(__r);
 
@@ -364,7 +364,7 @@ namespace Euresys.Open_eVision
 
                 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const");
                 var __r = ExternC.Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const
-                    .Invoke(m_pInternal, __1, __2, __3, __4, interpolate);
+                    .Invoke(InternalValue, __1, __2, __3, __4, interpolate);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_Unwarp__Euresys_Open_eVision_EUnwarpingLutConstPtr_Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionRef_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__r);
 

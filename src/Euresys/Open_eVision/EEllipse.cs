@@ -518,7 +518,7 @@ namespace Euresys.Open_eVision {
                         CheckHelpers.Check((WrappedObjectParent != null), "Invalid state, invalid parent value in owned object of type Euresys.Open_eVision.EEllipse");
                         IntPtr extc_ownedObject1 = _internalValue;
 #pragma warning disable 168
-                        GCHandle extc_ownerHandle = WrappedObjectParent._gcHandle;
+                        CsWrapper.WrappedClass extc_ownerHandle = WrappedObjectParent;
 #pragma warning restore 168
                         _memoryPolicy = MemoryPolicy.Unbound;
                         WrappedObjectParent = null;

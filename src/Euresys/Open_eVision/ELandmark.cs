@@ -86,7 +86,7 @@ namespace Euresys.Open_eVision {
       if (cApiObject == System.IntPtr.Zero) { return null; }
 
       CsWrapper.AllClasses objectReturn;
-      Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetConcreteTypeName((System.IntPtr)cApiObject, out objectReturn));
+      Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetConcreteTypeName((System.IntPtr)cApiObject, out objectReturn));
 
       switch (objectReturn) {
         case CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_ELandmark: return GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
@@ -101,12 +101,12 @@ namespace Euresys.Open_eVision {
         // There are marshaled CsWrapper.WrappedClass objects that we need to manage
 
         System.IntPtr nativePointer;
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetExternalObject((System.IntPtr)cApiObject, out nativePointer));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetExternalObject((System.IntPtr)cApiObject, out nativePointer));
         // A native object being taken into management must not already have a wrapper attached.
         // Otherwise two wrappers would share one native object and both could destroy it.
         CsWrapper.CheckHelpers.Check(nativePointer == System.IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
         var wrappedObject = new ELandmark(CsWrapper.InternalConstructor.Dummy, true);
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject((System.IntPtr)cApiObject, GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject((System.IntPtr)cApiObject, GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
 
         // This is the only place where an object can be turned in to a managed object
         wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -122,7 +122,7 @@ namespace Euresys.Open_eVision {
         lock (objectAssignerLock) { // Make sure we don't have multi threads creating the same object at the same time
 
           System.IntPtr nativePointer;
-          Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetExternalObject((System.IntPtr)cApiObject, out nativePointer));
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetExternalObject((System.IntPtr)cApiObject, out nativePointer));
 
           object objectTarget = null;
           if (nativePointer != System.IntPtr.Zero) {
@@ -167,7 +167,7 @@ namespace Euresys.Open_eVision {
             return typedObject;
           } else {
             var wrappedObject = new ELandmark(CsWrapper.InternalConstructor.Dummy, true);
-            Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject((System.IntPtr)cApiObject, GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject((System.IntPtr)cApiObject, GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
             // A parent makes the wrapper owned, so its native object belongs to the parent.
             // Without a parent the wrapper is unmanaged, and neither case ever destroys the native
             // object from managed code.
@@ -321,7 +321,7 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_CTor_ELandmark_");
 
         try {
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
         } catch (System.Exception ex) {
           // The constructor has failed, so this object will never be bound. Suppressing
           // finalization stops the finalizer from running on a wrapper that has no native object.
@@ -330,7 +330,7 @@ namespace Euresys.Open_eVision {
         }
 
         CsWrapper.CheckHelpers.Check(outSelf != System.IntPtr.Zero, "Invalid class initialization");
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(outSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(outSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         // Objects built from managed code are always managed, so this wrapper's finalizer is the
         // one that destroys the native object.
         _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -360,14 +360,14 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_CTor_ELandmark__Euresys_Open_eVision_ELandmarkConstRef");
 
         try {
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
         } catch (System.Exception ex) {
           GC.SuppressFinalize(this);
           throw ex;
         }
 
         CsWrapper.CheckHelpers.Check(outSelf != System.IntPtr.Zero, "Invalid class initialization");
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(outSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(outSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = outSelf;
@@ -404,10 +404,10 @@ namespace Euresys.Open_eVision {
               // The wrapper is detached before the native object is destroyed. The destructor then
               // cannot call back into a wrapper whose managed Destruction case would fail the
               // check.
-              Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(internalValue, System.IntPtr.Zero, null));
+              Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(internalValue, System.IntPtr.Zero, null));
               // Only managed wrappers destroy their native object. Owned objects belong to their
               // parent, and unmanaged objects belong to native code.
-              Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_DTor_Euresys_Open_eVision_ELandmark(internalValue));
+              Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_DTor_Euresys_Open_eVision_ELandmark(internalValue));
             }
             break;
           case CsWrapper.MemoryPolicy.Owned: {
@@ -421,7 +421,7 @@ namespace Euresys.Open_eVision {
               _internalValue = System.IntPtr.Zero;
               // No destructor call is made for owned objects. Detaching the handle is enough,
               // because the parent's native object frees the child.
-              Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(internalValue, System.IntPtr.Zero, null));              
+              Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(internalValue, System.IntPtr.Zero, null));              
             }
             break;
           case CsWrapper.MemoryPolicy.Unmanaged: {
@@ -434,7 +434,7 @@ namespace Euresys.Open_eVision {
               _internalValue = System.IntPtr.Zero;
               // The native object outlives this wrapper. Detaching clears the stale handle so a
               // later lookup attaches a new wrapper instead of reading a collected one.
-              Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(internalValue, System.IntPtr.Zero, null));
+              Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject(internalValue, System.IntPtr.Zero, null));
             }
             break;
           default:
@@ -462,7 +462,7 @@ namespace Euresys.Open_eVision {
         var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_Load__StringConstRef(InternalValue, ref inPath);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_Load__StringConstRef");
 
-        Euresys.EException.CheckThrowFromIntPtr(__result__);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
       }
     }
 
@@ -482,7 +482,7 @@ namespace Euresys.Open_eVision {
         var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_Load__Euresys_Open_eVision_ESerializerPtr(InternalValue, inSerializer);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_Load__Euresys_Open_eVision_ESerializerPtr");
 
-        Euresys.EException.CheckThrowFromIntPtr(__result__);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
       }
     }
 
@@ -496,7 +496,7 @@ namespace Euresys.Open_eVision {
         var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_Save__StringConstRef(InternalValue, ref inPath);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_Save__StringConstRef");
 
-        Euresys.EException.CheckThrowFromIntPtr(__result__);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
       }
     }
 
@@ -512,7 +512,7 @@ namespace Euresys.Open_eVision {
         var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_Save__Euresys_Open_eVision_ESerializerPtr(InternalValue, inSerializer);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_Save__Euresys_Open_eVision_ESerializerPtr");
 
-        Euresys.EException.CheckThrowFromIntPtr(__result__);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
       }
     }
 
@@ -528,7 +528,7 @@ namespace Euresys.Open_eVision {
           var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetSensorX_Float32_Const((System.IntPtr)InternalValue, out outGetProperty);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_GetSensorX_Float32_Const");
 
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
           return outGetProperty;
         }
       }
@@ -538,7 +538,7 @@ namespace Euresys.Open_eVision {
           var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetSensorX__Float32((System.IntPtr)InternalValue, (float)value);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_SetSensorX__Float32");
 
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
         }
       }
     }
@@ -551,7 +551,7 @@ namespace Euresys.Open_eVision {
           var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetSensorY_Float32_Const((System.IntPtr)InternalValue, out outGetProperty);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_GetSensorY_Float32_Const");
 
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
           return outGetProperty;
         }
       }
@@ -561,7 +561,7 @@ namespace Euresys.Open_eVision {
           var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetSensorY__Float32((System.IntPtr)InternalValue, (float)value);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_SetSensorY__Float32");
 
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
         }
       }
     }
@@ -574,7 +574,7 @@ namespace Euresys.Open_eVision {
           var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetWorldX_Float32_Const((System.IntPtr)InternalValue, out outGetProperty);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_GetWorldX_Float32_Const");
 
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
           return outGetProperty;
         }
       }
@@ -584,7 +584,7 @@ namespace Euresys.Open_eVision {
           var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetWorldX__Float32((System.IntPtr)InternalValue, (float)value);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_SetWorldX__Float32");
 
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
         }
       }
     }
@@ -597,7 +597,7 @@ namespace Euresys.Open_eVision {
           var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_GetWorldY_Float32_Const((System.IntPtr)InternalValue, out outGetProperty);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_GetWorldY_Float32_Const");
 
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
           return outGetProperty;
         }
       }
@@ -607,7 +607,7 @@ namespace Euresys.Open_eVision {
           var __result__ = CsWrapper.ExternC.Euresys_Open_eVision_ELandmark_SetWorldY__Float32((System.IntPtr)InternalValue, (float)value);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ELandmark_SetWorldY__Float32");
 
-          Euresys.EException.CheckThrowFromIntPtr(__result__);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
         }
       }
     }

@@ -24,7 +24,7 @@ namespace Euresys.Open_eVision.Legacy {
             CsWrapper.AllClasses wrapperTypeRequested;
             // The native side reports its concrete type. Only an exact match is wrapped here; a
             // subtype reaching this method throws rather than being wrapped with the wrong class.
-            Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetConcreteTypeName(cApiObject, out wrapperTypeRequested));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetConcreteTypeName(cApiObject, out wrapperTypeRequested));
             if (wrapperTypeRequested == CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_Legacy_ECircleGauge) return GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
             throw new InvalidOperationException("Invalid datatype received when trying to wrap object in class Euresys.Open_eVision.Legacy.ECircleGauge");
         }
@@ -40,12 +40,12 @@ namespace Euresys.Open_eVision.Legacy {
             // an external object, or two wrappers would each try to own it.
             if (manageObject) {
                 IntPtr wrappedCApiExtObject;
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetExternalObject(cApiObject, out wrappedCApiExtObject));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetExternalObject(cApiObject, out wrappedCApiExtObject));
                 // Ownership can be taken only once. A non-zero external object here means another
                 // wrapper already tracks this native object.
                 CsWrapper.CheckHelpers.Check(wrappedCApiExtObject == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
                 ECircleGauge managedObject = new ECircleGauge(CsWrapper.InternalConstructor.Dummy);
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(managedObject._gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(managedObject._gcHandle), savedLifeCycleCallback));
                 managedObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 managedObject.WrappedObjectParent = null;
                 managedObject._internalValue = cApiObject;
@@ -57,7 +57,7 @@ namespace Euresys.Open_eVision.Legacy {
             // the external object as one atomic step under the shared lock.
             lock (objectAssignerLock) {
                 IntPtr wrappedCApiExtObject;
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetExternalObject(cApiObject, out wrappedCApiExtObject));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetExternalObject(cApiObject, out wrappedCApiExtObject));
                 object originalObject = null;
                 // A non-zero external object is a GCHandle that an earlier wrapper registered for
                 // this native object. The handle is weak, so its target is null once that wrapper
@@ -104,7 +104,7 @@ namespace Euresys.Open_eVision.Legacy {
                 // the native call fails, the exception leaves this wrapper Unbound, with a zero
                 // pointer and no parent, which is the state its finalizer expects.
                 ECircleGauge newObject = new ECircleGauge(CsWrapper.InternalConstructor.Dummy);
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObject._gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObject._gcHandle), savedLifeCycleCallback));
                 // When a parent is given, the native object belongs to that parent, so this
                 // wrapper only borrows it. When there is no parent, the wrapper still never
                 // destroys the object; see the Unmanaged case in the finalizer.
@@ -259,7 +259,7 @@ namespace Euresys.Open_eVision.Legacy {
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_CTor_ECircleGauge_(out newCObject);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_CTor_ECircleGauge_");
                 try {
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
                 catch (Exception ex) {
                     GC.SuppressFinalize(this);
@@ -270,7 +270,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.CheckHelpers.Check(newCObject != IntPtr.Zero, "Invalid class initialization");
                 // The handle is registered before _internalValue is set. If registration throws,
                 // the wrapper stays Unbound and the finalizer only checks its fields.
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(newCObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(newCObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = newCObject;
@@ -300,14 +300,14 @@ namespace Euresys.Open_eVision.Legacy {
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_CTor_ECircleGauge__Euresys_Open_eVision_Legacy_ECircleGaugeConstRef(out newCObject, __other);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_CTor_ECircleGauge__Euresys_Open_eVision_Legacy_ECircleGaugeConstRef");
                 try {
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
                 catch (Exception ex) {
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
                 CsWrapper.CheckHelpers.Check(newCObject != IntPtr.Zero, "Invalid class initialization");
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(newCObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(newCObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = newCObject;
@@ -347,8 +347,8 @@ namespace Euresys.Open_eVision.Legacy {
                         // The external object must be detached before destruction. Otherwise the
                         // destroy call could raise a life cycle event that reaches this wrapper
                         // while it is being finalized.
-                        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(capiObject, IntPtr.Zero, null));
-                        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_DTor_Euresys_Open_eVision_Legacy_ECircleGauge(capiObject));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(capiObject, IntPtr.Zero, null));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_DTor_Euresys_Open_eVision_Legacy_ECircleGauge(capiObject));
                         break;
                     }
                     case CsWrapper.MemoryPolicy.Owned: {
@@ -361,7 +361,7 @@ namespace Euresys.Open_eVision.Legacy {
                         _internalValue = IntPtr.Zero;
                         // Owned objects are only detached here. Their parent keeps them alive and
                         // destroys them.
-                        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(smartPointedObject, IntPtr.Zero, null));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(smartPointedObject, IntPtr.Zero, null));
                         break;
                     }
                     case CsWrapper.MemoryPolicy.Unmanaged: {
@@ -372,7 +372,7 @@ namespace Euresys.Open_eVision.Legacy {
                         _memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = IntPtr.Zero;
-                        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(capiObject, IntPtr.Zero, null));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetExternalObject(capiObject, IntPtr.Zero, null));
                         break;
                     }
                     default:
@@ -389,30 +389,30 @@ namespace Euresys.Open_eVision.Legacy {
         /// Returns the peak at index from the last measurement. Index checks are done natively and
         /// surface as an exception.
         /// </summary>
-        public Euresys.Open_eVision.Legacy.EPeak GetMeasuredPeak(uint index) {
+        public Euresys.Open_eVision.EPeak GetMeasuredPeak(uint index) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak_NewUnsignedInteger32");
-                Euresys.Open_eVision.Legacy.EPeak __result;
+                Euresys.Open_eVision.EPeak __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak_NewUnsignedInteger32(InternalValue, out __result, index);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak_NewUnsignedInteger32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
-        public Euresys.Open_eVision.Legacy.EPeak GetMeasuredPeak() {
+        public Euresys.Open_eVision.EPeak GetMeasuredPeak() {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak");
-                Euresys.Open_eVision.Legacy.EPeak __result;
+                Euresys.Open_eVision.EPeak __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak(InternalValue, out __result);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPeak_Euresys_Open_eVision_EPeak");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
         /// <summary>
         /// A null draw adapter is passed to native code as a zero pointer.
         /// </summary>
-        public void Plot(Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX, float originY) {
+        public void Plot(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX, float originY) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __graphicContext;
                 if (graphicContext == null) {
@@ -424,10 +424,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32(InternalValue, __graphicContext, drawItems, width, height, originX, originY);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public void Plot(Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX) {
+        public void Plot(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __graphicContext;
                 if (graphicContext == null) {
@@ -439,10 +439,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32(InternalValue, __graphicContext, drawItems, width, height, originX);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public void Plot(Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height) {
+        public void Plot(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __graphicContext;
                 if (graphicContext == null) {
@@ -454,7 +454,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32(InternalValue, __graphicContext, drawItems, width, height);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
@@ -462,84 +462,84 @@ namespace Euresys.Open_eVision.Legacy {
         /// call.
         /// </summary>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX, float originY) {
+        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX, float originY) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32(InternalValue, graphicContext, drawItems, width, height, originX, originY);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX) {
+        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32(InternalValue, graphicContext, drawItems, width, height, originX);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height) {
+        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32(InternalValue, graphicContext, drawItems, width, height);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX, float originY) {
+        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX, float originY) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32(InternalValue, graphicContext, ref color, drawItems, width, height, originX, originY);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX) {
+        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32(InternalValue, graphicContext, ref color, drawItems, width, height, originX);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height) {
+        public void Plot(IntPtr graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EPlotItem drawItems, float width, float height) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32(InternalValue, graphicContext, ref color, drawItems, width, height);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void PlotWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX, float originY) {
+        public void PlotWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX, float originY) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32(InternalValue, graphicContext, drawItems, width, height, originX, originY);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void PlotWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX) {
+        public void PlotWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32(InternalValue, graphicContext, drawItems, width, height, originX);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void PlotWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height) {
+        public void PlotWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32(InternalValue, graphicContext, drawItems, width, height);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
@@ -552,7 +552,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMinNumFitSamples__NewInteger32Ref_NewInteger32Ref_NewInteger32Ref_NewInteger32Ref");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMinNumFitSamples__NewInteger32Ref_NewInteger32Ref_NewInteger32Ref_NewInteger32Ref(InternalValue, ref side0, ref side1, ref side2, ref side3);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMinNumFitSamples__NewInteger32Ref_NewInteger32Ref_NewInteger32Ref_NewInteger32Ref");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 24.6. Scheduled to be removed in version 27.6.")]
@@ -562,14 +562,14 @@ namespace Euresys.Open_eVision.Legacy {
                 uint __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_AddSkipRange_NewUnsignedInteger32_NewUnsignedInteger32Const_NewUnsignedInteger32Const(InternalValue, out __result, start, end);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_AddSkipRange_NewUnsignedInteger32_NewUnsignedInteger32Const_NewUnsignedInteger32Const");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
         /// <summary>
         /// The range is marshaled by pointer, so it must be non-null. Null is rejected up front.
         /// </summary>
-        public uint AddSkipRange(Euresys.Open_eVision.Legacy.EIntegerRange range) {
+        public uint AddSkipRange(Euresys.Open_eVision.EIntegerRange range) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 if (object.Equals(range, null)) {
                     throw new ArgumentException("Invalid argument 'range', null is not allowed.");
@@ -585,7 +585,7 @@ namespace Euresys.Open_eVision.Legacy {
                 uint __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_AddSkipRange_NewUnsignedInteger32_Euresys_Open_eVision_EIntegerRangeConstRef(InternalValue, out __result, __range);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_AddSkipRange_NewUnsignedInteger32_Euresys_Open_eVision_EIntegerRangeConstRef");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
@@ -595,7 +595,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSkipRange__NewUnsignedInteger32Const_NewUnsignedInteger32Ref_NewUnsignedInteger32Ref_Const");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetSkipRange__NewUnsignedInteger32Const_NewUnsignedInteger32Ref_NewUnsignedInteger32Ref_Const(InternalValue, index, out start, out end);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSkipRange__NewUnsignedInteger32Const_NewUnsignedInteger32Ref_NewUnsignedInteger32Ref_Const");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
@@ -603,14 +603,14 @@ namespace Euresys.Open_eVision.Legacy {
         /// the range wrapper is in use. When the native side marks the result as managed, a fresh
         /// wrapper owns the returned object.
         /// </summary>
-        public Euresys.Open_eVision.Legacy.EIntegerRange GetSkipRange(uint index) {
+        public Euresys.Open_eVision.EIntegerRange GetSkipRange(uint index) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSkipRange_Euresys_Open_eVision_EIntegerRange_NewUnsignedInteger32_Const");
                 IntPtr __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetSkipRange_Euresys_Open_eVision_EIntegerRange_NewUnsignedInteger32_Const(InternalValue, out __result, index);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSkipRange_Euresys_Open_eVision_EIntegerRange_NewUnsignedInteger32_Const");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
-                return Euresys.Open_eVision.Legacy.EIntegerRange.GetAsWrappedObject(__result, true, this);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
+                return Euresys.Open_eVision.EIntegerRange.GetAsWrappedObject(__result, true, this);
             }
         }
         public void RemoveSkipRange(uint index) {
@@ -618,7 +618,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_RemoveSkipRange__NewUnsignedInteger32Const");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_RemoveSkipRange__NewUnsignedInteger32Const(InternalValue, index);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_RemoveSkipRange__NewUnsignedInteger32Const");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         public void RemoveAllSkipRanges() {
@@ -626,7 +626,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_RemoveAllSkipRanges_");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_RemoveAllSkipRanges_(InternalValue);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_RemoveAllSkipRanges_");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
@@ -648,7 +648,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_CopyTo__Euresys_Open_eVision_Legacy_ECircleGaugeRef_Boolean_Const");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_CopyTo__Euresys_Open_eVision_Legacy_ECircleGaugeRef_Boolean_Const(InternalValue, __other, recursive);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_CopyTo__Euresys_Open_eVision_Legacy_ECircleGaugeRef_Boolean_Const");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         public void CopyTo(Euresys.Open_eVision.Legacy.ECircleGauge other) {
@@ -666,7 +666,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_CopyTo__Euresys_Open_eVision_Legacy_ECircleGaugeRef_Const");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_CopyTo__Euresys_Open_eVision_Legacy_ECircleGaugeRef_Const(InternalValue, __other);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_CopyTo__Euresys_Open_eVision_Legacy_ECircleGaugeRef_Const");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         public void DisableInnerFiltering() {
@@ -674,13 +674,13 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_DisableInnerFiltering_");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_DisableInnerFiltering_(InternalValue);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_DisableInnerFiltering_");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
         /// A null source image is passed as a zero pointer; native code decides how to report that.
         /// </summary>
-        public override void Process(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage, bool daughters) {
+        public override void Process(Euresys.Open_eVision.EROIBW8 sourceImage, bool daughters) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -692,10 +692,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Boolean");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Boolean(InternalValue, __sourceImage, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Boolean");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public override void Process(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage) {
+        public override void Process(Euresys.Open_eVision.EROIBW8 sourceImage) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -707,14 +707,14 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr(InternalValue, __sourceImage);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
         /// The region is passed by reference in native code, so null is rejected here. The image is
         /// not checked.
         /// </summary>
-        public override void Process(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage, Euresys.Open_eVision.Legacy.ERegion region, bool daughters) {
+        public override void Process(Euresys.Open_eVision.EROIBW8 sourceImage, Euresys.Open_eVision.ERegion region, bool daughters) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -736,10 +736,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Boolean");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Boolean(InternalValue, __sourceImage, __region, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Boolean");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public override void Process(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage, Euresys.Open_eVision.Legacy.ERegion region) {
+        public override void Process(Euresys.Open_eVision.EROIBW8 sourceImage, Euresys.Open_eVision.ERegion region) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -761,14 +761,14 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef(InternalValue, __sourceImage, __region);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
         /// Runs the measurement on the image. Results are then read back through NumMeasuredPoints,
         /// the GetMeasured methods and MeasuredCircle.
         /// </summary>
-        public void Measure(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage) {
+        public void Measure(Euresys.Open_eVision.EROIBW8 sourceImage) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -780,10 +780,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Measure__Euresys_Open_eVision_EROIBW8Ptr");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Measure__Euresys_Open_eVision_EROIBW8Ptr(InternalValue, __sourceImage);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Measure__Euresys_Open_eVision_EROIBW8Ptr");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public void Measure(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage, Euresys.Open_eVision.Legacy.ERegion region) {
+        public void Measure(Euresys.Open_eVision.EROIBW8 sourceImage, Euresys.Open_eVision.ERegion region) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -805,13 +805,13 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Measure__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Measure__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef(InternalValue, __sourceImage, __region);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Measure__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
         /// Same sampling as Measure, without the circle fit that would produce MeasuredCircle.
         /// </summary>
-        public void MeasureWithoutFitting(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage) {
+        public void MeasureWithoutFitting(Euresys.Open_eVision.EROIBW8 sourceImage) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -823,10 +823,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_MeasureWithoutFitting__Euresys_Open_eVision_EROIBW8Ptr");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_MeasureWithoutFitting__Euresys_Open_eVision_EROIBW8Ptr(InternalValue, __sourceImage);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_MeasureWithoutFitting__Euresys_Open_eVision_EROIBW8Ptr");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public void MeasureWithoutFitting(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage, Euresys.Open_eVision.Legacy.ERegion region) {
+        public void MeasureWithoutFitting(Euresys.Open_eVision.EROIBW8 sourceImage, Euresys.Open_eVision.ERegion region) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -848,13 +848,13 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_MeasureWithoutFitting__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_MeasureWithoutFitting__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef(InternalValue, __sourceImage, __region);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_MeasureWithoutFitting__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         /// <summary>
         /// Measures along the single sample path given by pathIndex.
         /// </summary>
-        public void MeasureSample(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage, uint pathIndex) {
+        public void MeasureSample(Euresys.Open_eVision.EROIBW8 sourceImage, uint pathIndex) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -866,10 +866,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_MeasureSample__Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_MeasureSample__Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32(InternalValue, __sourceImage, pathIndex);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_MeasureSample__Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public void MeasureSample(Euresys.Open_eVision.Legacy.EROIBW8 sourceImage, Euresys.Open_eVision.Legacy.ERegion region, uint pathIndex) {
+        public void MeasureSample(Euresys.Open_eVision.EROIBW8 sourceImage, Euresys.Open_eVision.ERegion region, uint pathIndex) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __sourceImage;
                 if (sourceImage == null) {
@@ -891,26 +891,26 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_MeasureSample__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_MeasureSample__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32(InternalValue, __sourceImage, __region, pathIndex);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_MeasureSample__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public Euresys.Open_eVision.Legacy.EPoint GetMeasuredPoint(uint index) {
+        public Euresys.Open_eVision.EPoint GetMeasuredPoint(uint index) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPoint_Euresys_Open_eVision_EPoint_NewUnsignedInteger32");
-                Euresys.Open_eVision.Legacy.EPoint __result;
+                Euresys.Open_eVision.EPoint __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPoint_Euresys_Open_eVision_EPoint_NewUnsignedInteger32(InternalValue, out __result, index);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPoint_Euresys_Open_eVision_EPoint_NewUnsignedInteger32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
-        public Euresys.Open_eVision.Legacy.EPoint GetMeasuredPoint() {
+        public Euresys.Open_eVision.EPoint GetMeasuredPoint() {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPoint_Euresys_Open_eVision_EPoint");
-                Euresys.Open_eVision.Legacy.EPoint __result;
+                Euresys.Open_eVision.EPoint __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPoint_Euresys_Open_eVision_EPoint(InternalValue, out __result);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredPoint_Euresys_Open_eVision_EPoint");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
@@ -918,13 +918,13 @@ namespace Euresys.Open_eVision.Legacy {
         /// pt is passed by ref, so native code writes into the caller's value. The bool result
         /// comes from native code.
         /// </summary>
-        public bool GetSample(ref Euresys.Open_eVision.Legacy.EPoint pt, uint index) {
+        public bool GetSample(ref Euresys.Open_eVision.EPoint pt, uint index) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSample_Boolean_Euresys_Open_eVision_EPointRef_NewUnsignedInteger32_Const");
                 bool __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetSample_Boolean_Euresys_Open_eVision_EPointRef_NewUnsignedInteger32_Const(InternalValue, out __result, ref pt, index);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSample_Boolean_Euresys_Open_eVision_EPointRef_NewUnsignedInteger32_Const");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
@@ -946,10 +946,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSample__Euresys_Open_eVision_Legacy_ESamplePointRef_NewUnsignedInteger32_Const");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetSample__Euresys_Open_eVision_Legacy_ESamplePointRef_NewUnsignedInteger32_Const(InternalValue, __pt, index);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSample__Euresys_Open_eVision_Legacy_ESamplePointRef_NewUnsignedInteger32_Const");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public override void Draw(Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, bool daughters) {
+        public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EDrawingMode drawingMode, bool daughters) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __graphicContext;
                 if (graphicContext == null) {
@@ -961,10 +961,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean(InternalValue, __graphicContext, drawingMode, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public override void Draw(Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode) {
+        public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EDrawingMode drawingMode) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __graphicContext;
                 if (graphicContext == null) {
@@ -976,10 +976,10 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode(InternalValue, __graphicContext, drawingMode);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
-        public override void Draw(Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext) {
+        public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 IntPtr __graphicContext;
                 if (graphicContext == null) {
@@ -991,25 +991,25 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr(InternalValue, __graphicContext);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, bool daughters) {
+        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.EDrawingMode drawingMode, bool daughters) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean(InternalValue, graphicContext, drawingMode, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode) {
+        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.EDrawingMode drawingMode) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode(InternalValue, graphicContext, drawingMode);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -1018,52 +1018,52 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext(InternalValue, graphicContext);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, bool daughters) {
+        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EDrawingMode drawingMode, bool daughters) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean(InternalValue, graphicContext, ref color, drawingMode, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode) {
+        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EDrawingMode drawingMode) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode(InternalValue, graphicContext, ref color, drawingMode);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color) {
+        public override void Draw(IntPtr graphicContext, Euresys.Open_eVision.ERGBColor color) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef(InternalValue, graphicContext, ref color);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, bool daughters) {
+        public override void DrawWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.EDrawingMode drawingMode, bool daughters) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean(InternalValue, graphicContext, drawingMode, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode) {
+        public override void DrawWithCurrentPen(IntPtr graphicContext, Euresys.Open_eVision.EDrawingMode drawingMode) {
             using (var disposer = new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode(InternalValue, graphicContext, drawingMode);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -1072,7 +1072,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext(InternalValue, graphicContext);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         public override bool HitTest(bool daughters) {
@@ -1081,7 +1081,7 @@ namespace Euresys.Open_eVision.Legacy {
                 bool __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_HitTest_Boolean_Boolean(InternalValue, out __result, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_HitTest_Boolean_Boolean");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
@@ -1091,7 +1091,7 @@ namespace Euresys.Open_eVision.Legacy {
                 bool __result;
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_HitTest_Boolean(InternalValue, out __result);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_HitTest_Boolean");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 return __result;
             }
         }
@@ -1103,7 +1103,7 @@ namespace Euresys.Open_eVision.Legacy {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_Drag__NewInteger32_NewInteger32");
                 IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_Drag__NewInteger32_NewInteger32(InternalValue, x, y);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_Drag__NewInteger32_NewInteger32");
-                Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
             }
         }
         public float Tolerance {
@@ -1113,7 +1113,7 @@ namespace Euresys.Open_eVision.Legacy {
                     float __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetTolerance_Float32(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetTolerance_Float32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1122,7 +1122,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetTolerance__Float32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetTolerance__Float32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetTolerance__Float32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1133,7 +1133,7 @@ namespace Euresys.Open_eVision.Legacy {
                     bool __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetHVConstraint_Boolean(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetHVConstraint_Boolean");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1142,7 +1142,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetHVConstraint__Boolean");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetHVConstraint__Boolean(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetHVConstraint__Boolean");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1153,7 +1153,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetThickness_NewUnsignedInteger32(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetThickness_NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1162,7 +1162,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetThickness__NewUnsignedInteger32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetThickness__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetThickness__NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1173,7 +1173,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetSmoothing_NewUnsignedInteger32(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSmoothing_NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1182,18 +1182,18 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetSmoothing__NewUnsignedInteger32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetSmoothing__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetSmoothing__NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
-        public Euresys.Open_eVision.Legacy.ETransitionType TransitionType {
+        public Euresys.Open_eVision.ETransitionType TransitionType {
             get {
                 using (var disposer = new CsWrapper.DranelorDeleter()) {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetTransitionType_Euresys_Open_eVision_ETransitionType");
-                    Euresys.Open_eVision.Legacy.ETransitionType __result;
+                    Euresys.Open_eVision.ETransitionType __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetTransitionType_Euresys_Open_eVision_ETransitionType(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetTransitionType_Euresys_Open_eVision_ETransitionType");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1202,18 +1202,18 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionType__Euresys_Open_eVision_ETransitionType");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionType__Euresys_Open_eVision_ETransitionType(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionType__Euresys_Open_eVision_ETransitionType");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
-        public Euresys.Open_eVision.Legacy.ETransitionChoice TransitionChoice {
+        public Euresys.Open_eVision.ETransitionChoice TransitionChoice {
             get {
                 using (var disposer = new CsWrapper.DranelorDeleter()) {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetTransitionChoice_Euresys_Open_eVision_ETransitionChoice");
-                    Euresys.Open_eVision.Legacy.ETransitionChoice __result;
+                    Euresys.Open_eVision.ETransitionChoice __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetTransitionChoice_Euresys_Open_eVision_ETransitionChoice(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetTransitionChoice_Euresys_Open_eVision_ETransitionChoice");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1222,7 +1222,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionChoice__Euresys_Open_eVision_ETransitionChoice");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionChoice__Euresys_Open_eVision_ETransitionChoice(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionChoice__Euresys_Open_eVision_ETransitionChoice");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1233,7 +1233,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetTransitionIndex_NewUnsignedInteger32(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetTransitionIndex_NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1242,7 +1242,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionIndex__NewUnsignedInteger32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionIndex__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetTransitionIndex__NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1253,7 +1253,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetThreshold_NewUnsignedInteger32(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetThreshold_NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1262,7 +1262,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetThreshold__NewUnsignedInteger32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetThreshold__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetThreshold__NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1273,7 +1273,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMinAmplitude_NewUnsignedInteger32(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMinAmplitude_NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1282,7 +1282,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetMinAmplitude__NewUnsignedInteger32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetMinAmplitude__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetMinAmplitude__NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1293,7 +1293,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMinArea_NewUnsignedInteger32(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMinArea_NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1302,7 +1302,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetMinArea__NewUnsignedInteger32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetMinArea__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetMinArea__NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1316,7 +1316,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetNumMeasuredPoints_NewUnsignedInteger32(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetNumMeasuredPoints_NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1331,7 +1331,7 @@ namespace Euresys.Open_eVision.Legacy {
                     bool __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetValid_Boolean(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetValid_Boolean");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1343,7 +1343,7 @@ namespace Euresys.Open_eVision.Legacy {
                     float __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetFilteringThreshold_Float32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetFilteringThreshold_Float32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1352,7 +1352,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetFilteringThreshold__Float32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetFilteringThreshold__Float32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetFilteringThreshold__Float32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1363,7 +1363,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetNumFilteringPasses_NewUnsignedInteger32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetNumFilteringPasses_NewUnsignedInteger32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1372,7 +1372,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetNumFilteringPasses__NewUnsignedInteger32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetNumFilteringPasses__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetNumFilteringPasses__NewUnsignedInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1383,7 +1383,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetNumValidSamples_NewUnsignedInteger32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetNumValidSamples_NewUnsignedInteger32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1395,7 +1395,7 @@ namespace Euresys.Open_eVision.Legacy {
                     float __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetAverageDistance_Float32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetAverageDistance_Float32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1410,7 +1410,7 @@ namespace Euresys.Open_eVision.Legacy {
                     int __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMinNumFitSamples_NewInteger32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMinNumFitSamples_NewInteger32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1419,7 +1419,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetMinNumFitSamples__NewInteger32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetMinNumFitSamples__NewInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetMinNumFitSamples__NewInteger32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1433,19 +1433,19 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetNumSkipRanges_NewUnsignedInteger32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetNumSkipRanges_NewUnsignedInteger32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
         }
-        public override Euresys.Open_eVision.Legacy.EShapeType Type {
+        public override Euresys.Open_eVision.EShapeType Type {
             get {
                 using (var disposer = new CsWrapper.DranelorDeleter()) {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_GetType_Euresys_Open_eVision_EShapeType_Const");
-                    Euresys.Open_eVision.Legacy.EShapeType __result;
+                    Euresys.Open_eVision.EShapeType __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetType_Euresys_Open_eVision_EShapeType_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetType_Euresys_Open_eVision_EShapeType_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1461,7 +1461,7 @@ namespace Euresys.Open_eVision.Legacy {
                     IntPtr __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetShape_Euresys_Open_eVision_Legacy_ECircle(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetShape_Euresys_Open_eVision_Legacy_ECircle");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return Euresys.Open_eVision.Legacy.ECircle.GetAsWrappedObject(__result, true, this);
                 }
             }
@@ -1486,7 +1486,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetCircle__Euresys_Open_eVision_Legacy_ECircleConstRef");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetCircle__Euresys_Open_eVision_Legacy_ECircleConstRef(InternalValue, __value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetCircle__Euresys_Open_eVision_Legacy_ECircleConstRef");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1497,7 +1497,7 @@ namespace Euresys.Open_eVision.Legacy {
                     bool __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetActive_Boolean(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetActive_Boolean");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1506,7 +1506,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetActive__Boolean");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetActive__Boolean(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetActive__Boolean");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1517,7 +1517,7 @@ namespace Euresys.Open_eVision.Legacy {
                     bool __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetRectangularSamplingArea_Boolean(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetRectangularSamplingArea_Boolean");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1526,7 +1526,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetRectangularSamplingArea__Boolean");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetRectangularSamplingArea__Boolean(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetRectangularSamplingArea__Boolean");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1537,7 +1537,7 @@ namespace Euresys.Open_eVision.Legacy {
                     float __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetInnerFilteringThreshold_Float32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetInnerFilteringThreshold_Float32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1546,7 +1546,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetInnerFilteringThreshold__Float32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetInnerFilteringThreshold__Float32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetInnerFilteringThreshold__Float32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1560,7 +1560,7 @@ namespace Euresys.Open_eVision.Legacy {
                     bool __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetInnerFilteringEnabled_Boolean_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetInnerFilteringEnabled_Boolean_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1572,7 +1572,7 @@ namespace Euresys.Open_eVision.Legacy {
                     float __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetSamplingStep_Float32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetSamplingStep_Float32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1581,7 +1581,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_ECircleGauge_SetSamplingStep__Float32");
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_SetSamplingStep__Float32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_SetSamplingStep__Float32");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
             }
         }
@@ -1595,7 +1595,7 @@ namespace Euresys.Open_eVision.Legacy {
                     uint __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetNumSamples_NewUnsignedInteger32_Const(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetNumSamples_NewUnsignedInteger32_Const");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return __result;
                 }
             }
@@ -1611,13 +1611,13 @@ namespace Euresys.Open_eVision.Legacy {
                     IntPtr __result;
                     IntPtr exceptionId = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredCircle_Euresys_Open_eVision_Legacy_ECircle(InternalValue, out __result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_ECircleGauge_GetMeasuredCircle_Euresys_Open_eVision_Legacy_ECircle");
-                    Euresys.EException.CheckThrowFromIntPtr(exceptionId);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                     return Euresys.Open_eVision.Legacy.ECircle.GetAsWrappedObject(__result, true, this);
                 }
             }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX, float originY) {
+        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX, float originY) {
             // hdc starts at zero, so ReleaseHdc in the finally block receives zero if GetHdc
             // itself throws.
             System.IntPtr hdc = IntPtr.Zero;
@@ -1631,7 +1631,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX) {
+        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1640,7 +1640,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height) {
+        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.EPlotItem drawItems, float width, float height) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1649,7 +1649,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX, float originY) {
+        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX, float originY) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1658,7 +1658,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height, float originX) {
+        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EPlotItem drawItems, float width, float height, float originX) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1667,7 +1667,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EPlotItem drawItems, float width, float height) {
+        public void Plot(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EPlotItem drawItems, float width, float height) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1676,7 +1676,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, bool daughters) {
+        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.EDrawingMode drawingMode, bool daughters) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1685,7 +1685,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode) {
+        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.EDrawingMode drawingMode) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1703,7 +1703,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, bool daughters) {
+        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EDrawingMode drawingMode, bool daughters) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1712,7 +1712,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color, Euresys.Open_eVision.Legacy.EDrawingMode drawingMode) {
+        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.ERGBColor color, Euresys.Open_eVision.EDrawingMode drawingMode) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();
@@ -1721,7 +1721,7 @@ namespace Euresys.Open_eVision.Legacy {
             finally { graphicContext.ReleaseHdc(hdc); }
         }
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.Legacy.ERGBColor color) {
+        public override void Draw(System.Drawing.Graphics graphicContext, Euresys.Open_eVision.ERGBColor color) {
             System.IntPtr hdc = IntPtr.Zero;
             try {
                 hdc = graphicContext.GetHdc();

@@ -257,7 +257,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_CTor_EFrameShape_");
         try
         {
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
         }
         catch (Exception e)
         {
@@ -267,7 +267,7 @@ namespace Euresys.Open_eVision.Legacy
         // A success code with a zero instance is still treated as failure, because nothing else
         // stops a null pointer being bound.
         CheckHelpers.Check(outputArgumentCreatedInstance != IntPtr.Zero, "Invalid class initialization");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetExternalObject(outputArgumentCreatedInstance, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetExternalObject(outputArgumentCreatedInstance, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = outputArgumentCreatedInstance;
@@ -290,7 +290,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_CTor_EFrameShape__Euresys_Open_eVision_Legacy_EFrameShapeConstRef");
         try
         {
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
         }
         catch (Exception e)
         {
@@ -298,7 +298,7 @@ namespace Euresys.Open_eVision.Legacy
           throw e;
         }
         CheckHelpers.Check(outputArgumentCreatedInstance != IntPtr.Zero, "Invalid class initialization");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetExternalObject(outputArgumentCreatedInstance, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetExternalObject(outputArgumentCreatedInstance, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = outputArgumentCreatedInstance;
@@ -395,7 +395,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_CopyTo__Euresys_Open_eVision_Legacy_EFrameShapeRef_Boolean_Const");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_CopyTo__Euresys_Open_eVision_Legacy_EFrameShapeRef_Boolean_Const(this.InternalValue, _other, recursive);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_CopyTo__Euresys_Open_eVision_Legacy_EFrameShapeRef_Boolean_Const");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     /// <summary>
@@ -412,7 +412,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_CopyTo__Euresys_Open_eVision_Legacy_EFrameShapeRef_Const");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_CopyTo__Euresys_Open_eVision_Legacy_EFrameShapeRef_Const(this.InternalValue, _other);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_CopyTo__Euresys_Open_eVision_Legacy_EFrameShapeRef_Const");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void SetCenterXY(float centerX, float centerY)
@@ -422,7 +422,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_SetCenterXY__Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetCenterXY__Float32_Float32(this.InternalValue, centerX, centerY);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_SetCenterXY__Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     /// <summary>
@@ -436,7 +436,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef_Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef_Float32_Float32(this.InternalValue, ref center, angle, scale);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef_Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void Set(EPoint center, float angle)
@@ -446,7 +446,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef_Float32(this.InternalValue, ref center, angle);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void Set(EPoint center)
@@ -456,7 +456,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef(this.InternalValue, ref center);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Set__Euresys_Open_eVision_EPointConstRef");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void SetSize(float sizeX, float sizeY)
@@ -466,7 +466,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_SetSize__Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetSize__Float32_Float32(this.InternalValue, sizeX, sizeY);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_SetSize__Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     /// <summary>
@@ -480,7 +480,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_SetSize__Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetSize__Float32(this.InternalValue, sizeX);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_SetSize__Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public override void Closest()
@@ -490,7 +490,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Closest_");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Closest_(this.InternalValue);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Closest_");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     /// <summary>
@@ -504,7 +504,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_HitTest_Boolean_Boolean");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_HitTest_Boolean_Boolean(this.InternalValue, out var outputArgumentFound, daughter);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_HitTest_Boolean_Boolean");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
         return outputArgumentFound;
       }
     }
@@ -515,7 +515,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_HitTest_Boolean");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_HitTest_Boolean(this.InternalValue, out var outputArgumentFound);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_HitTest_Boolean");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
         return outputArgumentFound;
       }
     }
@@ -526,7 +526,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Drag__NewInteger32_NewInteger32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Drag__NewInteger32_NewInteger32(this.InternalValue, cursorX, cursorY);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Drag__NewInteger32_NewInteger32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
 
@@ -541,7 +541,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean(this.InternalValue, _graphicContext, drawingMode, daughters);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public override void Draw(EDrawAdapter graphicContext, EDrawingMode drawingMode)
@@ -552,7 +552,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode(this.InternalValue, _graphicContext, drawingMode);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public override void Draw(EDrawAdapter graphicContext)
@@ -563,7 +563,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr(this.InternalValue, _graphicContext);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -574,7 +574,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean(this.InternalValue, graphicContext, drawingMode, daughters);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -585,7 +585,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode(this.InternalValue, graphicContext, drawingMode);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -596,7 +596,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext(this.InternalValue, graphicContext);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -607,7 +607,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean(this.InternalValue, graphicContext, ref color, drawingMode, daughters);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -618,7 +618,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode(this.InternalValue, graphicContext, ref color, drawingMode);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -629,7 +629,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef(this.InternalValue, graphicContext, ref color);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload of <see cref=\"Euresys.Open_eVision.Legacy.EFrameShape.Draw\">EFrameShape.Draw</see> taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -640,7 +640,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean(this.InternalValue, graphicContext, drawingMode, daughters);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload of <see cref=\"Euresys.Open_eVision.Legacy.EFrameShape.Draw\">EFrameShape.Draw</see> taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -651,7 +651,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode(this.InternalValue, graphicContext, drawingMode);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Use the overload of <see cref=\"Euresys.Open_eVision.Legacy.EFrameShape.Draw\">EFrameShape.Draw</see> taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -662,7 +662,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext(this.InternalValue, graphicContext);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawWithCurrentPen__DrawingContext");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     /// <summary>
@@ -677,7 +677,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32(this.InternalValue, _graphicContext, f32XMin, f32XMax, f32YMin, f32YMax, un32NumXIntervals, un32NumYIntervals);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void DrawCrossGrid(EDrawAdapter graphicContext, float f32XMin, float f32XMax, float f32YMin, float f32YMax, UInt32 un32NumXIntervals)
@@ -688,7 +688,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32(this.InternalValue, _graphicContext, f32XMin, f32XMax, f32YMin, f32YMax, un32NumXIntervals);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_NewUnsignedInteger32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void DrawCrossGrid(EDrawAdapter graphicContext, float f32XMin, float f32XMax, float f32YMin, float f32YMax)
@@ -699,7 +699,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32(this.InternalValue, _graphicContext, f32XMin, f32XMax, f32YMin, f32YMax);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void DrawCrossGrid(EDrawAdapter graphicContext, float f32XMin, float f32XMax, float f32YMin)
@@ -710,7 +710,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32(this.InternalValue, _graphicContext, f32XMin, f32XMax, f32YMin);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void DrawCrossGrid(EDrawAdapter graphicContext, float f32XMin, float f32XMax)
@@ -721,7 +721,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32(this.InternalValue, _graphicContext, f32XMin, f32XMax);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void DrawCrossGrid(EDrawAdapter graphicContext, float f32XMin)
@@ -732,7 +732,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32(this.InternalValue, _graphicContext, f32XMin);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public void DrawCrossGrid(EDrawAdapter graphicContext)
@@ -743,7 +743,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr(this.InternalValue, _graphicContext);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__Euresys_Open_eVision_EDrawAdapterPtr");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     /// <summary>
@@ -757,7 +757,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32(this.InternalValue, dc, f32XMin, f32XMax, f32YMin, f32YMax, un32NumXIntervals, un32NumYIntervals);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -768,7 +768,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32(this.InternalValue, dc, f32XMin, f32XMax, f32YMin, f32YMax, un32NumXIntervals);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -779,7 +779,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32(this.InternalValue, dc, f32XMin, f32XMax, f32YMin, f32YMax);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -790,7 +790,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32(this.InternalValue, dc, f32XMin, f32XMax, f32YMin);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -801,7 +801,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32(this.InternalValue, dc, f32XMin, f32XMax);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -812,7 +812,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32(this.InternalValue, dc, f32XMin);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext_Float32");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
@@ -823,7 +823,7 @@ namespace Euresys.Open_eVision.Legacy
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext");
         var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext(this.InternalValue, dc);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_DrawCrossGrid__DrawingContext");
-        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
     public override EShapeType Type
@@ -835,7 +835,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_GetType_Euresys_Open_eVision_EShapeType_Const");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_GetType_Euresys_Open_eVision_EShapeType_Const(this.InternalValue, out var outputArgumentType);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_GetType_Euresys_Open_eVision_EShapeType_Const");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
           return outputArgumentType;
         }
       }
@@ -854,7 +854,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_GetCenter_Euresys_Open_eVision_EPoint_Const");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_GetCenter_Euresys_Open_eVision_EPoint_Const(this.InternalValue, out var outputArgumentCenter);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_GetCenter_Euresys_Open_eVision_EPoint_Const");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
           return outputArgumentCenter;
         }
       }
@@ -865,7 +865,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_SetCenter__Euresys_Open_eVision_EPointConstRef");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetCenter__Euresys_Open_eVision_EPointConstRef(this.InternalValue, ref value);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_SetCenter__Euresys_Open_eVision_EPointConstRef");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
         }
       }
     }
@@ -879,7 +879,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_GetCenterX_Float32_Const");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_GetCenterX_Float32_Const(this.InternalValue, out var outputArgumentCenterX);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_GetCenterX_Float32_Const");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
           return outputArgumentCenterX;
         }
       }
@@ -894,7 +894,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_GetCenterY_Float32_Const");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_GetCenterY_Float32_Const(this.InternalValue, out var outputArgumentCenterY);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_GetCenterY_Float32_Const");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
           return outputArgumentCenterY;
         }
       }
@@ -909,7 +909,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_GetAngle_Float32_Const");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_GetAngle_Float32_Const(this.InternalValue, out var outputArgumentAngle);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_GetAngle_Float32_Const");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
           return outputArgumentAngle;
         }
       }
@@ -920,7 +920,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_SetAngle__Float32");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetAngle__Float32(this.InternalValue, value);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_SetAngle__Float32");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
         }
       }
     }
@@ -934,7 +934,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_GetScale_Float32_Const");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_GetScale_Float32_Const(this.InternalValue, out var outputArgumentScale);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_GetScale_Float32_Const");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
           return outputArgumentScale;
         }
       }
@@ -945,7 +945,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_SetScale__Float32");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_SetScale__Float32(this.InternalValue, value);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_SetScale__Float32");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
         }
       }
     }
@@ -959,7 +959,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_GetSizeX_Float32_Const");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_GetSizeX_Float32_Const(this.InternalValue, out var outputArgumentSizeX);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_GetSizeX_Float32_Const");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
           return outputArgumentSizeX;
         }
       }
@@ -974,7 +974,7 @@ namespace Euresys.Open_eVision.Legacy
           WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EFrameShape_GetSizeY_Float32_Const");
           var result = ExternC.Euresys_Open_eVision_Legacy_EFrameShape_GetSizeY_Float32_Const(this.InternalValue, out var outputArgumentSizeY);
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EFrameShape_GetSizeY_Float32_Const");
-          Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(result);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
           return outputArgumentSizeY;
         }
       }

@@ -45,7 +45,7 @@ namespace Euresys.Open_eVision.Legacy
             var dyn_fun = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetConcreteTypeName;
             // The concrete type is asked of the native object itself, because the static type of
             // the pointer is only the base polygon shape.
-            Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(dyn_fun(cApiObject, out CsWrapper.AllClasses concreteTypeName));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(dyn_fun(cApiObject, out CsWrapper.AllClasses concreteTypeName));
             switch (concreteTypeName)
             {
                 case CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_Legacy_EPolygonGauge:
@@ -71,7 +71,7 @@ namespace Euresys.Open_eVision.Legacy
             if (manageObject)
             {
                 var dyn_fun_1 = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetExternalObject;
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(dyn_fun_1(cApiObject, out System.IntPtr externalObject));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(dyn_fun_1(cApiObject, out System.IntPtr externalObject));
                 // A native object handed over for management must not already be attached to a
                 // wrapper. Otherwise two wrappers would both claim it, and the finalizer of one
                 // could destroy it under the other.
@@ -82,7 +82,7 @@ namespace Euresys.Open_eVision.Legacy
                 // object before the managed fields are filled in. If registration throws, the
                 // wrapper keeps a zero internal value and no parent, which the finalizer's Unbound
                 // branch accepts.
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(dyn_fun_2(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(managedObject._gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(dyn_fun_2(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(managedObject._gcHandle), savedLifeCycleCallback));
                 managedObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 // Managed wrappers never have a parent. The finalizer checks this before
                 // destroying the native object.
@@ -96,7 +96,7 @@ namespace Euresys.Open_eVision.Legacy
             lock (objectAssignerLock)
             {
                 var dyn_fun_3 = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetExternalObject;
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(dyn_fun_3(cApiObject, out System.IntPtr externalObject));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(dyn_fun_3(cApiObject, out System.IntPtr externalObject));
                 object externalObjectTestObject = null;
                 // A nonzero external object is a weak handle set by an earlier wrapper. Its Target
                 // is null if that wrapper has since been collected, and then a new wrapper is
@@ -146,7 +146,7 @@ namespace Euresys.Open_eVision.Legacy
                 // policy is set, as in the managed path.
                 Euresys.Open_eVision.Legacy.EPolygonShape managedObject = new Euresys.Open_eVision.Legacy.EPolygonShape(CsWrapper.InternalConstructor.Dummy);
                 var dyn_fun_4 = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject;
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(dyn_fun_4(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(managedObject._gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(dyn_fun_4(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(managedObject._gcHandle), savedLifeCycleCallback));
                 // With a parent, the wrapper is Owned. Its finalizer only detaches, because the
                 // parent's native object is taken as the owner of this one.
                 if (parent != null)
@@ -355,7 +355,7 @@ namespace Euresys.Open_eVision.Legacy
                     // If native construction fails, finalization is suppressed before rethrowing.
                     // This wrapper then never runs its finalizer, even though it was allocated and
                     // holds a weak handle.
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
                 catch (System.Exception e)
                 {
@@ -367,7 +367,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.CheckHelpers.Check(newObject != System.IntPtr.Zero, "Invalid class initialization");
                 // Registration comes before the policy and pointer are stored. If it throws, the
                 // fields still describe an unbound wrapper.
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(newObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(newObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = newObject;
@@ -394,7 +394,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_CTor_EPolygonShape__Euresys_Open_eVision_Legacy_EPolygonShapeConstRef");
                 try
                 {
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
                 catch (System.Exception e)
                 {
@@ -402,7 +402,7 @@ namespace Euresys.Open_eVision.Legacy
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(newObject != System.IntPtr.Zero, "Invalid class initialization");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(newObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(newObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = newObject;
@@ -442,7 +442,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_CTor_EPolygonShape__StdVectorEuresys_Open_eVision_EPointConstRef_Boolean");
                 try
                 {
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
                 catch (System.Exception e)
                 {
@@ -450,7 +450,7 @@ namespace Euresys.Open_eVision.Legacy
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(newObject != System.IntPtr.Zero, "Invalid class initialization");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(newObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(newObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = newObject;
@@ -488,7 +488,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_CTor_EPolygonShape__StdVectorEuresys_Open_eVision_EPointConstRef");
                 try
                 {
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
                 catch (System.Exception e)
                 {
@@ -496,7 +496,7 @@ namespace Euresys.Open_eVision.Legacy
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(newObject != System.IntPtr.Zero, "Invalid class initialization");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(newObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(newObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = newObject;
@@ -541,8 +541,8 @@ namespace Euresys.Open_eVision.Legacy
                         // The external object is cleared before destruction. The native object
                         // then no longer holds this wrapper's handle or callback while it is being
                         // torn down.
-                        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(internalValue, System.IntPtr.Zero, null));
-                        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_DTor_Euresys_Open_eVision_Legacy_EPolygonShape(internalValue));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(internalValue, System.IntPtr.Zero, null));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_DTor_Euresys_Open_eVision_Legacy_EPolygonShape(internalValue));
                         break;
                     }
                     case CsWrapper.MemoryPolicy.Owned:
@@ -556,7 +556,7 @@ namespace Euresys.Open_eVision.Legacy
                         _memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = System.IntPtr.Zero;
-                        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(internalValue, System.IntPtr.Zero, null));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(internalValue, System.IntPtr.Zero, null));
                         break;
                     }
                     case CsWrapper.MemoryPolicy.Unmanaged:
@@ -570,7 +570,7 @@ namespace Euresys.Open_eVision.Legacy
                         _memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = System.IntPtr.Zero;
-                        Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(internalValue, System.IntPtr.Zero, null));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetExternalObject(internalValue, System.IntPtr.Zero, null));
                         break;
                     }
                     default:
@@ -600,7 +600,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_AddVertexAtDisplayPosition__Integer32_Integer32");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_AddVertexAtDisplayPosition__Integer32_Integer32(InternalValue, x, y);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_AddVertexAtDisplayPosition__Integer32_Integer32");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -615,7 +615,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_RemoveVertexAtDisplayPosition__Integer32_Integer32");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_RemoveVertexAtDisplayPosition__Integer32_Integer32(InternalValue, x, y);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_RemoveVertexAtDisplayPosition__Integer32_Integer32");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -626,7 +626,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_SetCenterXY__Float32_Float32");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetCenterXY__Float32_Float32(InternalValue, centerX, centerY);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_SetCenterXY__Float32_Float32");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -641,7 +641,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetVertex_Euresys_Open_eVision_EPoint_Integer32_Const");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetVertex_Euresys_Open_eVision_EPoint_Integer32_Const(InternalValue, out EPoint result, index);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetVertex_Euresys_Open_eVision_EPoint_Integer32_Const");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 return result;
             }
         }
@@ -657,7 +657,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_SetVertex__Integer32_Euresys_Open_eVision_EPointConstRef");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetVertex__Integer32_Euresys_Open_eVision_EPointConstRef(InternalValue, index, ref pt);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_SetVertex__Integer32_Euresys_Open_eVision_EPointConstRef");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -668,7 +668,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_AppendVertex__Euresys_Open_eVision_EPointConstRef");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_AppendVertex__Euresys_Open_eVision_EPointConstRef(InternalValue, ref pt);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_AppendVertex__Euresys_Open_eVision_EPointConstRef");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -687,7 +687,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_CopyTo__Euresys_Open_eVision_Legacy_EPolygonShapeRef_Boolean_Const");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_CopyTo__Euresys_Open_eVision_Legacy_EPolygonShapeRef_Boolean_Const(InternalValue, otherValue, bRecursive);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_CopyTo__Euresys_Open_eVision_Legacy_EPolygonShapeRef_Boolean_Const");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -701,7 +701,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_CopyTo__Euresys_Open_eVision_Legacy_EPolygonShapeRef_Const");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_CopyTo__Euresys_Open_eVision_Legacy_EPolygonShapeRef_Const(InternalValue, otherValue);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_CopyTo__Euresys_Open_eVision_Legacy_EPolygonShapeRef_Const");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -717,7 +717,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean(InternalValue, contextValue, drawingMode, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_Boolean");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -729,7 +729,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode(InternalValue, contextValue, drawingMode);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -741,7 +741,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr(InternalValue, contextValue);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__Euresys_Open_eVision_EDrawAdapterPtr");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -753,7 +753,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean(InternalValue, graphicContext, drawingMode, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -765,7 +765,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode(InternalValue, graphicContext, drawingMode);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -777,7 +777,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext(InternalValue, graphicContext);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -789,7 +789,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean(InternalValue, graphicContext, ref color, drawingMode, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_Boolean");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -801,7 +801,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode(InternalValue, graphicContext, ref color, drawingMode);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -813,7 +813,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef(InternalValue, graphicContext, ref color);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -825,7 +825,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean(InternalValue, graphicContext, drawingMode, daughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_Boolean");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -837,7 +837,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode(InternalValue, graphicContext, drawingMode);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -849,7 +849,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext(InternalValue, graphicContext);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_DrawWithCurrentPen__DrawingContext");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -864,7 +864,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Closest_");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Closest_(InternalValue);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Closest_");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -879,7 +879,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_HitTest_Boolean_Boolean");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_HitTest_Boolean_Boolean(InternalValue, out bool result, bDaughters);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_HitTest_Boolean_Boolean");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 return result;
             }
         }
@@ -891,7 +891,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_HitTest_Boolean");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_HitTest_Boolean(InternalValue, out bool result);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_HitTest_Boolean");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 return result;
             }
         }
@@ -906,7 +906,7 @@ namespace Euresys.Open_eVision.Legacy
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_Drag__NewInteger32_NewInteger32");
                 System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_Drag__NewInteger32_NewInteger32(InternalValue, n32CursorX, n32CursorY);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_Drag__NewInteger32_NewInteger32");
-                Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
             }
         }
 
@@ -919,7 +919,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetCenter_Euresys_Open_eVision_EPoint_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetCenter_Euresys_Open_eVision_EPoint_Const(InternalValue, out EPoint result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetCenter_Euresys_Open_eVision_EPoint_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -930,7 +930,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_SetCenter__Euresys_Open_eVision_EPointConstRef");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetCenter__Euresys_Open_eVision_EPointConstRef(InternalValue, ref value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_SetCenter__Euresys_Open_eVision_EPointConstRef");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
             }
         }
@@ -944,7 +944,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetCenterX_Float32_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetCenterX_Float32_Const(InternalValue, out float result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetCenterX_Float32_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -959,7 +959,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetCenterY_Float32_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetCenterY_Float32_Const(InternalValue, out float result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetCenterY_Float32_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -974,7 +974,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetAngle_Float32_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetAngle_Float32_Const(InternalValue, out float result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetAngle_Float32_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -985,7 +985,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_SetAngle__Float32");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetAngle__Float32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_SetAngle__Float32");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
             }
         }
@@ -999,7 +999,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetScale_Float32_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetScale_Float32_Const(InternalValue, out float result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetScale_Float32_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -1010,7 +1010,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_SetScale__Float32");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetScale__Float32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_SetScale__Float32");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
             }
         }
@@ -1024,7 +1024,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetLength_Float32_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetLength_Float32_Const(InternalValue, out float result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetLength_Float32_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -1039,7 +1039,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetIsClosed_Boolean_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetIsClosed_Boolean_Const(InternalValue, out bool result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetIsClosed_Boolean_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -1050,7 +1050,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_SetIsClosed__Boolean");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetIsClosed__Boolean(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_SetIsClosed__Boolean");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
             }
         }
@@ -1068,7 +1068,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetPolygon_Euresys_Open_eVision_Legacy_EPolygonConstRef_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetPolygon_Euresys_Open_eVision_Legacy_EPolygonConstRef_Const(InternalValue, out System.IntPtr result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetPolygon_Euresys_Open_eVision_Legacy_EPolygonConstRef_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return EPolygon.GetAsWrappedObject(result, false, this);
                 }
             }
@@ -1084,7 +1084,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_SetPolygon__Euresys_Open_eVision_Legacy_EPolygonConstRef");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_SetPolygon__Euresys_Open_eVision_Legacy_EPolygonConstRef(InternalValue, valueInternal);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_SetPolygon__Euresys_Open_eVision_Legacy_EPolygonConstRef");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                 }
             }
         }
@@ -1098,7 +1098,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetNumVertices_Integer32_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetNumVertices_Integer32_Const(InternalValue, out int result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetNumVertices_Integer32_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -1113,7 +1113,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetNumEdges_Integer32_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetNumEdges_Integer32_Const(InternalValue, out int result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetNumEdges_Integer32_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }
@@ -1128,7 +1128,7 @@ namespace Euresys.Open_eVision.Legacy
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EPolygonShape_GetType_Euresys_Open_eVision_EShapeType_Const");
                     System.IntPtr errorCode = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EPolygonShape_GetType_Euresys_Open_eVision_EShapeType_Const(InternalValue, out EShapeType result);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EPolygonShape_GetType_Euresys_Open_eVision_EShapeType_Const");
-                    Euresys.Open_eVision.Legacy.EException.CheckThrowFromIntPtr(errorCode);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(errorCode);
                     return result;
                 }
             }

@@ -106,7 +106,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="direct"> - The direction setting of this gauge shape (Direct or Reverse).</param>
         /// <seealso cref="FullBreadth"/>
         /// <seealso cref="FullCircle"/>
-        public void SetFromCenterAndOrigin(global::Euresys.Open_eVision.Legacy.EPoint center, global::Euresys.Open_eVision.Legacy.EPoint origin, System.Single breadth, System.Boolean direct)
+        public void SetFromCenterAndOrigin(global::Euresys.Open_eVision.EPoint center, global::Euresys.Open_eVision.EPoint origin, System.Single breadth, System.Boolean direct)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -128,7 +128,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="breadth"> - Breadth of the wedge.</param>
         /// <seealso cref="EWedgeShape.FullBreadth"/>
         /// <seealso cref="EWedgeShape.FullCircle"/>
-        public void SetFromCenterAndOrigin(global::Euresys.Open_eVision.Legacy.EPoint center, global::Euresys.Open_eVision.Legacy.EPoint origin, System.Single breadth)
+        public void SetFromCenterAndOrigin(global::Euresys.Open_eVision.EPoint center, global::Euresys.Open_eVision.EPoint origin, System.Single breadth)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -150,7 +150,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="origin"> - Origin point.</param>
         /// <seealso cref="EWedgeShape.FullBreadth"/>
         /// <seealso cref="EWedgeShape.FullCircle"/>
-        public void SetFromCenterAndOrigin(global::Euresys.Open_eVision.Legacy.EPoint center, global::Euresys.Open_eVision.Legacy.EPoint origin)
+        public void SetFromCenterAndOrigin(global::Euresys.Open_eVision.EPoint center, global::Euresys.Open_eVision.EPoint origin)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -175,7 +175,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="breadth"> - Breadth of the wedge.</param>
         /// <param name="direct"> - The direction setting of this gauge shape (Direct or Reverse).</param>
         [Obsolete("Use <see cref=\"Euresys.Open_eVision.Legacy.EWedgeShape.SetFromCenterAndOrigin\">EWedgeShape.SetFromCenterAndOrigin</see> instead.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public virtual void SetFromTwoPoints(global::Euresys.Open_eVision.Legacy.EPoint center, global::Euresys.Open_eVision.Legacy.EPoint origin, System.Single breadth, System.Boolean direct)
+        public virtual void SetFromTwoPoints(global::Euresys.Open_eVision.EPoint center, global::Euresys.Open_eVision.EPoint origin, System.Single breadth, System.Boolean direct)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -195,7 +195,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="origin"> - Origin point.</param>
         /// <param name="breadth"> - Breadth of the wedge.</param>
         [Obsolete("Use <see cref=\"Euresys.Open_eVision.Legacy.EWedgeShape.SetFromCenterAndOrigin\">EWedgeShape.SetFromCenterAndOrigin</see> instead.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public virtual void SetFromTwoPoints(global::Euresys.Open_eVision.Legacy.EPoint center, global::Euresys.Open_eVision.Legacy.EPoint origin, System.Single breadth)
+        public virtual void SetFromTwoPoints(global::Euresys.Open_eVision.EPoint center, global::Euresys.Open_eVision.EPoint origin, System.Single breadth)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -212,7 +212,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="center"> - Center point.</param>
         /// <param name="origin"> - Origin point.</param>
         [Obsolete("Use <see cref=\"Euresys.Open_eVision.Legacy.EWedgeShape.SetFromCenterAndOrigin\">EWedgeShape.SetFromCenterAndOrigin</see> instead.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public virtual void SetFromTwoPoints(global::Euresys.Open_eVision.Legacy.EPoint center, global::Euresys.Open_eVision.Legacy.EPoint origin)
+        public virtual void SetFromTwoPoints(global::Euresys.Open_eVision.EPoint center, global::Euresys.Open_eVision.EPoint origin)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -238,7 +238,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="end"> - End point.</param>
         /// <param name="breadth"> - Breadth of the wedge.</param>
         /// <param name="fullCircle"> - Specifies whether the shape is a full circle.</param>
-        public virtual void SetFromOriginMiddleEnd(global::Euresys.Open_eVision.Legacy.EPoint origin, global::Euresys.Open_eVision.Legacy.EPoint middle, global::Euresys.Open_eVision.Legacy.EPoint end, System.Single breadth, System.Boolean fullCircle)
+        public virtual void SetFromOriginMiddleEnd(global::Euresys.Open_eVision.EPoint origin, global::Euresys.Open_eVision.EPoint middle, global::Euresys.Open_eVision.EPoint end, System.Single breadth, System.Boolean fullCircle)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -260,7 +260,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="middle"> - Middle point.</param>
         /// <param name="end"> - End point.</param>
         /// <param name="breadth"> - Breadth of the wedge.</param>
-        public virtual void SetFromOriginMiddleEnd(global::Euresys.Open_eVision.Legacy.EPoint origin, global::Euresys.Open_eVision.Legacy.EPoint middle, global::Euresys.Open_eVision.Legacy.EPoint end, System.Single breadth)
+        public virtual void SetFromOriginMiddleEnd(global::Euresys.Open_eVision.EPoint origin, global::Euresys.Open_eVision.EPoint middle, global::Euresys.Open_eVision.EPoint end, System.Single breadth)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -281,7 +281,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="origin"> - Origin point.</param>
         /// <param name="middle"> - Middle point.</param>
         /// <param name="end"> - End point.</param>
-        public virtual void SetFromOriginMiddleEnd(global::Euresys.Open_eVision.Legacy.EPoint origin, global::Euresys.Open_eVision.Legacy.EPoint middle, global::Euresys.Open_eVision.Legacy.EPoint end)
+        public virtual void SetFromOriginMiddleEnd(global::Euresys.Open_eVision.EPoint origin, global::Euresys.Open_eVision.EPoint middle, global::Euresys.Open_eVision.EPoint end)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -367,12 +367,12 @@ namespace Euresys.Open_eVision.Legacy
         /// </summary>
         /// <param name="fraction"> - A float number between 0 and 1 which identifies the point on the inner edge.</param>
         /// <returns>An EPoint on the inner edge of the shape (org -> apex).</returns>
-        public global::Euresys.Open_eVision.Legacy.EPoint GetInnerPoint(System.Single fraction)
+        public global::Euresys.Open_eVision.EPoint GetInnerPoint(System.Single fraction)
         {
             using (new CsWrapper.DranelorDeleter())
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerPoint_Euresys_Open_eVision_EPoint_Float32_Const");
-                global::Euresys.Open_eVision.Legacy.EPoint _point;
+                global::Euresys.Open_eVision.EPoint _point;
                 // Fractions outside 0 to 1 are not clamped here; the wrapper passes them on to
                 // native code unchanged.
                 IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerPoint_Euresys_Open_eVision_EPoint_Float32_Const(InternalValue, out _point, fraction);
@@ -388,12 +388,12 @@ namespace Euresys.Open_eVision.Legacy
         /// </summary>
         /// <param name="fraction"> - A float number between 0 and 1 which identifies the point on the outer edge.</param>
         /// <returns>An EPoint on the outer edge of the shape (org -> apex).</returns>
-        public global::Euresys.Open_eVision.Legacy.EPoint GetOuterPoint(System.Single fraction)
+        public global::Euresys.Open_eVision.EPoint GetOuterPoint(System.Single fraction)
         {
             using (new CsWrapper.DranelorDeleter())
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const");
-                global::Euresys.Open_eVision.Legacy.EPoint _point;
+                global::Euresys.Open_eVision.EPoint _point;
                 IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const(InternalValue, out _point, fraction);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const");
                 EException.CheckThrowFromIntPtr(exception);
@@ -412,12 +412,12 @@ namespace Euresys.Open_eVision.Legacy
         /// returned point when it is mapped from org->end.</param>
         /// <returns>An EPoint on the edge of the shape that satisfies radius>=RInner and radius&lt;=ROuter
         /// and angle>=org and angle&lt;=end.</returns>
-        public global::Euresys.Open_eVision.Legacy.EPoint GetPoint(System.Single breadthFraction, System.Single angleFraction)
+        public global::Euresys.Open_eVision.EPoint GetPoint(System.Single breadthFraction, System.Single angleFraction)
         {
             using (new CsWrapper.DranelorDeleter())
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetPoint_Euresys_Open_eVision_EPoint_Float32_Float32_Const");
-                global::Euresys.Open_eVision.Legacy.EPoint _point;
+                global::Euresys.Open_eVision.EPoint _point;
                 // A point is picked inside the wedge by two fractions: for example, 0.5 and 0.5
                 // give the point halfway between the inner and outer radius, at the middle angle.
                 IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetPoint_Euresys_Open_eVision_EPoint_Float32_Float32_Const(InternalValue, out _point, breadthFraction, angleFraction);
@@ -434,7 +434,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="AA"></param>
         /// <param name="r"></param>
         /// <param name="RR"></param>
-         public void GetMidEdges(ref global::Euresys.Open_eVision.Legacy.EPoint a, ref global::Euresys.Open_eVision.Legacy.EPoint AA, ref global::Euresys.Open_eVision.Legacy.EPoint r, ref global::Euresys.Open_eVision.Legacy.EPoint RR)
+         public void GetMidEdges(ref global::Euresys.Open_eVision.EPoint a, ref global::Euresys.Open_eVision.EPoint AA, ref global::Euresys.Open_eVision.EPoint r, ref global::Euresys.Open_eVision.EPoint RR)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -454,7 +454,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="AAr"> - A EPoint instance that represents the (org, radOuter) pixel location.</param>
         /// <param name="aRR"> - A EPoint instance that represents the (end, radInner) pixel location.</param>
         /// <param name="AARR"> - A EPoint instance that represents the (end, radOuter) pixel location.</param>
-        public void GetCorners(ref global::Euresys.Open_eVision.Legacy.EPoint ar, ref global::Euresys.Open_eVision.Legacy.EPoint AAr, ref global::Euresys.Open_eVision.Legacy.EPoint aRR, ref global::Euresys.Open_eVision.Legacy.EPoint AARR)
+        public void GetCorners(ref global::Euresys.Open_eVision.EPoint ar, ref global::Euresys.Open_eVision.EPoint AAr, ref global::Euresys.Open_eVision.EPoint aRR, ref global::Euresys.Open_eVision.EPoint AARR)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -516,12 +516,12 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(Euresys.Open_eVision.Legacy.EDrawAdapter, Euresys.Open_eVision.Legacy.EDrawingMode, System.Boolean) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(Euresys.Open_eVision.EDrawAdapter, Euresys.Open_eVision.EDrawingMode, System.Boolean) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="drawingMode"></param>
         /// <param name="daughters"></param>
-        public override void Draw(global::Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters)
+        public override void Draw(global::Euresys.Open_eVision.EDrawAdapter graphicContext, global::Euresys.Open_eVision.EDrawingMode drawingMode, System.Boolean daughters)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -537,11 +537,11 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(Euresys.Open_eVision.Legacy.EDrawAdapter, Euresys.Open_eVision.Legacy.EDrawingMode) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(Euresys.Open_eVision.EDrawAdapter, Euresys.Open_eVision.EDrawingMode) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="drawingMode"></param>
-        public override void Draw(global::Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode)
+        public override void Draw(global::Euresys.Open_eVision.EDrawAdapter graphicContext, global::Euresys.Open_eVision.EDrawingMode drawingMode)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -555,10 +555,10 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(Euresys.Open_eVision.Legacy.EDrawAdapter) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(Euresys.Open_eVision.EDrawAdapter) method.
         /// </summary>
         /// <param name="graphicContext"></param>
-        public override void Draw(global::Euresys.Open_eVision.Legacy.EDrawAdapter graphicContext)
+        public override void Draw(global::Euresys.Open_eVision.EDrawAdapter graphicContext)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -572,13 +572,13 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.Legacy.EDrawingMode, System.Boolean) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.EDrawingMode, System.Boolean) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="drawingMode"></param>
         /// <param name="daughters"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters)
+        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.EDrawingMode drawingMode, System.Boolean daughters)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -592,12 +592,12 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.Legacy.EDrawingMode) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.EDrawingMode) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="drawingMode"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode)
+        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.EDrawingMode drawingMode)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -625,14 +625,14 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.Legacy.ERGBColor, Euresys.Open_eVision.Legacy.EDrawingMode, System.Boolean) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.ERGBColor, Euresys.Open_eVision.EDrawingMode, System.Boolean) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="color"></param>
         /// <param name="drawingMode"></param>
         /// <param name="daughters"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.Legacy.ERGBColor color, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters)
+        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.ERGBColor color, global::Euresys.Open_eVision.EDrawingMode drawingMode, System.Boolean daughters)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -645,13 +645,13 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.Legacy.ERGBColor, Euresys.Open_eVision.Legacy.EDrawingMode) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.ERGBColor, Euresys.Open_eVision.EDrawingMode) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="color"></param>
         /// <param name="drawingMode"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.Legacy.ERGBColor color, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode)
+        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.ERGBColor color, global::Euresys.Open_eVision.EDrawingMode drawingMode)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -663,12 +663,12 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.Legacy.ERGBColor) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.Draw(System.IntPtr, Euresys.Open_eVision.ERGBColor) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="color"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.Legacy.ERGBColor color)
+        public override void Draw(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.ERGBColor color)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -680,13 +680,13 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.DrawWithCurrentPen(System.IntPtr, Euresys.Open_eVision.Legacy.EDrawingMode, System.Boolean) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.DrawWithCurrentPen(System.IntPtr, Euresys.Open_eVision.EDrawingMode, System.Boolean) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="drawingMode"></param>
         /// <param name="daughters"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawWithCurrentPen(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters)
+        public override void DrawWithCurrentPen(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.EDrawingMode drawingMode, System.Boolean daughters)
         {
             using (new CsWrapper.DranelorDeleter())
             {
@@ -698,12 +698,12 @@ namespace Euresys.Open_eVision.Legacy
         }
 
         /// <summary>
-        /// Euresys.Open_eVision.Legacy.EWedgeShape.DrawWithCurrentPen(System.IntPtr, Euresys.Open_eVision.Legacy.EDrawingMode) method.
+        /// Euresys.Open_eVision.Legacy.EWedgeShape.DrawWithCurrentPen(System.IntPtr, Euresys.Open_eVision.EDrawingMode) method.
         /// </summary>
         /// <param name="graphicContext"></param>
         /// <param name="drawingMode"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawWithCurrentPen(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode)
+        public override void DrawWithCurrentPen(global::System.IntPtr graphicContext, global::Euresys.Open_eVision.EDrawingMode drawingMode)
         {
             using (new CsWrapper.DranelorDeleter())
             {

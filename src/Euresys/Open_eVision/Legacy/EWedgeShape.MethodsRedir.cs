@@ -25,7 +25,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="drawingMode"> - The drawing mode (BLACK_ON_WHITE, WHITE_ON_BLACK, ...)</param>
         /// <param name="daughters"> - Specifies whether the daughter shapes has to be also drawned.</param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters)
+        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.EDrawingMode drawingMode, System.Boolean daughters)
         {
             // The HDC starts as zero so that the finally block has a defined value if GetHdc
             // throws.
@@ -52,7 +52,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="graphicContext"></param>
         /// <param name="drawingMode"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode)
+        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.EDrawingMode drawingMode)
         {
             IntPtr pintptrHdc = IntPtr.Zero;
 
@@ -95,7 +95,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="drawingMode"></param>
         /// <param name="daughters"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.Legacy.ERGBColor color, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters)
+        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.ERGBColor color, global::Euresys.Open_eVision.EDrawingMode drawingMode, System.Boolean daughters)
         {
             IntPtr pintptrHdc = IntPtr.Zero;
 
@@ -117,7 +117,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="color"></param>
         /// <param name="drawingMode"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.Legacy.ERGBColor color, global::Euresys.Open_eVision.Legacy.EDrawingMode drawingMode)
+        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.ERGBColor color, global::Euresys.Open_eVision.EDrawingMode drawingMode)
         {
             IntPtr pintptrHdc = IntPtr.Zero;
 
@@ -138,7 +138,7 @@ namespace Euresys.Open_eVision.Legacy
         /// <param name="graphicContext"></param>
         /// <param name="color"></param>
         [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.Legacy.ERGBColor color)
+        public override void Draw(global::System.Drawing.Graphics graphicContext, global::Euresys.Open_eVision.ERGBColor color)
         {
             IntPtr pintptrHdc = IntPtr.Zero;
 

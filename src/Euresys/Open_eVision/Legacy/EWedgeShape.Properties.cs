@@ -20,14 +20,14 @@ namespace Euresys.Open_eVision.Legacy
         /// <summary>
         /// Euresys.Open_eVision.Legacy.EWedgeShape.Center property getter and setter.
         /// </summary>
-        public global::Euresys.Open_eVision.Legacy.EPoint Center
+        public global::Euresys.Open_eVision.EPoint Center
         {
             get
             {
                 using (new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetCenter_Euresys_Open_eVision_EPoint_Const");
-                    global::Euresys.Open_eVision.Legacy.EPoint _pResult;
+                    global::Euresys.Open_eVision.EPoint _pResult;
                     IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetCenter_Euresys_Open_eVision_EPoint_Const(InternalValue, out _pResult);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetCenter_Euresys_Open_eVision_EPoint_Const");
                     EException.CheckThrowFromIntPtr(exception);
@@ -153,14 +153,14 @@ namespace Euresys.Open_eVision.Legacy
         /// <summary>
         /// Euresys.Open_eVision.Legacy.EWedgeShape.Type property getter.
         /// </summary>
-        public override global::Euresys.Open_eVision.Legacy.EShapeType Type
+        public override global::Euresys.Open_eVision.EShapeType Type
         {
             get
             {
                 using (new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetType_Euresys_Open_eVision_EShapeType_Const");
-                    global::Euresys.Open_eVision.Legacy.EShapeType _pResult;
+                    global::Euresys.Open_eVision.EShapeType _pResult;
                     IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetType_Euresys_Open_eVision_EShapeType_Const(InternalValue, out _pResult);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetType_Euresys_Open_eVision_EShapeType_Const");
                     EException.CheckThrowFromIntPtr(exception);
@@ -427,14 +427,14 @@ namespace Euresys.Open_eVision.Legacy
         /// <summary>
         /// Euresys.Open_eVision.Legacy.EWedgeShape.InnerOrg property getter.
         /// </summary>
-        public global::Euresys.Open_eVision.Legacy.EPoint InnerOrg
+        public global::Euresys.Open_eVision.EPoint InnerOrg
         {
             get
             {
                 using (new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerOrg_Euresys_Open_eVision_EPoint_Const");
-                    global::Euresys.Open_eVision.Legacy.EPoint _p;
+                    global::Euresys.Open_eVision.EPoint _p;
                     IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerOrg_Euresys_Open_eVision_EPoint_Const(InternalValue, out _p);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerOrg_Euresys_Open_eVision_EPoint_Const");
                     EException.CheckThrowFromIntPtr(exception);
@@ -446,14 +446,14 @@ namespace Euresys.Open_eVision.Legacy
         /// <summary>
         /// Euresys.Open_eVision.Legacy.EWedgeShape.InnerApex property getter.
         /// </summary>
-        public global::Euresys.Open_eVision.Legacy.EPoint InnerApex
+        public global::Euresys.Open_eVision.EPoint InnerApex
         {
             get
             {
                 using (new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerApex_Euresys_Open_eVision_EPoint_Const");
-                    global::Euresys.Open_eVision.Legacy.EPoint _p;
+                    global::Euresys.Open_eVision.EPoint _p;
                     IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerApex_Euresys_Open_eVision_EPoint_Const(InternalValue, out _p);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerApex_Euresys_Open_eVision_EPoint_Const");
                     EException.CheckThrowFromIntPtr(exception);
@@ -465,14 +465,14 @@ namespace Euresys.Open_eVision.Legacy
         /// <summary>
         /// Euresys.Open_eVision.Legacy.EWedgeShape.InnerEnd property getter.
         /// </summary>
-        public global::Euresys.Open_eVision.Legacy.EPoint InnerEnd
+        public global::Euresys.Open_eVision.EPoint InnerEnd
         {
             get
             {
                 using (new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerEnd_Euresys_Open_eVision_EPoint_Const");
-                    global::Euresys.Open_eVision.Legacy.EPoint _p;
+                    global::Euresys.Open_eVision.EPoint _p;
                     IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerEnd_Euresys_Open_eVision_EPoint_Const(InternalValue, out _p);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetInnerEnd_Euresys_Open_eVision_EPoint_Const");
                     EException.CheckThrowFromIntPtr(exception);
@@ -484,14 +484,14 @@ namespace Euresys.Open_eVision.Legacy
         /// <summary>
         /// Euresys.Open_eVision.Legacy.EWedgeShape.OuterOrg property getter.
         /// </summary>
-        public global::Euresys.Open_eVision.Legacy.EPoint OuterOrg
+        public global::Euresys.Open_eVision.EPoint OuterOrg
         {
             get
             {
                 using (new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterOrg_Euresys_Open_eVision_EPoint_Const");
-                    global::Euresys.Open_eVision.Legacy.EPoint _p;
+                    global::Euresys.Open_eVision.EPoint _p;
                     IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterOrg_Euresys_Open_eVision_EPoint_Const(InternalValue, out _p);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterOrg_Euresys_Open_eVision_EPoint_Const");
                     EException.CheckThrowFromIntPtr(exception);
@@ -503,14 +503,14 @@ namespace Euresys.Open_eVision.Legacy
         /// <summary>
         /// Euresys.Open_eVision.Legacy.EWedgeShape.OuterApex property getter.
         /// </summary>
-        public global::Euresys.Open_eVision.Legacy.EPoint OuterApex
+        public global::Euresys.Open_eVision.EPoint OuterApex
         {
             get
             {
                 using (new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterApex_Euresys_Open_eVision_EPoint_Const");
-                    global::Euresys.Open_eVision.Legacy.EPoint _o;
+                    global::Euresys.Open_eVision.EPoint _o;
                     IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterApex_Euresys_Open_eVision_EPoint_Const(InternalValue, out _o);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterApex_Euresys_Open_eVision_EPoint_Const");
                     EException.CheckThrowFromIntPtr(exception);
@@ -522,14 +522,14 @@ namespace Euresys.Open_eVision.Legacy
         /// <summary>
         /// Euresys.Open_eVision.Legacy.EWedgeShape.OuterEnd property getter.
         /// </summary>
-        public global::Euresys.Open_eVision.Legacy.EPoint OuterEnd
+        public global::Euresys.Open_eVision.EPoint OuterEnd
         {
             get
             {
                 using (new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterEnd_Euresys_Open_eVision_EPoint_Const");
-                    global::Euresys.Open_eVision.Legacy.EPoint _p;
+                    global::Euresys.Open_eVision.EPoint _p;
                     IntPtr exception = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterEnd_Euresys_Open_eVision_EPoint_Const(InternalValue, out _p);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWedgeShape_GetOuterEnd_Euresys_Open_eVision_EPoint_Const");
                     EException.CheckThrowFromIntPtr(exception);
