@@ -106,7 +106,7 @@ namespace Euresys.Open_eVision.Legacy {
                     // Each EPoint is copied into managed memory, so the returned array stays valid
                     // after the native vector is freed.
                     List<global::Euresys.Open_eVision.EPoint> returnValue__ = new List<global::Euresys.Open_eVision.EPoint>((int)extcToReturnOut__.Size);
-                    for (int iTemp__ = 0; iTemp__ < extcToReturnOut__.Size; iTemp__++) {
+                    for (int iTemp__ = 0; iTemp__ < (int)extcToReturnOut__.Size; iTemp__++) {
                         global::Euresys.Open_eVision.EPoint returnValueElement__ = ((global::Euresys.Open_eVision.EPoint)(Marshal.PtrToStructure(new System.IntPtr(((System.IntPtr)(extcToReturnOut__.Buffer)).ToInt64() + (iTemp__ * Marshal.SizeOf(typeof(global::Euresys.Open_eVision.EPoint)))), typeof(global::Euresys.Open_eVision.EPoint))));
                         returnValue__.Add(returnValueElement__);
                     }

@@ -81,10 +81,10 @@ WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_
 IntPtr destinationWorldShape;
 IntPtr exceptionReference = ExternC.Euresys_Open_eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_Euresys_Open_eVision_Legacy_EWorldShape_Euresys_Open_eVision_EBaseROIConstPtr_Boolean(InternalValue, out destinationWorldShape, (sourceImage == null? IntPtr.Zero: sourceImage.InternalValue), resizeDestination);WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_Euresys_Open_eVision_Legacy_EWorldShape_Euresys_Open_eVision_EBaseROIConstPtr_Boolean");
 EException.CheckThrowFromIntPtr(exceptionReference);
-// fromCreateFunction is true here but false for the landmark accessor below. Keep this flag
+// manageObject is true here but false for the landmark accessor below. Keep this flag
 // matched to how the native function produced the handle, because GetAsWrappedObject is told
 // different things in the two cases. This object is passed as the third argument in both.
-return GetAsWrappedObject<EWorldShape>(destinationWorldShape, fromCreateFunction: true, this);
+return GetAsWrappedObject(destinationWorldShape, manageObject: true, this);
 }
 }
 
@@ -99,7 +99,7 @@ WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_
 IntPtr destinationWorldShape;
 IntPtr exceptionReference = ExternC.Euresys_Open_eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_Euresys_Open_eVision_Legacy_EWorldShape_Euresys_Open_eVision_EBaseROIConstPtr(InternalValue, out destinationWorldShape, (sourceImage == null? IntPtr.Zero: sourceImage.InternalValue));WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_Euresys_Open_eVision_Legacy_EWorldShape_Euresys_Open_eVision_EBaseROIConstPtr");
 EException.CheckThrowFromIntPtr(exceptionReference);
-return GetAsWrappedObject<EWorldShape>(destinationWorldShape, fromCreateFunction: true, this);
+return GetAsWrappedObject(destinationWorldShape, manageObject: true, this);
 }
 }
 
@@ -114,7 +114,7 @@ WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_
 IntPtr destinationWorldShape;
 IntPtr exceptionReference = ExternC.Euresys_Open_eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_Euresys_Open_eVision_Legacy_EWorldShape_NewInteger32_NewInteger32_Boolean(InternalValue, out destinationWorldShape, sourceWidth, sourceHeight, resizeDestination);WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_Euresys_Open_eVision_Legacy_EWorldShape_NewInteger32_NewInteger32_Boolean");
 EException.CheckThrowFromIntPtr(exceptionReference);
-return GetAsWrappedObject<EWorldShape>(destinationWorldShape, fromCreateFunction: true, this);
+return GetAsWrappedObject(destinationWorldShape, manageObject: true, this);
 }
 }
 
@@ -125,7 +125,7 @@ WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_
 IntPtr destinationWorldShape;
 IntPtr exceptionReference = ExternC.Euresys_Open_eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_Euresys_Open_eVision_Legacy_EWorldShape_NewInteger32_NewInteger32(InternalValue, out destinationWorldShape, sourceWidth, sourceHeight);WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_Euresys_Open_eVision_Legacy_EWorldShape_NewInteger32_NewInteger32");
 EException.CheckThrowFromIntPtr(exceptionReference);
-return GetAsWrappedObject<EWorldShape>(destinationWorldShape, fromCreateFunction: true, this);
+return GetAsWrappedObject(destinationWorldShape, manageObject: true, this);
 }
 }
 
@@ -182,8 +182,8 @@ IntPtr outLandmark;
 IntPtr exceptionReference = ExternC.Euresys_Open_eVision_Legacy_EWorldShape_GetLandmarkElement_Euresys_Open_eVision_ELandmarkRef_NewUnsignedInteger32(InternalValue, out outLandmark, i);WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_GetLandmarkElement_Euresys_Open_eVision_ELandmarkRef_NewUnsignedInteger32");
 EException.CheckThrowFromIntPtr(exceptionReference);
 // This is called through ELandmark rather than the inherited GetAsWrappedObject, and with
-// fromCreateFunction false, unlike the unwarped-shape methods above.
-return ELandmark.GetAsWrappedObject<ELandmark>(outLandmark, fromCreateFunction: false, this);
+// manageObject false, unlike the unwarped-shape methods above.
+return ELandmark.GetAsWrappedObject(outLandmark, manageObject: false, this);
 }
 }
 

@@ -717,5 +717,313 @@ namespace Euresys.Open_eVision.Legacy
 				}
 			}
 		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			float minimumX,
+			float maximumX,
+			float minimumY,
+			float maximumY,
+			uint numberOfIntervalsX,
+			uint numberOfIntervalsY)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32(
+					this.InternalValue,
+					graphicContext,
+					minimumX,
+					maximumX,
+					minimumY,
+					maximumY,
+					numberOfIntervalsX,
+					numberOfIntervalsY);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			float minimumX,
+			float maximumX,
+			float minimumY,
+			float maximumY,
+			uint numberOfIntervalsX)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32(
+					this.InternalValue,
+					graphicContext,
+					minimumX,
+					maximumX,
+					minimumY,
+					maximumY,
+					numberOfIntervalsX);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32_NewUnsignedInteger32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			float minimumX,
+			float maximumX,
+			float minimumY,
+			float maximumY)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32(
+					this.InternalValue,
+					graphicContext,
+					minimumX,
+					maximumX,
+					minimumY,
+					maximumY);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32_Float32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			float minimumX,
+			float maximumX,
+			float minimumY)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32(
+					this.InternalValue,
+					graphicContext,
+					minimumX,
+					maximumX,
+					minimumY);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32_Float32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			float minimumX,
+			float maximumX)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32(
+					this.InternalValue,
+					graphicContext,
+					minimumX,
+					maximumX);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32_Float32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			float minimumX)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32(
+					this.InternalValue,
+					graphicContext,
+					minimumX);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Float32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext(
+					this.InternalValue,
+					graphicContext);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			ERGBColor color,
+			float minimumX,
+			float maximumX,
+			float minimumY,
+			float maximumY,
+			uint numberOfIntervalsX,
+			uint numberOfIntervalsY)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32(
+					this.InternalValue,
+					graphicContext,
+					ref color,
+					minimumX,
+					maximumX,
+					minimumY,
+					maximumY,
+					numberOfIntervalsX,
+					numberOfIntervalsY);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_NewUnsignedInteger32_NewUnsignedInteger32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			ERGBColor color,
+			float minimumX,
+			float maximumX,
+			float minimumY,
+			float maximumY,
+			uint numberOfIntervalsX)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_NewUnsignedInteger32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_NewUnsignedInteger32(
+					this.InternalValue,
+					graphicContext,
+					ref color,
+					minimumX,
+					maximumX,
+					minimumY,
+					maximumY,
+					numberOfIntervalsX);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_NewUnsignedInteger32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			ERGBColor color,
+			float minimumX,
+			float maximumX,
+			float minimumY,
+			float maximumY)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32(
+					this.InternalValue,
+					graphicContext,
+					ref color,
+					minimumX,
+					maximumX,
+					minimumY,
+					maximumY);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			ERGBColor color,
+			float minimumX,
+			float maximumX,
+			float minimumY)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32(
+					this.InternalValue,
+					graphicContext,
+					ref color,
+					minimumX,
+					maximumX,
+					minimumY);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			ERGBColor color,
+			float minimumX,
+			float maximumX)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32(
+					this.InternalValue,
+					graphicContext,
+					ref color,
+					minimumX,
+					maximumX);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			ERGBColor color,
+			float minimumX)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32(
+					this.InternalValue,
+					graphicContext,
+					ref color,
+					minimumX);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
+
+		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+		public void DrawCrossGrid(
+			nint/*DrawingContext*/ graphicContext,
+			ERGBColor color)
+		{
+			using ( new CsWrapper.DranelorDeleter() )
+			{
+				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef");
+				nint InternalResult = CsWrapper.ExternC.Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef(
+					this.InternalValue,
+					graphicContext,
+					ref color);
+				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Legacy_EWorldShape_DrawCrossGrid__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef");
+				EException.CheckThrowFromIntPtr(InternalResult);
+			}
+		}
 	}
 }
