@@ -101,7 +101,7 @@ public class DimensionalValue : WrappedClass
 		// rather than being wrapped as this class.
 		EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_DimensionalValue_GetConcreteTypeName(cApiObject,  out dataType));
 		switch (dataType) {
-			case AllClasses.Class_DimensionalValue:
+			case AllClasses.AllClasses_Euresys_Open_eVision_DimensionalValue:
 				return GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
 			default:
 				throw new System.InvalidOperationException("Invalid datatype received when trying to wrap object in class Euresys.Open_eVision.DimensionalValue");
