@@ -1,0 +1,67 @@
+namespace CsWrapper
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    // Delegate types derived from their call sites and mangled names: each returns the error
+    // pointer; the parameters follow the arguments of the call sites, in their order and with
+    // their ref/out kinds.
+    internal sealed partial class ExternC
+    {
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__Delegate(out IntPtr this_);
+        internal static Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__Delegate Euresys_Open_eVision_EImageBW1_CTor_EImageBW1_ { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__Euresys_Open_eVision_EImageBW1ConstRef_Delegate(out IntPtr this_, IntPtr other);
+        internal static Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__Euresys_Open_eVision_EImageBW1ConstRef_Delegate Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__Euresys_Open_eVision_EImageBW1ConstRef { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__NewInteger32_NewInteger32_Delegate(out IntPtr this_, int width, int height);
+        internal static Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__NewInteger32_NewInteger32_Delegate Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__NewInteger32_NewInteger32 { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__NewInteger32_NewInteger32_Euresys_Open_eVision_EBW1_Delegate(out IntPtr this_, int width, int height, global::Euresys.Open_eVision.EBW1 constant);
+        internal static Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__NewInteger32_NewInteger32_Euresys_Open_eVision_EBW1_Delegate Euresys_Open_eVision_EImageBW1_CTor_EImageBW1__NewInteger32_NewInteger32_Euresys_Open_eVision_EBW1 { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_DTor_Euresys_Open_eVision_EImageBW1_Delegate(IntPtr this_);
+        internal static Euresys_Open_eVision_EImageBW1_DTor_Euresys_Open_eVision_EImageBW1_Delegate Euresys_Open_eVision_EImageBW1_DTor_Euresys_Open_eVision_EImageBW1 { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_Const_Delegate(IntPtr this_, out ulong returnValue_);
+        internal static Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_Const_Delegate Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_Const { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_NewInteger32_Const_Delegate(IntPtr this_, out ulong returnValue_, int x);
+        internal static Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_NewInteger32_Const_Delegate Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_NewInteger32_Const { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_NewInteger32_NewInteger32_Const_Delegate(IntPtr this_, out ulong returnValue_, int x, int y);
+        internal static Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_NewInteger32_NewInteger32_Const_Delegate Euresys_Open_eVision_EImageBW1_GetBitIndex_UnsignedInteger64_NewInteger32_NewInteger32_Const { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_GetConcreteTypeName_Delegate(IntPtr internalValue_, out AllClasses returns);
+        internal static Euresys_Open_eVision_EImageBW1_GetConcreteTypeName_Delegate Euresys_Open_eVision_EImageBW1_GetConcreteTypeName { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_GetExternalObject_Delegate(IntPtr internalValue_, out IntPtr externalObject);
+        internal static Euresys_Open_eVision_EImageBW1_GetExternalObject_Delegate Euresys_Open_eVision_EImageBW1_GetExternalObject { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Delegate(IntPtr this_, int width, int height, IntPtr buffer);
+        internal static Euresys_Open_eVision_EImageBW1_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Delegate Euresys_Open_eVision_EImageBW1_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32_Delegate(IntPtr this_, int width, int height, IntPtr buffer, int pitch);
+        internal static Euresys_Open_eVision_EImageBW1_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32_Delegate Euresys_Open_eVision_EImageBW1_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32 { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_Serialize__Euresys_Open_eVision_ESerializerPtr_Delegate(IntPtr this_, IntPtr serializer);
+        internal static Euresys_Open_eVision_EImageBW1_Serialize__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EImageBW1_Serialize__Euresys_Open_eVision_ESerializerPtr { get; set; }
+
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        internal delegate IntPtr Euresys_Open_eVision_EImageBW1_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
+        internal static Euresys_Open_eVision_EImageBW1_SetExternalObject_Delegate Euresys_Open_eVision_EImageBW1_SetExternalObject { get; set; }
+    }
+}
