@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Euresys.Open_eVision.CsWrapper;
+using CsWrapper;
 using System.Drawing;
 
 namespace Euresys
@@ -930,7 +930,7 @@ namespace Euresys
 
                     // The managed string is converted to a native string for the duration of the
                     // call.
-                    Euresys.Open_eVision.CsWrapper.InternalString path_ = new Euresys.Open_eVision.CsWrapper.InternalString(path);
+                    CsWrapper.InternalString path_ = new CsWrapper.InternalString(path);
                     // The native string is registered with the deleter so it is released when the
                     // using block ends, whether the call succeeds or throws.
                     deleter.AddForDeletion(path_);
@@ -997,7 +997,7 @@ namespace Euresys
 
 
                     // The path is converted into a native string for this single call.
-                    Euresys.Open_eVision.CsWrapper.InternalString path_ = new Euresys.Open_eVision.CsWrapper.InternalString(path);
+                    CsWrapper.InternalString path_ = new CsWrapper.InternalString(path);
                     // Registering the string with the deleter releases it at the end of the using
                     // block, even when Save throws.
                     deleter.AddForDeletion(path_);
@@ -1083,7 +1083,7 @@ namespace Euresys
 
             /// </summary>
             public ECircleRegion() :
-                this(Euresys.Open_eVision.CsWrapper.InternalConstructor.Dummy)
+                this(CsWrapper.InternalConstructor.Dummy)
 
             {
 #pragma warning restore 162, 219
@@ -1131,7 +1131,7 @@ namespace Euresys
                     EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_SetExternalObject(returnAsImport_, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
                     // Objects from public constructors are always Managed. The wrapper owns the
                     // native object and its finalizer destroys it.
-                    _memoryPolicy = Euresys.Open_eVision.CsWrapper.MemoryPolicy.Managed;
+                    _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                     WrappedObjectParent = null;
                     // The pointer is stored last. If any earlier check throws, the wrapper stays
                     // Unbound with a zero pointer, which is the state its finalizer expects.
@@ -1150,7 +1150,7 @@ namespace Euresys
             /// Constructs a ECircleRegion from its parameters
             /// </summary>
             public ECircleRegion(System.Single centerX, System.Single centerY, System.Single radius) :
-                this(Euresys.Open_eVision.CsWrapper.InternalConstructor.Dummy)
+                this(CsWrapper.InternalConstructor.Dummy)
 
             {
 #pragma warning restore 162, 219
@@ -1189,7 +1189,7 @@ namespace Euresys
                     // The new native object is bound to this wrapper before it becomes Managed, so
                     // lifecycle events are routed to it.
                     EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_SetExternalObject(returnAsImport_, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
-                    _memoryPolicy = Euresys.Open_eVision.CsWrapper.MemoryPolicy.Managed;
+                    _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                     WrappedObjectParent = null;
                     // The pointer is assigned only after every check has passed, so the finalizer
                     // sees either a complete Managed wrapper or an Unbound one.
@@ -1207,7 +1207,7 @@ namespace Euresys
             /// Constructs a ECircleRegion from its parameters
             /// </summary>
             public ECircleRegion(Euresys.Open_eVision.EPoint center, System.Single radius) :
-                this(Euresys.Open_eVision.CsWrapper.InternalConstructor.Dummy)
+                this(CsWrapper.InternalConstructor.Dummy)
 
             {
 #pragma warning restore 162, 219
@@ -1246,7 +1246,7 @@ namespace Euresys
                     // Binding happens before the policy is set, the same as in the other
                     // constructors.
                     EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_SetExternalObject(returnAsImport_, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
-                    _memoryPolicy = Euresys.Open_eVision.CsWrapper.MemoryPolicy.Managed;
+                    _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                     WrappedObjectParent = null;
                     this._internalValue = returnAsImport_;
 
@@ -1262,7 +1262,7 @@ namespace Euresys
             /// Constructs a ECircleRegion from 3 points
             /// </summary>
             public ECircleRegion(Euresys.Open_eVision.EPoint pt1, Euresys.Open_eVision.EPoint pt2, Euresys.Open_eVision.EPoint pt3) :
-                this(Euresys.Open_eVision.CsWrapper.InternalConstructor.Dummy)
+                this(CsWrapper.InternalConstructor.Dummy)
 
             {
 #pragma warning restore 162, 219
@@ -1301,7 +1301,7 @@ namespace Euresys
 
                     // The new native circle is bound to this wrapper before it is marked Managed.
                     EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_SetExternalObject(returnAsImport_, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
-                    _memoryPolicy = Euresys.Open_eVision.CsWrapper.MemoryPolicy.Managed;
+                    _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                     WrappedObjectParent = null;
                     this._internalValue = returnAsImport_;
 
@@ -1317,7 +1317,7 @@ namespace Euresys
             /// Constructor
             /// </summary>
             public ECircleRegion(Euresys.Open_eVision.ECircle circle) :
-                this(Euresys.Open_eVision.CsWrapper.InternalConstructor.Dummy)
+                this(CsWrapper.InternalConstructor.Dummy)
 
             {
 #pragma warning restore 162, 219
@@ -1364,7 +1364,7 @@ namespace Euresys
                     // The new native object is bound to this wrapper, never to the source circle's
                     // wrapper.
                     EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_SetExternalObject(returnAsImport_, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
-                    _memoryPolicy = Euresys.Open_eVision.CsWrapper.MemoryPolicy.Managed;
+                    _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                     WrappedObjectParent = null;
                     this._internalValue = returnAsImport_;
 
@@ -1380,7 +1380,7 @@ namespace Euresys
             /// Constructor
             /// </summary>
             public ECircleRegion(Euresys.Open_eVision.ECircleRegion other) :
-                this(Euresys.Open_eVision.CsWrapper.InternalConstructor.Dummy)
+                this(CsWrapper.InternalConstructor.Dummy)
 
             {
 #pragma warning restore 162, 219
@@ -1424,7 +1424,7 @@ namespace Euresys
                     // Only the new copy is bound here. The source wrapper's binding is left
                     // unchanged.
                     EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_SetExternalObject(returnAsImport_, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
-                    _memoryPolicy = Euresys.Open_eVision.CsWrapper.MemoryPolicy.Managed;
+                    _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                     WrappedObjectParent = null;
                     this._internalValue = returnAsImport_;
 
@@ -1455,7 +1455,7 @@ namespace Euresys
             /// public constructor and both wrapping paths go through it first. Passing false to the
             /// base constructor leaves id and handle allocation to this class.
             /// </summary>
-            private protected ECircleRegion(Euresys.Open_eVision.CsWrapper.InternalConstructor notUsed, bool direct = true)
+            private protected ECircleRegion(CsWrapper.InternalConstructor notUsed, bool direct = true)
                 : base(notUsed, false)
             {
                 // When direct is false, no id and no GCHandle are allocated here. A caller using
@@ -1464,7 +1464,7 @@ namespace Euresys
                 {
                     // Every wrapper that is built directly gets a new id from the shared
                     // generator, including wrappers made only to wrap an existing native pointer.
-                    _objectId = Euresys.Open_eVision.CsWrapper.UniqueIdGenerator.Instance.GetNewId();
+                    _objectId = CsWrapper.UniqueIdGenerator.Instance.GetNewId();
                     // The handle is Weak so the native side's reference to this wrapper does not
                     // keep it alive. If it were Normal, the finalizer could never run and the
                     // native object would never be released.
@@ -1483,7 +1483,7 @@ namespace Euresys
                     return null;
                 }
 
-                Euresys.Open_eVision.CsWrapper.AllClasses type;
+                CsWrapper.AllClasses type;
                 // The concrete type is read from the native object. A pointer to some other region
                 // type is rejected instead of being wrapped under the wrong class.
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_GetConcreteTypeName(cApiObject, out type));
@@ -1524,14 +1524,14 @@ namespace Euresys
                     // A nonzero external object here would mean two wrappers believe they own the
                     // same native memory. Both finalizers would then call the destructor on it.
                     CheckHelpers.Check(externalObject == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
-                    Euresys.Open_eVision.ECircleRegion returnAsManaged = new Euresys.Open_eVision.ECircleRegion(Euresys.Open_eVision.CsWrapper.InternalConstructor.Dummy);
+                    Euresys.Open_eVision.ECircleRegion returnAsManaged = new Euresys.Open_eVision.ECircleRegion(CsWrapper.InternalConstructor.Dummy);
                     // The native object is bound to the new wrapper before the policy and pointer
                     // are set. If binding throws, the wrapper is left Unbound with a zero pointer,
                     // which its finalizer accepts.
                     EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_SetExternalObject(cApiObject, GCHandle.ToIntPtr(returnAsManaged._gcHandle), savedLifeCycleCallback));
                     // Managed means the finalizer will call the native destructor. That is correct
                     // only because this wrapper took ownership above.
-                    returnAsManaged._memoryPolicy = Euresys.Open_eVision.CsWrapper.MemoryPolicy.Managed;
+                    returnAsManaged._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                     returnAsManaged.WrappedObjectParent = null;
                     // The pointer is stored last, after the binding succeeded. The finalizer
                     // therefore never sees a Managed wrapper with a zero pointer.
@@ -1604,7 +1604,7 @@ namespace Euresys
                     else
                     {
                         /* Doesn't exist, create a new wrapped instance */
-                        Euresys.Open_eVision.ECircleRegion returnAsWithType = new Euresys.Open_eVision.ECircleRegion(Euresys.Open_eVision.CsWrapper.InternalConstructor.Dummy);
+                        Euresys.Open_eVision.ECircleRegion returnAsWithType = new Euresys.Open_eVision.ECircleRegion(CsWrapper.InternalConstructor.Dummy);
                         // The new wrapper is bound before its policy is chosen. Later lookups for
                         // this pointer then find it and reuse it.
                         EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECircleRegion_SetExternalObject(cApiObject, GCHandle.ToIntPtr(returnAsWithType._gcHandle), savedLifeCycleCallback));
@@ -1737,22 +1737,22 @@ namespace Euresys
                                     // An Unbound wrapper is no longer attached to native memory.
                                     // This case is only logged, not treated as fatal, unlike
                                     // Destruction.
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type ReferenceAdded in unbound object of type Euresys.Open_eVision.ECircleRegion");
+                                    CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type ReferenceAdded in unbound object of type Euresys.Open_eVision.ECircleRegion");
                                     break;
                                 case CsWrapper.MemoryPolicy.Managed:
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceAdded in managed object of type Euresys.Open_eVision.ECircleRegion");
+                                    CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceAdded in managed object of type Euresys.Open_eVision.ECircleRegion");
                                     // The counter is handed the wrapper itself, so native code
                                     // holding a reference is reflected on the managed side for
                                     // Managed wrappers.
-                                    Euresys.Open_eVision.CsWrapper.ObjectReferenceCounter.Instance.AddReference(target);
+                                    CsWrapper.ObjectReferenceCounter.Instance.AddReference(target);
                                     break;
                                 case CsWrapper.MemoryPolicy.Owned:
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceAdded in owned object of type Euresys.Open_eVision.ECircleRegion");
+                                    CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceAdded in owned object of type Euresys.Open_eVision.ECircleRegion");
                                     // Owned wrappers are counted the same way as Managed ones.
-                                    Euresys.Open_eVision.CsWrapper.ObjectReferenceCounter.Instance.AddReference(target);
+                                    CsWrapper.ObjectReferenceCounter.Instance.AddReference(target);
                                     break;
                                 case CsWrapper.MemoryPolicy.Unmanaged:
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceAdded in unmanaged object of type Euresys.Open_eVision.ECircleRegion");
+                                    CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceAdded in unmanaged object of type Euresys.Open_eVision.ECircleRegion");
                                     // Unmanaged wrappers are not counted. Their native object's
                                     // lifetime is decided outside this wrapper, so the event is
                                     // only logged.
@@ -1768,21 +1768,21 @@ namespace Euresys
                             switch (target._memoryPolicy)
                             {
                                 case CsWrapper.MemoryPolicy.Unbound:
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type ReferenceRemoved in unbound object of type Euresys.Open_eVision.ECircleRegion");
+                                    CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type ReferenceRemoved in unbound object of type Euresys.Open_eVision.ECircleRegion");
                                     break;
                                 case CsWrapper.MemoryPolicy.Managed:
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in managed object of type Euresys.Open_eVision.ECircleRegion");
+                                    CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in managed object of type Euresys.Open_eVision.ECircleRegion");
                                     // This pairs with the AddReference call for the same policy
                                     // above.
-                                    Euresys.Open_eVision.CsWrapper.ObjectReferenceCounter.Instance.RemoveReference(target);
+                                    CsWrapper.ObjectReferenceCounter.Instance.RemoveReference(target);
                                     break;
                                 case CsWrapper.MemoryPolicy.Owned:
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in owned object of type Euresys.Open_eVision.ECircleRegion");
+                                    CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in owned object of type Euresys.Open_eVision.ECircleRegion");
                                     // This pairs with the Owned AddReference call above.
-                                    Euresys.Open_eVision.CsWrapper.ObjectReferenceCounter.Instance.RemoveReference(target);
+                                    CsWrapper.ObjectReferenceCounter.Instance.RemoveReference(target);
                                     break;
                                 case CsWrapper.MemoryPolicy.Unmanaged:
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in unmanaged object of type Euresys.Open_eVision.ECircleRegion");
+                                    CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in unmanaged object of type Euresys.Open_eVision.ECircleRegion");
                                     break;
                                 default:
                                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -1792,7 +1792,7 @@ namespace Euresys
                         default:
                             // Unknown event values are logged and reported as handled (0) rather
                             // than failed.
-                            Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Life cycle event of unknown type in object of type Euresys.Open_eVision.ECircleRegion");
+                            CsWrapper.WrapperLogger.Debug("Life cycle event of unknown type in object of type Euresys.Open_eVision.ECircleRegion");
                             break;
                     }
                 }
@@ -1800,7 +1800,7 @@ namespace Euresys
                 {
                     // event_ is an enum value, so ToString gives its name, or its number when no
                     // name matches. Either way the log line stays readable.
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ECircleRegion LifeCycleCallback() while handling event of type " + event_.ToString() + ":\n" + e.ToString());
+                    CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ECircleRegion LifeCycleCallback() while handling event of type " + event_.ToString() + ":\n" + e.ToString());
                     // A nonzero return tells native code that the callback failed. What native
                     // code then does is up to the native side.
                     return 1;
@@ -1907,7 +1907,7 @@ namespace Euresys
                 {
                     // The error is logged and not rethrown. An exception escaping a finalizer ends
                     // the process.
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ECircleRegion finalizer:\n" + e.ToString());
+                    CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ECircleRegion finalizer:\n" + e.ToString());
                 }
                 // This is set even after a logged failure, so the finalizer never repeats its
                 // native calls.

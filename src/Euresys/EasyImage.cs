@@ -1,7 +1,7 @@
 using System;
 using System.Security;
 
-using Euresys.CsWrapper;
+using CsWrapper;
 
 namespace Euresys
 {

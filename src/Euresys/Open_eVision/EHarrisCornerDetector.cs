@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using CsWrapper;
-using CsWrapper.ExternC;
+using static CsWrapper.ExternC;
 
 namespace Euresys.Open_eVision
 {

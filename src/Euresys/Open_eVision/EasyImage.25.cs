@@ -14,7 +14,7 @@ namespace Euresys.Open_eVision {
         public static void ConvolPrewitt(EROIBW16 sourceImage, ERegion region, EROIBW16 destinationImage) {
             // The scope object is created before any argument is checked. A throw from a null
             // check still leaves through the using block, so the scope is always disposed.
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 // A null source is not rejected here. It goes to the native call as IntPtr.Zero,
@@ -52,7 +52,7 @@ namespace Euresys.Open_eVision {
         /// reach the native call.
         /// </summary>
         public static void ConvolPrewitt(EROIBW16 sourceImage, ERegion region) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -75,7 +75,7 @@ namespace Euresys.Open_eVision {
         /// 16-bit one.
         /// </summary>
         public static void ConvolPrewitt(EROIC24 sourceImage, ERegion region, EROIC24 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -101,7 +101,7 @@ namespace Euresys.Open_eVision {
         /// source goes through as IntPtr.Zero.
         /// </summary>
         public static void ConvolPrewitt(EROIC24 sourceImage, ERegion region) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -124,7 +124,7 @@ namespace Euresys.Open_eVision {
         /// names region.
         /// </summary>
         public static void ConvolPrewitt(EROIBW8 sourceImage, ERegion region, EFrame frame, EROIBW8 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -160,7 +160,7 @@ namespace Euresys.Open_eVision {
         /// Frame overload without a destination, so only three handles are passed.
         /// </summary>
         public static void ConvolPrewitt(EROIBW8 sourceImage, ERegion region, EFrame frame) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -190,7 +190,7 @@ namespace Euresys.Open_eVision {
         /// source and destination may be.
         /// </summary>
         public static void ConvolPrewitt(EROIBW16 sourceImage, ERegion region, EFrame frame, EROIBW16 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -222,7 +222,7 @@ namespace Euresys.Open_eVision {
         /// 16-bit frame overload without a destination.
         /// </summary>
         public static void ConvolPrewitt(EROIBW16 sourceImage, ERegion region, EFrame frame) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -252,7 +252,7 @@ namespace Euresys.Open_eVision {
         /// ones.
         /// </summary>
         public static void ConvolPrewitt(EROIC24 sourceImage, ERegion region, EFrame frame, EROIC24 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -284,7 +284,7 @@ namespace Euresys.Open_eVision {
         /// Color frame overload without a destination.
         /// </summary>
         public static void ConvolPrewitt(EROIC24 sourceImage, ERegion region, EFrame frame) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -316,7 +316,7 @@ namespace Euresys.Open_eVision {
         /// IntPtr.Zero, and the native result decides the outcome.
         /// </summary>
         public static void ConvolRoberts(EROIBW8 sourceImage, EROIBW8 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 // The source is never checked for null in any overload, so the native library must
@@ -338,7 +338,7 @@ namespace Euresys.Open_eVision {
         /// Single-image Roberts takes only the source handle.
         /// </summary>
         public static void ConvolRoberts(EROIBW8 sourceImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -353,7 +353,7 @@ namespace Euresys.Open_eVision {
         /// 16-bit Roberts with a destination and no region.
         /// </summary>
         public static void ConvolRoberts(EROIBW16 sourceImage, EROIBW16 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -371,7 +371,7 @@ namespace Euresys.Open_eVision {
         /// 16-bit Roberts with only a source.
         /// </summary>
         public static void ConvolRoberts(EROIBW16 sourceImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -386,7 +386,7 @@ namespace Euresys.Open_eVision {
         /// Color Roberts with a destination and no region.
         /// </summary>
         public static void ConvolRoberts(EROIC24 sourceImage, EROIC24 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -404,7 +404,7 @@ namespace Euresys.Open_eVision {
         /// Color Roberts with only a source.
         /// </summary>
         public static void ConvolRoberts(EROIC24 sourceImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -420,7 +420,7 @@ namespace Euresys.Open_eVision {
         /// for Roberts here.
         /// </summary>
         public static void ConvolRoberts(EROIBW8 sourceImage, ERegion region, EROIBW8 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -448,7 +448,7 @@ namespace Euresys.Open_eVision {
         /// 8-bit Roberts with a region and no destination.
         /// </summary>
         public static void ConvolRoberts(EROIBW8 sourceImage, ERegion region) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -470,7 +470,7 @@ namespace Euresys.Open_eVision {
         /// 16-bit Roberts with a region and a destination.
         /// </summary>
         public static void ConvolRoberts(EROIBW16 sourceImage, ERegion region, EROIBW16 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -495,7 +495,7 @@ namespace Euresys.Open_eVision {
         /// 16-bit Roberts with a region and no destination.
         /// </summary>
         public static void ConvolRoberts(EROIBW16 sourceImage, ERegion region) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;
@@ -518,7 +518,7 @@ namespace Euresys.Open_eVision {
         /// IntPtr.Zero, while a null region is rejected.
         /// </summary>
         public static void ConvolRoberts(EROIC24 sourceImage, ERegion region, EROIC24 destinationImage) {
-            DranelorDeleter DranelorScope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter();
+            DranelorDeleter DranelorScope = new CsWrapper.DranelorDeleter();
             using (DranelorScope) {
                 IntPtr sourceImage_IntPtr;
                 sourceImage_IntPtr = sourceImage != null ? sourceImage.InternalValue : IntPtr.Zero;

@@ -1,6 +1,6 @@
 namespace Euresys.Open_eVision
 {
-	public static class EasyImage
+	public static partial class EasyImage
 	{
 		/// <summary>
 		/// Performs an opening (erosion followed by a dilation) on the given ROI.

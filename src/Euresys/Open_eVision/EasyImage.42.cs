@@ -39,7 +39,7 @@ namespace Euresys.Open_eVision
 				// Arguments go in the order source, region, frame, destination, width, height.
 				// This must match the native signature because all four handles share the IntPtr
 				// type, and a swap would still compile.
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, dranelor3, halfOfKernelWidth, halfOfKernelHeight);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, dranelor3, halfOfKernelWidth, halfOfKernelHeight);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32_NewUnsignedInteger32");
 				// The "End of call" line is written before the status is examined, so a failed
 				// call still logs both lines and then throws. A missing "End" line means the
@@ -61,7 +61,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor2 = (frame == null) ? System.IntPtr.Zero : frame.InternalValue;
 				IntPtr dranelor3 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, dranelor3, halfOfKernelWidth);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, dranelor3, halfOfKernelWidth);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -80,7 +80,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor2 = (frame == null) ? System.IntPtr.Zero : frame.InternalValue;
 				IntPtr dranelor3 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr(dranelor0, dranelor1, dranelor2, dranelor3);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr(dranelor0, dranelor1, dranelor2, dranelor3);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIC24Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -98,7 +98,7 @@ namespace Euresys.Open_eVision
 				if (Object.Equals(frame, null)) throw new ArgumentException("Invalid argument 'frame', null is not allowed.");
 				IntPtr dranelor2 = (frame == null) ? System.IntPtr.Zero : frame.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef(dranelor0, dranelor1, dranelor2);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef(dranelor0, dranelor1, dranelor2);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -113,7 +113,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				IntPtr dranelor1 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32(dranelor0, dranelor1, halfOfKernelWidth);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32(dranelor0, dranelor1, halfOfKernelWidth);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -128,7 +128,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				IntPtr dranelor1 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr(dranelor0, dranelor1);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr(dranelor0, dranelor1);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -142,7 +142,7 @@ namespace Euresys.Open_eVision
 			using (new CsWrapper.DranelorDeleter()) {
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr(dranelor0);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr(dranelor0);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -158,7 +158,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				IntPtr dranelor1 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32(dranelor0, dranelor1, halfOfKernelWidth);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32(dranelor0, dranelor1, halfOfKernelWidth);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -169,7 +169,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				IntPtr dranelor1 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr(dranelor0, dranelor1);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr(dranelor0, dranelor1);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -179,7 +179,7 @@ namespace Euresys.Open_eVision
 			using (new CsWrapper.DranelorDeleter()) {
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr(dranelor0);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr(dranelor0);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -194,7 +194,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				IntPtr dranelor1 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32(dranelor0, dranelor1, halfOfKernelWidth);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32(dranelor0, dranelor1, halfOfKernelWidth);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -205,7 +205,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				IntPtr dranelor1 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr(dranelor0, dranelor1);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr(dranelor0, dranelor1);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -215,7 +215,7 @@ namespace Euresys.Open_eVision
 			using (new CsWrapper.DranelorDeleter()) {
 				IntPtr dranelor0 = (sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr(dranelor0);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr(dranelor0);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -234,7 +234,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor1 = (region == null) ? System.IntPtr.Zero : region.InternalValue;
 				IntPtr dranelor2 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, halfOfKernelWidth);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, halfOfKernelWidth);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -247,7 +247,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor1 = (region == null) ? System.IntPtr.Zero : region.InternalValue;
 				IntPtr dranelor2 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr(dranelor0, dranelor1, dranelor2);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr(dranelor0, dranelor1, dranelor2);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -263,7 +263,7 @@ namespace Euresys.Open_eVision
 				if (Object.Equals(region, null)) throw new ArgumentException("Invalid argument 'region', null is not allowed.");
 				IntPtr dranelor1 = (region == null) ? System.IntPtr.Zero : region.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef(dranelor0, dranelor1);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef(dranelor0, dranelor1);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_ERegionConstRef");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -276,7 +276,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor1 = (region == null) ? System.IntPtr.Zero : region.InternalValue;
 				IntPtr dranelor2 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, halfOfKernelWidth);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, halfOfKernelWidth);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -289,7 +289,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor1 = (region == null) ? System.IntPtr.Zero : region.InternalValue;
 				IntPtr dranelor2 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr(dranelor0, dranelor1, dranelor2);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr(dranelor0, dranelor1, dranelor2);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -305,7 +305,7 @@ namespace Euresys.Open_eVision
 				if (Object.Equals(region, null)) throw new ArgumentException("Invalid argument 'region', null is not allowed.");
 				IntPtr dranelor1 = (region == null) ? System.IntPtr.Zero : region.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef(dranelor0, dranelor1);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef(dranelor0, dranelor1);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_ERegionConstRef");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -322,7 +322,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor1 = (region == null) ? System.IntPtr.Zero : region.InternalValue;
 				IntPtr dranelor2 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, halfOfKernelWidth);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32(dranelor0, dranelor1, dranelor2, halfOfKernelWidth);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIC24Ptr_NewUnsignedInteger32");
 				EException.CheckThrowFromIntPtr(status);
 			}
@@ -339,7 +339,7 @@ namespace Euresys.Open_eVision
 				IntPtr dranelor1 = (region == null) ? System.IntPtr.Zero : region.InternalValue;
 				IntPtr dranelor2 = (destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue;
 				CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIC24Ptr");
-				IntPtr status = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIC24Ptr(dranelor0, dranelor1, dranelor2);
+				IntPtr status = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIC24Ptr(dranelor0, dranelor1, dranelor2);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIC24Ptr");
 				EException.CheckThrowFromIntPtr(status);
 			}

@@ -1,15 +1,13 @@
 using System;
 
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.OeVis;
-using Euresys.Open_eVision.ELic;
 using CsWrapper;
 namespace Euresys.Open_eVision
 {
   /// <summary>
   /// <para>Class EasyImage wraps the global functions, defined in namespace Euresys::Open_eVision::EasyImage.</para>
   /// </summary>
-  public static class EasyImage
+  public static partial class EasyImage
   {
 
     /// <summary>

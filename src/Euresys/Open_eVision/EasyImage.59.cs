@@ -44,7 +44,7 @@ namespace Euresys.Open_eVision
         // compiles, because all four are Int32, but it would walk a different segment. For
         // example, passing (X1, Y1, X0, Y0) reverses the direction in which samples are written
         // into the vector.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, c2, outOfMaskValue, c4, X0, Y0, X1, Y1);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, c2, outOfMaskValue, c4, X0, Y0, X1, Y1);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         // The native call reports failure through the returned pointer rather than by throwing, so
         // this check must run after the call and its end log. It turns a non-zero error handle
@@ -80,7 +80,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8VectorPtr_Euresys_Open_eVision_ELineConstRef");
         // Same native ordering: image, region, out-of-mask value, vector, line. The out-of-mask
         // value is passed as a value, not as a handle, so it needs no conversion.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8VectorPtr_Euresys_Open_eVision_ELineConstRef(c1, c2, outOfMaskValue, c4, c5);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8VectorPtr_Euresys_Open_eVision_ELineConstRef(c1, c2, outOfMaskValue, c4, c5);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8VectorPtr_Euresys_Open_eVision_ELineConstRef");
         // Errors from this overload surface only here, as a managed exception built from the
         // returned handle.
@@ -110,7 +110,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16VectorPtr_Euresys_Open_eVision_ELineConstRef");
         // The 16-bit overload mirrors the 8-bit one. Only the pixel and vector types differ, so
         // the native entry point must be the matching BW16 export.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16VectorPtr_Euresys_Open_eVision_ELineConstRef(c1, c2, outOfMaskValue, c4, c5);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16VectorPtr_Euresys_Open_eVision_ELineConstRef(c1, c2, outOfMaskValue, c4, c5);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16VectorPtr_Euresys_Open_eVision_ELineConstRef");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -138,7 +138,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24VectorPtr_Euresys_Open_eVision_ELineConstRef");
         // This is the colour overload taking a line object. It differs from the first overload
         // only in passing the segment as an ELine handle instead of four integers.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24VectorPtr_Euresys_Open_eVision_ELineConstRef(c1, c2, outOfMaskValue, c4, c5);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24VectorPtr_Euresys_Open_eVision_ELineConstRef(c1, c2, outOfMaskValue, c4, c5);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToLineSegment__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24VectorPtr_Euresys_Open_eVision_ELineConstRef");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -161,7 +161,7 @@ namespace Euresys.Open_eVision
         // This writes a single pixel value along the segment from (X0, Y0) to (X1, Y1) in the
         // destination. The pixel is passed by value. A null destination crosses as IntPtr.Zero and
         // is judged natively.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EBW8_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, pixel, X0, Y0, X1, Y1);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EBW8_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, pixel, X0, Y0, X1, Y1);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EBW8_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         // A failed write, for instance one rejected natively, is raised here after the end log
         // line.
@@ -181,7 +181,7 @@ namespace Euresys.Open_eVision
       using (new CsWrapper.DranelorDeleter()) {
         System.IntPtr c1 = ((destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue);
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EBW16_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EBW16_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, pixel, X0, Y0, X1, Y1);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EBW16_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, pixel, X0, Y0, X1, Y1);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EBW16_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -199,7 +199,7 @@ namespace Euresys.Open_eVision
       using (new CsWrapper.DranelorDeleter()) {
         System.IntPtr c1 = ((destinationImage == null) ? System.IntPtr.Zero : destinationImage.InternalValue);
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, pixel, X0, Y0, X1, Y1);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, pixel, X0, Y0, X1, Y1);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -222,7 +222,7 @@ namespace Euresys.Open_eVision
         // This is the reverse of ImageToLineSegment: the vector's samples are written back along
         // the segment. Coordinates keep the same X0, Y0, X1, Y1 order, so a vector filled from one
         // segment lands back in the same direction only if the same four values are passed.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EBW8VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, c2, X0, Y0, X1, Y1);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EBW8VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, c2, X0, Y0, X1, Y1);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EBW8VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -243,7 +243,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EBW16VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         // This is the 16-bit counterpart; the vector type must match the image's pixel type for
         // the overload to resolve.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EBW16VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, c2, X0, Y0, X1, Y1);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EBW16VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, c2, X0, Y0, X1, Y1);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EBW16VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -264,7 +264,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         // This is the colour counterpart, with the same argument order and the same error
         // handling.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, c2, X0, Y0, X1, Y1);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32(c1, c2, X0, Y0, X1, Y1);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_LineSegmentToImage__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EC24VectorPtr_NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -282,7 +282,7 @@ namespace Euresys.Open_eVision
         // This fills the path vector from the source image with no mask, so only two handles
         // cross. Both may be zero when null is passed; rejection, if any, comes back through the
         // returned handle.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8PathVectorPtr(c1, c2);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8PathVectorPtr(c1, c2);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8PathVectorPtr");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -297,7 +297,7 @@ namespace Euresys.Open_eVision
         System.IntPtr c1 = ((sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue);
         System.IntPtr c2 = ((path == null) ? System.IntPtr.Zero : path.InternalValue);
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16PathVectorPtr");
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16PathVectorPtr(c1, c2);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16PathVectorPtr(c1, c2);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16PathVectorPtr");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -312,7 +312,7 @@ namespace Euresys.Open_eVision
         System.IntPtr c1 = ((sourceImage == null) ? System.IntPtr.Zero : sourceImage.InternalValue);
         System.IntPtr c2 = ((path == null) ? System.IntPtr.Zero : path.InternalValue);
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24PathVectorPtr");
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24PathVectorPtr(c1, c2);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24PathVectorPtr(c1, c2);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EC24PathVectorPtr");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -335,7 +335,7 @@ namespace Euresys.Open_eVision
         // The mask here is an image, not a region, and it is always 8-bit even when the source is
         // 16-bit or colour. The out-of-mask value is passed by value between the mask and the
         // vector handles.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8PathVectorPtr(c1, c2, outOfMaskValue, c4);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8PathVectorPtr(c1, c2, outOfMaskValue, c4);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8PathVectorPtr");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -355,7 +355,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16PathVectorPtr");
         // The 16-bit source pairs with an 8-bit mask and a 16-bit out-of-mask value. Mixing up the
         // argument types picks a different export or fails to compile.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16PathVectorPtr(c1, c2, outOfMaskValue, c4);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16PathVectorPtr(c1, c2, outOfMaskValue, c4);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16PathVectorPtr");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -375,7 +375,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24PathVectorPtr");
         // The colour source also takes an 8-bit mask, while the out-of-mask value is colour to
         // match the path vector.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24PathVectorPtr(c1, c2, outOfMaskValue, c4);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24PathVectorPtr(c1, c2, outOfMaskValue, c4);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24PathVectorPtr");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -399,7 +399,7 @@ namespace Euresys.Open_eVision
         System.IntPtr c4 = ((path == null) ? System.IntPtr.Zero : path.InternalValue);
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8PathVectorPtr");
         // The order is image, region, out-of-mask value, vector, matching the native signature.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8PathVectorPtr(c1, c2, outOfMaskValue, c4);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8PathVectorPtr(c1, c2, outOfMaskValue, c4);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8PathVectorPtr");
         // Failures from the region-masked gather surface here as a managed exception.
         EException.CheckThrowFromIntPtr(c0);
@@ -423,7 +423,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16PathVectorPtr");
         // This is the 16-bit region overload, with the same null rule for the region and the same
         // order as the 8-bit one.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16PathVectorPtr(c1, c2, outOfMaskValue, c4);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16PathVectorPtr(c1, c2, outOfMaskValue, c4);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16PathVectorPtr");
         EException.CheckThrowFromIntPtr(c0);
       }
@@ -446,7 +446,7 @@ namespace Euresys.Open_eVision
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24PathVectorPtr");
         // This is the colour region overload. The out-of-mask value must be EC24 to match the
         // colour path vector.
-        System.IntPtr c0 = Euresys.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24PathVectorPtr(c1, c2, outOfMaskValue, c4);
+        System.IntPtr c0 = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24PathVectorPtr(c1, c2, outOfMaskValue, c4);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyImage_ImageToPath__Euresys_Open_eVision_EROIC24ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24PathVectorPtr");
         EException.CheckThrowFromIntPtr(c0);
       }

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Euresys.Open_eVision.CsWrapper;
+using CsWrapper;
 
 namespace Euresys.Open_eVision
 {

@@ -73,7 +73,7 @@ namespace Euresys.Open_eVision {
         // strings changed with it. For example, with lowThreshold 1000, highThreshold 40000 and
         // values 0, 30000 and 65535, the documented rule turns a pixel of 500 into 0, 20000 into
         // 30000 and 50000 into 65535.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16 (
               wrappedsourceImage_ptr, wrappeddestinationImage_ptr,
               lowThreshold, highThreshold, lowValue, middleValue, highValue
         );
@@ -130,7 +130,7 @@ namespace Euresys.Open_eVision {
         // Only four arguments cross the boundary. lowThreshold and highThreshold are uint, so any
         // value up to 4294967295 is passed unchanged, even beyond the 16-bit pixel range. A low
         // threshold above the high one also goes through without a managed check.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
               wrappedsourceImage_ptr, wrappeddestinationImage_ptr,
               lowThreshold, highThreshold
         );
@@ -207,7 +207,7 @@ namespace Euresys.Open_eVision {
         // parameters, so they are always within 0 to 255. The uint thresholds are not limited to
         // 255 here. For example, with lowThreshold 50, highThreshold 200 and values 0, 128 and
         // 255, the documented rule gives 0 for a pixel of 30, 128 for 120 and 255 for 230.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8_NewUnsignedInteger8 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8_NewUnsignedInteger8 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappeddestinationImage_ptr, lowThreshold,
               highThreshold, lowValue, middleValue,
@@ -274,7 +274,7 @@ namespace Euresys.Open_eVision {
         // Argument order follows the entry-point name: source, region, destination, thresholds,
         // lowValue, middleValue. Dropping or reordering one would pass bytes into the wrong native
         // slot.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappeddestinationImage_ptr, lowThreshold,
               highThreshold, lowValue, middleValue
@@ -335,7 +335,7 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8");
         // Six arguments, with a single unsigned 8-bit value at the end. This must match the
         // ExternC declaration of the same name.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappeddestinationImage_ptr, lowThreshold,
               highThreshold, lowValue
@@ -394,7 +394,7 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32");
         // Five arguments. The thresholds are passed as uint without any managed range or order
         // check.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappeddestinationImage_ptr, lowThreshold,
               highThreshold
@@ -463,7 +463,7 @@ namespace Euresys.Open_eVision {
         // The source goes as a ConstPtr here, while the 16-bit overloads without a region send it
         // as a plain Ptr. The entry-point names differ on exactly that point, so the two families
         // cannot share a declaration.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappeddestinationImage_ptr, lowThreshold,
               highThreshold, lowValue, middleValue,
@@ -524,7 +524,7 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32");
         // Five arguments. Thresholds above 65535 are still accepted by the uint parameters and
         // passed on unchanged.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappeddestinationImage_ptr, lowThreshold,
               highThreshold
@@ -608,7 +608,7 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8_NewUnsignedInteger8");
         // Order is source, region, frame, destination, then thresholds and the three byte values.
         // The frame comes between region and destination both here and in the entry-point name.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8_NewUnsignedInteger8 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8_NewUnsignedInteger8 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappedframe_ptr, wrappeddestinationImage_ptr,
               lowThreshold, highThreshold, lowValue,
@@ -686,7 +686,7 @@ namespace Euresys.Open_eVision {
         /*CALL_WRAPPEDNATIVE*/
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8");
         // Eight arguments, ending with lowValue and middleValue as unsigned 8-bit parameters.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8_NewUnsignedInteger8 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappedframe_ptr, wrappeddestinationImage_ptr,
               lowThreshold, highThreshold, lowValue,
@@ -762,7 +762,7 @@ namespace Euresys.Open_eVision {
         
         /*CALL_WRAPPEDNATIVE*/
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8");
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger8 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappedframe_ptr, wrappeddestinationImage_ptr,
               lowThreshold, highThreshold, lowValue
@@ -836,7 +836,7 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32");
         // Six arguments. The frame pointer sits third, matching the EFrameConstRef position in the
         // name.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappedframe_ptr, wrappeddestinationImage_ptr,
               lowThreshold, highThreshold
@@ -919,7 +919,7 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16");
         // Nine arguments in the order of the name: four pointers, two uint thresholds, then three
         // EBW16 values.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappedframe_ptr, wrappeddestinationImage_ptr,
               lowThreshold, highThreshold, lowValue,
@@ -995,7 +995,7 @@ namespace Euresys.Open_eVision {
         CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32");
         // Six arguments. Thresholds are passed unchanged, with no managed check against the 16-bit
         // range or against each other.
-        System.IntPtr value_ptr = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
+        System.IntPtr value_ptr = CsWrapper.ExternC.Euresys_Open_eVision_EasyImage_DoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_NewUnsignedInteger32 (
               wrappedsourceImage_ptr, wrappedregion_ptr,
               wrappedframe_ptr, wrappeddestinationImage_ptr,
               lowThreshold, highThreshold

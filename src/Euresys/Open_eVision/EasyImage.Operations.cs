@@ -1,6 +1,5 @@
 using System;
 using System.Security;
-using RecipeFileMgnt;
 
 using EMXStringType = System.Byte;
 using CsWrapper;
