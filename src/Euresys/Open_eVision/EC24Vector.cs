@@ -344,7 +344,7 @@ namespace Euresys.Open_eVision
             {
                 // A null source is rejected before any native call, so the native copy constructor
                 // never receives a zero pointer.
-                if(EObject.Equals(other, null)) {
+                if(Object.Equals(other, null)) {
                     throw new ArgumentException("Invalid argument 'other', null is not allowed.");
                 }
                 
