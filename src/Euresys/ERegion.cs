@@ -111,6 +111,11 @@ namespace Euresys
                 }
             }
             
+            internal static T GetAsWrappedObject<T>(IntPtr cApiObject, bool manageObject, CsWrapper.WrappedClass parent) where T : ERegion
+            {
+                return (T)GetAsWrappedObject(cApiObject, manageObject, parent);
+            }
+
             internal static ERegion GetAsWrappedObjectDirect(IntPtr cApiObject, bool manageObject, CsWrapper.WrappedClass parent)
             {
                 // With manageObject set, this wrapper takes ownership of the native object and

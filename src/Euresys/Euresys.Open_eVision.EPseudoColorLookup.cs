@@ -91,7 +91,7 @@ namespace Open_eVision
             AllClasses objectType;
             // The native side reports its concrete type; anything other than this exact class is
             // rejected below rather than wrapped as the wrong type.
-            global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_GetConcreteTypeName(cApiObject, out objectType));
+            global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_GetConcreteTypeName(cApiObject, out objectType));
 
             if (objectType == AllClasses.AllClasses_Euresys_Open_eVision_EPseudoColorLookup)
             {
@@ -107,11 +107,11 @@ namespace Open_eVision
             if (manageObject)
             {
                 IntPtr existingExternalObjectPtr;
-                global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_GetExternalObject(cApiObject, out existingExternalObjectPtr));
+                global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_GetExternalObject(cApiObject, out existingExternalObjectPtr));
                 CheckHelpers.Check(existingExternalObjectPtr == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
                 EPseudoColorLookup result = new EPseudoColorLookup(InternalConstructor.Dummy, true);
 
-                global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(cApiObject, GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
+                global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(cApiObject, GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
 
                 result._memoryPolicy = MemoryPolicy.Managed;
                 result.WrappedObjectParent = null;
@@ -128,7 +128,7 @@ namespace Open_eVision
                 lock(objectAssignerLock)
                 {
                     IntPtr existingExternalObjectPtr;
-                    global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_GetExternalObject(cApiObject, out existingExternalObjectPtr));
+                    global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_GetExternalObject(cApiObject, out existingExternalObjectPtr));
                     Object existingExternalObjectAsObject = null;
                     // The stored handle is weak, so its target can already be collected; a null
                     // target falls through and a fresh wrapper is created and registered.
@@ -176,7 +176,7 @@ namespace Open_eVision
                     // referenced.
                     EPseudoColorLookup result = new EPseudoColorLookup(InternalConstructor.Dummy, true);
 
-                    global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(cApiObject, GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
+                    global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(cApiObject, GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
                     if(parent != null)
                     {
                         result._memoryPolicy = MemoryPolicy.Owned;
@@ -238,7 +238,7 @@ namespace Open_eVision
                                 if (Environment.Version.Major <= 4)
                                 {
                                     WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.EPseudoColorLookup, references to object may still exist");
-                                    return (int)E_RESULT_CODE.EC_SUCCESS;
+                                    return 0;
                                 }
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.EPseudoColorLookup, references to object may still exist");
                                 break;
@@ -305,9 +305,9 @@ namespace Open_eVision
             catch(Exception e)
             {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EPseudoColorLookup LifeCycleCallback() while handling event of type " + event_ + ":\n" + e);
-                return (int)E_RESULT_CODE.EC_PROCESS_ERROR;
+                return 1;
             }
-            return (int)E_RESULT_CODE.EC_SUCCESS;
+            return 0;
         }
 
 
@@ -322,7 +322,7 @@ IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_CTor_EPseudoCo
 
                 try
                 {
-                    global::Euresys.EException.CheckThrowFromIntPtr(csReturn);
+                    global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(csReturn);
                 }
                 catch(Exception e)
                 {
@@ -335,7 +335,7 @@ IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_CTor_EPseudoCo
                 
                 // The external object must be registered before the memory policy is set, so
                 // lifecycle callbacks can find this wrapper from then on.
-                global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(csReturn_cApiObject, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
+                global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(csReturn_cApiObject, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
 
                 this._memoryPolicy = MemoryPolicy.Managed;
                 this.WrappedObjectParent = null;
@@ -383,9 +383,9 @@ IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_CTor_EPseudoCo
 
                             // The external object is cleared before destruction, so the native
                             // destructor cannot call back into a wrapper that is being finalized.
-                            global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(tmpInternalValue, global::System.IntPtr.Zero, null));
+                            global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(tmpInternalValue, global::System.IntPtr.Zero, null));
 
-                            global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_DTor_Euresys_Open_eVision_EPseudoColorLookup(tmpInternalValue));
+                            global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_DTor_Euresys_Open_eVision_EPseudoColorLookup(tmpInternalValue));
                         }
                         break;
                     case MemoryPolicy.Owned:
@@ -403,7 +403,7 @@ IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_CTor_EPseudoCo
                             this.WrappedObjectParent = null;
                             this._internalValue  = global::System.IntPtr.Zero;
 
-                            global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(tmpInternalValue, global::System.IntPtr.Zero, null));
+                            global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(tmpInternalValue, global::System.IntPtr.Zero, null));
                         }
                         break;
                     case MemoryPolicy.Unmanaged:
@@ -417,7 +417,7 @@ IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_CTor_EPseudoCo
                             this.WrappedObjectParent = null;
                             this._internalValue = global::System.IntPtr.Zero;
 
-                            global::Euresys.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(tmpInternalValue, global::System.IntPtr.Zero, null));
+                            global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetExternalObject(tmpInternalValue, global::System.IntPtr.Zero, null));
                         }
                         break;
                     default:
@@ -447,7 +447,7 @@ public void SetShading(global::Euresys.Open_eVision.EC24 black, global::Euresys.
 IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetShading__Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EColorSystem_Boolean(this.InternalValue, black, white, colorSystem, wrap);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EPseudoColorLookup_SetShading__Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EColorSystem_Boolean");
 
-                global::Euresys.EException.CheckThrowFromIntPtr(csReturn);
+                global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(csReturn);
             }
         }
         /// <summary>
@@ -462,7 +462,7 @@ IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetShading__Eu
 IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetShading__Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EColorSystem(this.InternalValue, black, white, colorSystem);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EPseudoColorLookup_SetShading__Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EColorSystem");
 
-                global::Euresys.EException.CheckThrowFromIntPtr(csReturn);
+                global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(csReturn);
             }
         }
     }
