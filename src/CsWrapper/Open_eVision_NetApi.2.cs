@@ -303,6 +303,7 @@ namespace CsWrapper {
     AllClasses_Euresys_Open_eVision_Segmenters_EReferenceImageSegmenter = 299,
     AllClasses_Euresys_Open_eVision_Segmenters_EThreeLayersImageSegmenter = 300,
     AllClasses_Euresys_Open_eVision_Segmenters_ETwoLayersImageSegmenter = 301,
+    AllClasses_Euresys_Open_eVision_Segmenters_EBinaryImageSegmenter = 302,
   }
   
   internal interface CsWrapperCallbackManager {

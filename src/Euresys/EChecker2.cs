@@ -107,7 +107,7 @@ namespace Euresys
             // Disposal is delayed until the using block ends, because the native call below reads
             // the vector's buffer.
             dranelorDeleter.AddForDeletion(new DelayedDisposer(() => extc_fiducialRegions.Dispose()));
-            for (int i = 0; i < extc_fiducialRegions.Size; ++i){
+            for (int i = 0; i < (int)extc_fiducialRegions.Size; ++i){
               // Each slot receives the native pointer of one region, at an offset of i times the
               // pointer size (8 bytes on a 64-bit process). A null element throws a
               // NullReferenceException here, before any native call is made.
@@ -158,7 +158,7 @@ namespace Euresys
             }
             InternalStdVector extc_rois = new InternalStdVector(rois);
             dranelorDeleter.AddForDeletion(new DelayedDisposer(() => extc_rois.Dispose()));
-            for (int i = 0; i < extc_rois.Size; ++i){
+            for (int i = 0; i < (int)extc_rois.Size; ++i){
               // The slots are filled with native image pointers in array order. A null element
               // throws before the native call.
               System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_rois.Buffer, i * IntPtr.Size, rois[i].InternalValue);

@@ -1,5 +1,4 @@
 using System;
-using Euresys.Open_eVision.Gvr;
 using System.Drawing;
 
 namespace Euresys.Open_eVision

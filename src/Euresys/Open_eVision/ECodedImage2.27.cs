@@ -1,12 +1,9 @@
 namespace Euresys.Open_eVision {
-	using global::Euresys.Open_eVision.Helper;
 	using global::Euresys;
 	using global::System;
 	using global::System.Runtime.InteropServices;
 	using global::System.Security;
 	using global::System.Drawing;
-	using global::Euresys.Open_eVision.Error;
-	using global::CsWrapper.Helper;
 	using global::System.Linq;
 	
 	public partial class ECodedImage2 : CsWrapper.WrappedClass{

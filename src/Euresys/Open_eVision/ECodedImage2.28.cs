@@ -13,18 +13,7 @@ namespace Euresys.Open_eVision
 		/// Draws one hole of one object onto a System.Drawing surface, with separate horizontal and
 		/// vertical zoom. The object and hole are picked by layerIndex, objectIndex and holeIndex.
 		/// </summary>
-		[DocExternal("draw-coded-image", new string[] {
-			"graphicContext"}, "Draw the feature of kind EDrawableFeature.HOLE.", true)]
 		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		[CsWrapper.WrapClassParameters(new ParameterFlags[] {
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In})]
 		public void DrawHoleFeature(System.Drawing.Graphics graphicContext, ERGBColor color, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex, float zoomX, float zoomY)
 		{
 			// Starts at IntPtr.Zero so the finally block has a defined value even when GetHdc
@@ -50,17 +39,7 @@ namespace Euresys.Open_eVision
 		/// Same as the eight-argument overload, but takes only the horizontal zoom; the vertical
 		/// zoom is left to the native overload's default.
 		/// </summary>
-		[DocExternal("draw-coded-image", new string[] {
-			"graphicContext"}, "Draw the feature of kind EDrawableFeature.HOLE.", true)]
 		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		[CsWrapper.WrapClassParameters(new ParameterFlags[] {
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In})]
 		public void DrawHoleFeature(System.Drawing.Graphics graphicContext, ERGBColor color, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex, float zoomX)
 		{
 			IntPtr graphicContextNative = IntPtr.Zero;
@@ -79,16 +58,7 @@ namespace Euresys.Open_eVision
 		/// Same drawing without any zoom argument, leaving both zooms to the native overload's
 		/// defaults.
 		/// </summary>
-		[DocExternal("draw-coded-image", new string[] {
-			"graphicContext"}, "Draw the feature of kind EDrawableFeature.HOLE.", true)]
 		[System.Obsolete("Use the overload taking an <see cref=\"Euresys.Open_eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"Euresys.Open_eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		[CsWrapper.WrapClassParameters(new ParameterFlags[] {
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In,
-			ParameterFlags.In})]
 		public void DrawHoleFeature(System.Drawing.Graphics graphicContext, ERGBColor color, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex)
 		{
 			IntPtr graphicContextNative = IntPtr.Zero;

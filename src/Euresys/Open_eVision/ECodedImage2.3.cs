@@ -3,18 +3,6 @@ namespace Euresys.Open_eVision {
 	public partial class ECodedImage2 : WrappedClass {
 
 		/// <summary>
-		/// Gets the native value of the class wrapper.
-		/// </summary>
-		/// <value>The internal value.</value>
-		internal System.IntPtr InternalValue {
-			// This is the raw native handle of this instance. It is passed as the first argument
-			// to every native call in this class. Because it is internal, the handle is reachable
-			// only from within this assembly.
-			get {
-				return this.selfPtr;
-			}
-		}
-		/// <summary>
 		/// Each Draw overload forwards to exactly one native entry point, and that entry point's
 		/// name spells out its parameter list. No defaults are filled in for omitted trailing zoom
 		/// or pan values. Each shorter overload binds its own shorter native signature instead.

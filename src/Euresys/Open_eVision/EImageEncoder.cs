@@ -405,7 +405,7 @@ namespace Euresys.Open_eVision
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder_");
                 System.IntPtr valueImpl;
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder_(out valueImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder_(out valueImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder_");
                 try
                 {
@@ -456,7 +456,7 @@ namespace Euresys.Open_eVision
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder__Euresys_Open_e" +
                         "Vision_EImageEncoderConstRef");
                 System.IntPtr valueImpl;
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder__Euresys_Open_eVision_EImageEncoderConstRef(out valueImpl, otherImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder__Euresys_Open_eVision_EImageEncoderConstRef(out valueImpl, otherImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder__Euresys_Open_eVis" +
                         "ion_EImageEncoderConstRef");
                 try
@@ -499,7 +499,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_CopyTo__Euresys_Open_eVision_EImage" +
                         "EncoderRef_Const");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_CopyTo__Euresys_Open_eVision_EImageEncoderRef_Const(ethis: InternalValue, other: otherImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_CopyTo__Euresys_Open_eVision_EImageEncoderRef_Const(this_: InternalValue, other: otherImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_CopyTo__Euresys_Open_eVision_EImageEnc" +
                         "oderRef_Const");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -531,7 +531,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Serialize__Euresys_Open_eVision_ESer" +
                         "ializerPtr");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Serialize__Euresys_Open_eVision_ESerializerPtr(ethis: InternalValue, serializer: serializerImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Serialize__Euresys_Open_eVision_ESerializerPtr(this_: InternalValue, serializer: serializerImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Serialize__Euresys_Open_eVision_ESerial" +
                         "izerPtr");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -553,7 +553,7 @@ namespace Euresys.Open_eVision
                 // whether or not the call throws.
                 RD.AddForDeletion(pathImpl);
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Load__StringConstRef");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Load__StringConstRef(ethis: InternalValue, path: ref pathImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Load__StringConstRef(this_: InternalValue, path: ref pathImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Load__StringConstRef");
                 EException.CheckThrowFromIntPtr(resultImpl_);
             }
@@ -576,7 +576,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Load__Euresys_Open_eVision_ESeriali" +
                         "zerPtr");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Load__Euresys_Open_eVision_ESerializerPtr(ethis: InternalValue, serializer: serializerImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Load__Euresys_Open_eVision_ESerializerPtr(this_: InternalValue, serializer: serializerImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Load__Euresys_Open_eVision_ESerializerP" +
                         "tr");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -596,7 +596,7 @@ namespace Euresys.Open_eVision
                 CsWrapper.InternalString pathImpl = new CsWrapper.InternalString(path);
                 RD.AddForDeletion(pathImpl);
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Save__StringConstRef");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Save__StringConstRef(ethis: InternalValue, path: ref pathImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Save__StringConstRef(this_: InternalValue, path: ref pathImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Save__StringConstRef");
                 EException.CheckThrowFromIntPtr(resultImpl_);
             }
@@ -619,7 +619,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Save__Euresys_Open_eVision_ESeriali" +
                         "zerPtr");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Save__Euresys_Open_eVision_ESerializerPtr(ethis: InternalValue, serializer: serializerImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Save__Euresys_Open_eVision_ESerializerPtr(this_: InternalValue, serializer: serializerImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Save__Euresys_Open_eVision_ESerializerP" +
                         "tr");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -634,7 +634,7 @@ namespace Euresys.Open_eVision
             using (CsWrapper.DranelorDeleter RD = new CsWrapper.DranelorDeleter())
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_ResetContinuousMode_");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_ResetContinuousMode_(ethis: InternalValue);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_ResetContinuousMode_(this_: InternalValue);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_ResetContinuousMode_");
                 EException.CheckThrowFromIntPtr(resultImpl_);
             }
@@ -661,7 +661,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_FlushContinuousMode__Euresys_Open_e" +
                         "Vision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_FlushContinuousMode__Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_FlushContinuousMode__Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_FlushContinuousMode__Euresys_Open_eVis" +
                         "ion_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -701,7 +701,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8" +
                         "ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8Cons" +
                         "tRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -741,7 +741,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1" +
                         "6ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16Con" +
                         "stRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -781,7 +781,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC2" +
                         "4ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24Con" +
                         "stRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -835,7 +835,7 @@ namespace Euresys.Open_eVision
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8" +
                         "ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 // The mask is always BW8, whatever the source pixel type.
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, inputMask: inputMaskImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, inputMask: inputMaskImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8Cons" +
                         "tRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -888,7 +888,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1" +
                         "6ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, inputMask: inputMaskImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, inputMask: inputMaskImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16Con" +
                         "stRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -941,7 +941,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC2" +
                         "4ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, inputMask: inputMaskImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, inputMask: inputMaskImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24Con" +
                         "stRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -994,7 +994,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8" +
                         "ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8Cons" +
                         "tRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1047,7 +1047,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1" +
                         "6ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16Con" +
                         "stRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1100,7 +1100,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC2" +
                         "4ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24Con" +
                         "stRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1153,7 +1153,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8" +
                         "ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, frame: frameImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, frame: frameImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8Cons" +
                         "tRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1206,7 +1206,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1" +
                         "6ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, frame: frameImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, frame: frameImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16Con" +
                         "stRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1259,7 +1259,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC2" +
                         "4ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, frame: frameImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, frame: frameImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24Con" +
                         "stRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1325,7 +1325,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8" +
                         "ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, frame: frameImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, frame: frameImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8Cons" +
                         "tRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1391,7 +1391,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1" +
                         "6ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, frame: frameImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, frame: frameImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16Con" +
                         "stRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1457,7 +1457,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC2" +
                         "4ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
-                System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(ethis: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, frame: frameImpl, codedImage: codedImageImpl);
+                System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref(this_: InternalValue, sourceImage: sourceImageImpl, region: regionImpl, frame: frameImpl, codedImage: codedImageImpl);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24Con" +
                         "stRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodedImage2Ref");
                 EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1478,7 +1478,7 @@ namespace Euresys.Open_eVision
                             "n_eVision_ESegmentationMethod");
                     // The enum is passed straight through; range checking is left to the native
                     // side.
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod(ethis: InternalValue, value: value);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod(this_: InternalValue, value: value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVi" +
                             "sion_ESegmentationMethod");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1492,7 +1492,7 @@ namespace Euresys.Open_eVision
                             "_eVision_ESegmentationMethod_Const");
                     // The value arrives through an out parameter. The call's result is checked
                     // before the value is returned, so a failed read never yields a stale value.
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetSegmentationMethod_Euresys_Open_eVision_ESegmentationMethod_Const(ethis: InternalValue, value: out Euresys.Open_eVision.ESegmentationMethod value);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetSegmentationMethod_Euresys_Open_eVision_ESegmentationMethod_Const(this_: InternalValue, returnValue_: out Euresys.Open_eVision.ESegmentationMethod value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetSegmentationMethod_Euresys_Open_eVi" +
                             "sion_ESegmentationMethod_Const");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1511,7 +1511,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetColorRangeThresholdSegmenter_Eu" +
                             "resys_Open_eVision_Segmenters_EColorRangeThresholdSegmenterRef");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetColorRangeThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenterRef(ethis: InternalValue, value: out System.IntPtr valueImpl);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetColorRangeThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenterRef(this_: InternalValue, returnValue_: out System.IntPtr valueImpl);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetColorRangeThresholdSegmenter_Euresys" +
                             "_Open_eVision_Segmenters_EColorRangeThresholdSegmenterRef");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1533,7 +1533,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetColorSingleThresholdSegmenter_Eu" +
                             "resys_Open_eVision_Segmenters_EColorSingleThresholdSegmenterRef");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetColorSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorSingleThresholdSegmenterRef(ethis: InternalValue, value: out System.IntPtr valueImpl);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetColorSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorSingleThresholdSegmenterRef(this_: InternalValue, returnValue_: out System.IntPtr valueImpl);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetColorSingleThresholdSegmenter_Euresys" +
                             "_Open_eVision_Segmenters_EColorSingleThresholdSegmenterRef");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1552,7 +1552,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmente" +
                             "r_Euresys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef(ethis: InternalValue, value: out System.IntPtr valueImpl);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef(this_: InternalValue, returnValue_: out System.IntPtr valueImpl);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmenter_Eu" +
                             "resys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1571,7 +1571,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetGrayscaleSingleThresholdSegment" +
                             "er_Euresys_Open_eVision_Segmenters_EGrayscaleSingleThresholdSegmenterRef");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleSingleThresholdSegmenterRef(ethis: InternalValue, value: out System.IntPtr valueImpl);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleSingleThresholdSegmenterRef(this_: InternalValue, returnValue_: out System.IntPtr valueImpl);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_Eu" +
                             "resys_Open_eVision_Segmenters_EGrayscaleSingleThresholdSegmenterRef");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1590,7 +1590,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetImageRangeSegmenter_Euresys_Open" +
                             "_eVision_Segmenters_EImageRangeSegmenterRef");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetImageRangeSegmenter_Euresys_Open_eVision_Segmenters_EImageRangeSegmenterRef(ethis: InternalValue, value: out System.IntPtr valueImpl);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetImageRangeSegmenter_Euresys_Open_eVision_Segmenters_EImageRangeSegmenterRef(this_: InternalValue, returnValue_: out System.IntPtr valueImpl);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetImageRangeSegmenter_Euresys_Open_eV" +
                             "ision_Segmenters_EImageRangeSegmenterRef");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1609,7 +1609,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetLabeledImageSegmenter_Euresys_Op" +
                             "en_eVision_Segmenters_ELabeledImageSegmenterRef");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetLabeledImageSegmenter_Euresys_Open_eVision_Segmenters_ELabeledImageSegmenterRef(ethis: InternalValue, value: out System.IntPtr valueImpl);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetLabeledImageSegmenter_Euresys_Open_eVision_Segmenters_ELabeledImageSegmenterRef(this_: InternalValue, returnValue_: out System.IntPtr valueImpl);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetLabeledImageSegmenter_Euresys_Open_e" +
                             "Vision_Segmenters_ELabeledImageSegmenterRef");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1628,7 +1628,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetReferenceImageSegmenter_Euresys_O" +
                             "pen_eVision_Segmenters_EReferenceImageSegmenterRef");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetReferenceImageSegmenter_Euresys_Open_eVision_Segmenters_EReferenceImageSegmenterRef(ethis: InternalValue, value: out System.IntPtr valueImpl);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetReferenceImageSegmenter_Euresys_Open_eVision_Segmenters_EReferenceImageSegmenterRef(this_: InternalValue, returnValue_: out System.IntPtr valueImpl);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetReferenceImageSegmenter_Euresys_Open_" +
                             "eVision_Segmenters_EReferenceImageSegmenterRef");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1647,7 +1647,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetEncodingConnexity_Euresys_Open_e" +
                             "Vision_EEncodingConnexity_Const");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetEncodingConnexity_Euresys_Open_eVision_EEncodingConnexity_Const(ethis: InternalValue, value: out Euresys.Open_eVision.EEncodingConnexity value);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetEncodingConnexity_Euresys_Open_eVision_EEncodingConnexity_Const(this_: InternalValue, returnValue_: out Euresys.Open_eVision.EEncodingConnexity value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetEncodingConnexity_Euresys_Open_eVis" +
                             "ion_EEncodingConnexity_Const");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1661,7 +1661,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_SetEncodingConnexity__Euresys_Ope" +
                             "n_eVision_EEncodingConnexity");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_SetEncodingConnexity__Euresys_Open_eVision_EEncodingConnexity(ethis: InternalValue, value: value);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_SetEncodingConnexity__Euresys_Open_eVision_EEncodingConnexity(this_: InternalValue, value: value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_SetEncodingConnexity__Euresys_Open_eVi" +
                             "sion_EEncodingConnexity");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1678,7 +1678,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetContinuousModeEnabled_Boolean_Co" +
                             "nst");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetContinuousModeEnabled_Boolean_Const(ethis: InternalValue, value: out bool value);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetContinuousModeEnabled_Boolean_Const(this_: InternalValue, returnValue_: out bool value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetContinuousModeEnabled_Boolean_Const");
                     EException.CheckThrowFromIntPtr(resultImpl_);
                     bool retValue = value;
@@ -1690,7 +1690,7 @@ namespace Euresys.Open_eVision
                 using (CsWrapper.DranelorDeleter RD = new CsWrapper.DranelorDeleter())
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_SetContinuousModeEnabled__Boolean");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_SetContinuousModeEnabled__Boolean(ethis: InternalValue, value: value);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_SetContinuousModeEnabled__Boolean(this_: InternalValue, value: value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_SetContinuousModeEnabled__Boolean");
                     EException.CheckThrowFromIntPtr(resultImpl_);
                 }
@@ -1706,7 +1706,7 @@ namespace Euresys.Open_eVision
                 {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EImageEncoder_GetContinuousModeMaxHeight_Unsigne" +
                             "dInteger32_Const");
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetContinuousModeMaxHeight_UnsignedInteger32_Const(ethis: InternalValue, value: out uint value);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_GetContinuousModeMaxHeight_UnsignedInteger32_Const(this_: InternalValue, returnValue_: out uint value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_GetContinuousModeMaxHeight_UnsignedInte" +
                             "ger32_Const");
                     EException.CheckThrowFromIntPtr(resultImpl_);
@@ -1723,7 +1723,7 @@ namespace Euresys.Open_eVision
                     // The value is an unsigned 32-bit height. Any limit on it, including zero, is
                     // enforced by the native side, which reports a violation through the checked
                     // result.
-                    System.IntPtr resultImpl_ = Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_SetContinuousModeMaxHeight__UnsignedInteger32(ethis: InternalValue, value: value);
+                    System.IntPtr resultImpl_ = CsWrapper.ExternC.Euresys_Open_eVision_EImageEncoder_SetContinuousModeMaxHeight__UnsignedInteger32(this_: InternalValue, value: value);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EImageEncoder_SetContinuousModeMaxHeight__UnsignedInte" +
                             "ger32");
                     EException.CheckThrowFromIntPtr(resultImpl_);

@@ -32,7 +32,7 @@ namespace Euresys.Open_eVision.Segmenters
             {
                 return null;
             }
-            Euresys.Open_eVision.CsWrapper.AllClasses cApiConcreteType;
+            CsWrapper.AllClasses cApiConcreteType;
             Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetConcreteTypeName(cApiObject, out cApiConcreteType));
             if (cApiConcreteType == CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter)
             {
@@ -171,7 +171,7 @@ namespace Euresys.Open_eVision.Segmenters
                                 // this is only logged as an error rather than failing the check.
                                 if (System.Environment.Version.Major <= 4)
                                 {
-                                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.Segmenters.EColorRangeThresholdSegmenter, references to object may still exist");
+                                    CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.Segmenters.EColorRangeThresholdSegmenter, references to object may still exist");
                                 }
                                 else
                                 {
@@ -348,13 +348,13 @@ namespace Euresys.Open_eVision.Segmenters
                 {
                     throw new System.ArgumentException("Invalid argument 'path', null is not allowed.");
                 }
-                Euresys.Open_eVision.CsWrapper.InternalString pathInternal = new Euresys.Open_eVision.CsWrapper.InternalString(path);
+                CsWrapper.InternalString pathInternal = new CsWrapper.InternalString(path);
                 dranelorDeleter.AddForDeletion(pathInternal);
-                Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__StringConstRef");
+                CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__StringConstRef");
                 System.IntPtr retP =
-                    Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__StringConstRef(this.InternalValue,
+                    CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__StringConstRef(this.InternalValue,
                     ref pathInternal);
-                Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__StringConstRef");
+                CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__StringConstRef");
                 Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retP);
                 return;
             }
@@ -395,11 +395,11 @@ namespace Euresys.Open_eVision.Segmenters
                 {
                     serializerInternal = serializer.InternalValue;
                 }
-                Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__Euresys_Open_eVision_ESerializerPtr");
+                CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__Euresys_Open_eVision_ESerializerPtr");
                 System.IntPtr retP =
-                    Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__Euresys_Open_eVision_ESerializerPtr(this.InternalValue,
+                    CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__Euresys_Open_eVision_ESerializerPtr(this.InternalValue,
                     serializerInternal);
-                Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__Euresys_Open_eVision_ESerializerPtr");
+                CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Load__Euresys_Open_eVision_ESerializerPtr");
                 Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retP);
                 return;
             }
@@ -432,13 +432,13 @@ namespace Euresys.Open_eVision.Segmenters
                 {
                     throw new System.ArgumentException("Invalid argument 'path', null is not allowed.");
                 }
-                Euresys.Open_eVision.CsWrapper.InternalString pathInternal = new Euresys.Open_eVision.CsWrapper.InternalString(path);
+                CsWrapper.InternalString pathInternal = new CsWrapper.InternalString(path);
                 dranelorDeleter.AddForDeletion(pathInternal);
-                Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__StringConstRef");
+                CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__StringConstRef");
                 System.IntPtr retP =
-                    Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__StringConstRef(this.InternalValue,
+                    CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__StringConstRef(this.InternalValue,
                     ref pathInternal);
-                Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__StringConstRef");
+                CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__StringConstRef");
                 Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retP);
                 return;
             }
@@ -478,11 +478,11 @@ namespace Euresys.Open_eVision.Segmenters
                 {
                     serializerInternal = serializer.InternalValue;
                 }
-                Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__Euresys_Open_eVision_ESerializerPtr");
+                CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__Euresys_Open_eVision_ESerializerPtr");
                 System.IntPtr retP =
-                    Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__Euresys_Open_eVision_ESerializerPtr(this.InternalValue,
+                    CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__Euresys_Open_eVision_ESerializerPtr(this.InternalValue,
                     serializerInternal);
-                Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__Euresys_Open_eVision_ESerializerPtr");
+                CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_Save__Euresys_Open_eVision_ESerializerPtr");
                 Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retP);
                 return;
             }
@@ -497,14 +497,14 @@ namespace Euresys.Open_eVision.Segmenters
             {
                 using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
                 {
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetLowThreshold_Euresys_Open_eVision_EC24_Const");
+                    CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetLowThreshold_Euresys_Open_eVision_EC24_Const");
                     Euresys.Open_eVision.EC24 retP;
                     // The native call returns an error pointer and writes the colour through the
                     // out parameter; the value is returned only after the error check passes.
                     System.IntPtr ret =
-                        Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetLowThreshold_Euresys_Open_eVision_EC24_Const(this.InternalValue,
+                        CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetLowThreshold_Euresys_Open_eVision_EC24_Const(this.InternalValue,
                         out retP);
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetLowThreshold_Euresys_Open_eVision_EC24_Const");
+                    CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetLowThreshold_Euresys_Open_eVision_EC24_Const");
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ret);
                     return retP;
                 }
@@ -513,13 +513,13 @@ namespace Euresys.Open_eVision.Segmenters
             {
                 using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
                 {
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetLowThreshold__Euresys_Open_eVision_EC24");
+                    CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetLowThreshold__Euresys_Open_eVision_EC24");
                     // No ordering against HighThreshold is checked here; any rejection of the
                     // value is left to the native setter and arrives as an exception.
                     System.IntPtr retP =
-                        Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetLowThreshold__Euresys_Open_eVision_EC24(this.InternalValue,
+                        CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetLowThreshold__Euresys_Open_eVision_EC24(this.InternalValue,
                         value);
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetLowThreshold__Euresys_Open_eVision_EC24");
+                    CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetLowThreshold__Euresys_Open_eVision_EC24");
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retP);
                     return;
                 }
@@ -535,12 +535,12 @@ namespace Euresys.Open_eVision.Segmenters
             {
                 using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
                 {
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetHighThreshold_Euresys_Open_eVision_EC24_Const");
+                    CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetHighThreshold_Euresys_Open_eVision_EC24_Const");
                     Euresys.Open_eVision.EC24 retP;
                     System.IntPtr ret =
-                        Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetHighThreshold_Euresys_Open_eVision_EC24_Const(this.InternalValue,
+                        CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetHighThreshold_Euresys_Open_eVision_EC24_Const(this.InternalValue,
                         out retP);
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetHighThreshold_Euresys_Open_eVision_EC24_Const");
+                    CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_GetHighThreshold_Euresys_Open_eVision_EC24_Const");
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(ret);
                     return retP;
                 }
@@ -549,11 +549,11 @@ namespace Euresys.Open_eVision.Segmenters
             {
                 using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
                 {
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetHighThreshold__Euresys_Open_eVision_EC24");
+                    CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetHighThreshold__Euresys_Open_eVision_EC24");
                     System.IntPtr retP =
-                        Euresys.Open_eVision.CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetHighThreshold__Euresys_Open_eVision_EC24(this.InternalValue,
+                        CsWrapper.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetHighThreshold__Euresys_Open_eVision_EC24(this.InternalValue,
                         value);
-                    Euresys.Open_eVision.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetHighThreshold__Euresys_Open_eVision_EC24");
+                    CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetHighThreshold__Euresys_Open_eVision_EC24");
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retP);
                     return;
                 }
@@ -564,7 +564,7 @@ namespace Euresys.Open_eVision.Segmenters
         /// The delegate is held in a static field so it is never collected while native code keeps
         /// the function pointer passed to SetExternalObject.
         /// </summary>
-        static Euresys.Open_eVision.CsWrapper.LifeCycleCallbackFunction savedLifeCycleCallback = new CsWrapper.LifeCycleCallbackFunction(LifeCycleCallback);
+        static CsWrapper.LifeCycleCallbackFunction savedLifeCycleCallback = new CsWrapper.LifeCycleCallbackFunction(LifeCycleCallback);
         static System.Object objectAssignerLock = new System.Object();
     }
 

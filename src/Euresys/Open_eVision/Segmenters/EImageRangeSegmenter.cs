@@ -26,7 +26,7 @@ namespace Euresys.Open_eVision.Segmenters
     internal new static EImageRangeSegmenter GetAsWrappedObject (IntPtr cApiObject, bool manageObject, WrappedClass parent)
     {
       if (cApiObject == IntPtr.Zero) return null;
-      var concreteClassType = AllClasses.AllClasses_NotAssigned;
+      AllClasses concreteClassType;
       EException.CheckThrowFromIntPtr (ExternC.Euresys_Open_eVision_Segmenters_EImageRangeSegmenter_GetConcreteTypeName (cApiObject, out concreteClassType));
       if (concreteClassType == AllClasses.AllClasses_Euresys_Open_eVision_Segmenters_EImageRangeSegmenter)
       {

@@ -200,7 +200,7 @@ namespace Euresys.Open_eVision.Segmenters
 
     /// <summary>
     /// Native code calls this through savedLifeCycleCallback with the GCHandle stored by
-    /// SetExternalObject. The return value is a CallbackError code, and exceptions are never
+    /// SetExternalObject. The return value is an error code, and exceptions are never
     /// allowed to cross back into native code.
     /// </summary>
     private static int LifeCycleCallback(System.IntPtr self, CsWrapper.LifeCycleEvent event_)
@@ -234,12 +234,12 @@ namespace Euresys.Open_eVision.Segmenters
               {
                 // On runtimes whose major version is at most 4, an Owned destruction is only
                 // logged and reported as no error. On later runtimes it is a failed check, which
-                // the catch below turns into Error_exception.
+                // the catch below turns into the error result 1.
                 const Int32 ValueThreshold = 4;
                 if (System.Environment.Version.Major <= ValueThreshold)
                 {
                   CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.Segmenters.ETwoLayersImageSegmenter, references to object may still exist");
-                  return (int)CsWrapper.CallbackError.Error_none;
+                  return 0;
                 }
                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.Segmenters.ETwoLayersImageSegmenter, references to object may still exist");
                 break;
@@ -333,7 +333,7 @@ namespace Euresys.Open_eVision.Segmenters
             break;
           }
         }
-        return (int)CsWrapper.CallbackError.Error_none;
+        return 0;
       }
       catch(Exception e)
       {
@@ -341,7 +341,7 @@ namespace Euresys.Open_eVision.Segmenters
         // being rethrown. Whatever happens, the object is still marked finalized below, so a
         // second finalizer run returns at once.
         CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Segmenters.ETwoLayersImageSegmenter LifeCycleCallback() while handling event of type " + event_.ToString() + ":\n" + e.ToString());
-        return (int)CsWrapper.CallbackError.Error_exception;
+        return 1;
       }
     }
 
