@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using CsWrapper;
-using Euresys.Exceptions;
 using Euresys.Open_eVision;
 
 namespace Euresys {

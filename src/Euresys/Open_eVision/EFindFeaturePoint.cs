@@ -81,7 +81,7 @@ namespace Euresys.Open_eVision
       }
 
       CsWrapper.AllClasses conreteType;
-      Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetConcreteTypeName(cApiObject, out conreteType));
+      Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetConcreteTypeName(cApiObject, out conreteType));
 
       if (conreteType == CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_EFindFeaturePoint)
       {
@@ -100,7 +100,7 @@ namespace Euresys.Open_eVision
       if (manageObject)
       {
         IntPtr externalCApiObject;
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetExternalObject(cApiObject, out externalCApiObject));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetExternalObject(cApiObject, out externalCApiObject));
         // A managed result must not already be linked to a wrapper; finding one means two wrappers
         // would both try to destroy the same native object.
         CheckHelpers.Check(externalCApiObject == System.IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
@@ -112,7 +112,7 @@ namespace Euresys.Open_eVision
         // The wrapper's handle and callback are registered before the policy and pointer are set,
         // so a failure here throws while the wrapper is still unbound and its finalizer only runs
         // the unbound checks.
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(returnObject._gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(returnObject._gcHandle), savedLifeCycleCallback));
         returnObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
         returnObject.WrappedObjectParent = null;
         returnObject._internalValue = cApiObject;        
@@ -126,7 +126,7 @@ namespace Euresys.Open_eVision
       lock (objectAssignerLock)
       {
         IntPtr externalCApiObject;
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetExternalObject(cApiObject, out externalCApiObject));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetExternalObject(cApiObject, out externalCApiObject));
 
         object? externalObject = null;        
         {          
@@ -171,7 +171,7 @@ namespace Euresys.Open_eVision
 
         EFindFeaturePoint returnObject2;
         returnObject2 = new EFindFeaturePoint(InternalConstructor.Dummy);
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(returnObject2._gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(returnObject2._gcHandle), savedLifeCycleCallback));
         // With a parent the wrapper is Owned: the parent's native object holds this one, so the
         // parent is kept referenced while this wrapper lives and the finalizer only detaches and
         // never destroys.
@@ -324,7 +324,7 @@ namespace Euresys.Open_eVision
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFindFeaturePoint_CTor_EFindFeaturePoint_");
         try 
         {
-          Euresys.EException.CheckThrowFromIntPtr(out_cApiReturnValue);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(out_cApiReturnValue);
         }
         catch (Exception e)
         {
@@ -336,7 +336,7 @@ namespace Euresys.Open_eVision
         // A success code with a zero pointer is still treated as a failure, so Managed is never
         // paired with a null pointer.
         CheckHelpers.Check(returnValue != System.IntPtr.Zero, "Invalid class initialization");
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(returnValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(returnValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         // Managed means this wrapper alone owns the native object; only the Managed finalizer path
         // calls the native destructor.
         _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -358,7 +358,7 @@ namespace Euresys.Open_eVision
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFindFeaturePoint_CTor_EFindFeaturePoint__Float32_Float32_NewInteger16_NewInteger16");
         try 
         {
-          Euresys.EException.CheckThrowFromIntPtr(out_cApiReturnValue);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(out_cApiReturnValue);
         }
         catch (Exception e)
         {
@@ -366,7 +366,7 @@ namespace Euresys.Open_eVision
           throw e;
         }
         CheckHelpers.Check(returnValue != System.IntPtr.Zero, "Invalid class initialization");
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(returnValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(returnValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = returnValue;
@@ -395,7 +395,7 @@ namespace Euresys.Open_eVision
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFindFeaturePoint_CTor_EFindFeaturePoint__Euresys_Open_eVision_EFindFeaturePointConstRef");
         try 
         {
-          Euresys.EException.CheckThrowFromIntPtr(out_cApiReturnValue);
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(out_cApiReturnValue);
         }
         catch (Exception e)
         {
@@ -403,7 +403,7 @@ namespace Euresys.Open_eVision
           throw e;
         }
         CheckHelpers.Check(returnValue != System.IntPtr.Zero, "Invalid class initialization");
-        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(returnValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(returnValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = returnValue;
@@ -466,8 +466,8 @@ namespace Euresys.Open_eVision
 
               // The back-reference is removed first so the native destructor does not call back
               // into a wrapper that is being finalized.
-              Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(internalPosition, System.IntPtr.Zero, null));
-              Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_DTor_Euresys_Open_eVision_EFindFeaturePoint(internalPosition));
+              Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(internalPosition, System.IntPtr.Zero, null));
+              Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_DTor_Euresys_Open_eVision_EFindFeaturePoint(internalPosition));
             }
             break;
           case CsWrapper.MemoryPolicy.Owned: 
@@ -482,7 +482,7 @@ namespace Euresys.Open_eVision
 
               // Owned objects are freed by their parent; here the link is only broken and clearing
               // WrappedObjectParent releases the parent reference.
-              Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(internalPosition, System.IntPtr.Zero, null));              
+              Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(internalPosition, System.IntPtr.Zero, null));              
             }
             break;            
           case CsWrapper.MemoryPolicy.Unmanaged: 
@@ -495,7 +495,7 @@ namespace Euresys.Open_eVision
               WrappedObjectParent = null;
               _internalValue = System.IntPtr.Zero;
 
-              Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(internalPosition, System.IntPtr.Zero, null));              
+              Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_SetExternalObject(internalPosition, System.IntPtr.Zero, null));              
             }
             break;
           default: 
@@ -529,7 +529,7 @@ namespace Euresys.Open_eVision
           IntPtr out_cApiReturnValue = CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetPosition_Euresys_Open_eVision_EPoint_Const(this.InternalValue, out returnValue);
           
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFindFeaturePoint_GetPosition_Euresys_Open_eVision_EPoint_Const");
-          Euresys.EException.CheckThrowFromIntPtr(out_cApiReturnValue);          
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(out_cApiReturnValue);          
           return returnValue;
         }
       }
@@ -549,7 +549,7 @@ namespace Euresys.Open_eVision
           IntPtr out_cApiReturnValue = CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetGradientX_NewInteger16_Const(this.InternalValue, out returnValue);
           
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFindFeaturePoint_GetGradientX_NewInteger16_Const");
-          Euresys.EException.CheckThrowFromIntPtr(out_cApiReturnValue);          
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(out_cApiReturnValue);          
           return returnValue;
         }
       }
@@ -566,7 +566,7 @@ namespace Euresys.Open_eVision
           IntPtr out_cApiReturnValue = CsWrapper.ExternC.Euresys_Open_eVision_EFindFeaturePoint_GetGradientY_NewInteger16_Const(this.InternalValue, out returnValue);
           
           WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFindFeaturePoint_GetGradientY_NewInteger16_Const");
-          Euresys.EException.CheckThrowFromIntPtr(out_cApiReturnValue);          
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(out_cApiReturnValue);          
           return returnValue;
         }
       }

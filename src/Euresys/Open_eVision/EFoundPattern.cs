@@ -1458,7 +1458,7 @@ namespace Euresys.Open_eVision
                                 if (Environment.Version.Major <= 4)
                                 {
                                     WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.EFoundPattern, references to object may still exist");
-                                    return (int)ErrorCode.ERR_NO_ERROR;
+                                    return 0;
                                 }
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.EFoundPattern, references to object may still exist");
                                 break;
@@ -1563,12 +1563,12 @@ namespace Euresys.Open_eVision
             catch (Exception e)
             {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EFoundPattern LifeCycleCallback() while handling event of type " + event_.ToString() + ":\n" + e.ToString());
-                return (int)ErrorCode.ERR_EXTERNAL_FATAL_ERROR;
+                return 1;
             }
 
             // Reached after any handled event. A failed check returns the fatal error code from
             // the catch block instead.
-            return (int)ErrorCode.ERR_NO_ERROR;
+            return 0;
         }
 
 

@@ -99,7 +99,7 @@ namespace Euresys.Open_eVision
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
         // The bound is the vector's own Size, not patterns.Length, so the writes stay within the
         // buffer the vector allocated.
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           // Each slot holds one native handle at byte offset i times the pointer size. With three
           // patterns in a 64-bit process the handles land at offsets 0, 8 and 16. A null element
@@ -140,7 +140,7 @@ namespace Euresys.Open_eVision
         // This disposal has to be registered before the regions check. A null regions array would
         // otherwise leave the patterns vector unreleased.
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }
@@ -152,7 +152,7 @@ namespace Euresys.Open_eVision
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_regions.Dispose(); } ) );
         // The bound is the regions vector's own Size, taken separately from the patterns count.
         // The wrapper does not require the two arrays to have equal lengths.
-        for(int i = 0; i < extc_regions.Size; i++)
+        for(int i = 0; i < (int)extc_regions.Size; i++)
         {
           // A null region element throws NullReferenceException here. Both vectors are still
           // disposed by the deleter.
@@ -185,7 +185,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }
@@ -195,7 +195,7 @@ namespace Euresys.Open_eVision
         if(regions==null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
         InternalStdVector extc_regions = new InternalStdVector(regions);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_regions.Dispose(); } ) );
-        for(int i = 0; i < extc_regions.Size; i++)
+        for(int i = 0; i < (int)extc_regions.Size; i++)
         {
           Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);
         }
@@ -232,7 +232,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }
@@ -265,7 +265,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           // A color handle takes one pointer-sized slot, just as a grayscale handle does. Only the
           // native entry point differs between the overloads.
@@ -296,7 +296,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }
@@ -306,7 +306,7 @@ namespace Euresys.Open_eVision
         if(regions==null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
         InternalStdVector extc_regions = new InternalStdVector(regions);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_regions.Dispose(); } ) );
-        for(int i = 0; i < extc_regions.Size; i++)
+        for(int i = 0; i < (int)extc_regions.Size; i++)
         {
           Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);
         }
@@ -337,7 +337,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }
@@ -345,7 +345,7 @@ namespace Euresys.Open_eVision
         if(regions==null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
         InternalStdVector extc_regions = new InternalStdVector(regions);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_regions.Dispose(); } ) );
-        for(int i = 0; i < extc_regions.Size; i++)
+        for(int i = 0; i < (int)extc_regions.Size; i++)
         {
           Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);
         }
@@ -378,7 +378,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }
@@ -410,7 +410,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           // Each element contributes its handle at offset i times the pointer size. A null element
           // throws before the native call.
@@ -441,7 +441,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }
@@ -451,7 +451,7 @@ namespace Euresys.Open_eVision
         if(regions==null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
         InternalStdVector extc_regions = new InternalStdVector(regions);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_regions.Dispose(); } ) );
-        for(int i = 0; i < extc_regions.Size; i++)
+        for(int i = 0; i < (int)extc_regions.Size; i++)
         {
           Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);
         }
@@ -482,7 +482,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }
@@ -490,7 +490,7 @@ namespace Euresys.Open_eVision
         if(regions==null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
         InternalStdVector extc_regions = new InternalStdVector(regions);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_regions.Dispose(); } ) );
-        for(int i = 0; i < extc_regions.Size; i++)
+        for(int i = 0; i < (int)extc_regions.Size; i++)
         {
           Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);
         }
@@ -523,7 +523,7 @@ namespace Euresys.Open_eVision
         if(patterns==null) throw new ArgumentException("Invalid argument 'patterns', null is not allowed.");
         InternalStdVector extc_patterns = new InternalStdVector(patterns);
         extc_deleter.AddForDeletion( new DelayedDisposer( () => { extc_patterns.Dispose(); } ) );
-        for(int i = 0; i < extc_patterns.Size; i++)
+        for(int i = 0; i < (int)extc_patterns.Size; i++)
         {
           Marshal.WriteIntPtr(extc_patterns.Buffer, i * IntPtr.Size, patterns[i].InternalValue);
         }

@@ -8,20 +8,6 @@ using CsWrapper;
 
 namespace Euresys.Open_eVision {
   public partial class EOCR2 : WrappedClass {
-    #region Properties
-
-    /// <summary>
-    /// Native handle of this instance, passed as the first argument of every native call below.
-    /// Each method reads it at call time rather than caching it.
-    /// </summary>
-    internal System.IntPtr InternalValue {
-      get {
-        return value;
-      }
-    }
-    #endregion
-
-
     #region Methods
     /// <summary>
     /// Draws the results of a detection in an GDI device context <paramref><name>hdc</name></paramref>.

@@ -1,8 +1,6 @@
 using System;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Wrapper;
 using CsWrapper;
-using CsWrapper.Exceptions;
 using NLog;
 
 namespace Euresys.Open_eVision

@@ -42,7 +42,7 @@ param3 = text.InternalValue;
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32");
 // The colour goes by reference to a const native parameter. graphicContext is passed unchecked,
 // and the caller owns that device context and must keep it valid during the call.
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32(base.InternalValue, graphicContext, ref color, param3, zoomX, zoomY, originX);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32(this.InternalValue, graphicContext, ref color, param3, zoomX, zoomY, originX);
 // This end-of-call line is logged even when the native call reports a failure, because the result
 // is checked only afterwards.
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32");
@@ -79,7 +79,7 @@ param3 = text.InternalValue;
 }
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32_Float32(base.InternalValue, graphicContext, ref color, param3, zoomX, zoomY);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32_Float32(this.InternalValue, graphicContext, ref color, param3, zoomX, zoomY);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -110,7 +110,7 @@ param3 = text.InternalValue;
 }
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32(base.InternalValue, graphicContext, ref color, param3, zoomX);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32(this.InternalValue, graphicContext, ref color, param3, zoomX);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -140,7 +140,7 @@ param3 = text.InternalValue;
 }
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef(base.InternalValue, graphicContext, ref color, param3);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef(this.InternalValue, graphicContext, ref color, param3);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawText__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EOCVTextRef");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -174,7 +174,7 @@ param3 = text.InternalValue;
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32_Float32");
 // The text handle sits third, after the object and context handles. There is no colour argument
 // between them, unlike in DrawText.
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32_Float32(base.InternalValue, graphicContext, param3, zoomX, zoomY, originX, originY);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32_Float32(this.InternalValue, graphicContext, param3, zoomX, zoomY, originX, originY);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -204,7 +204,7 @@ param3 = text.InternalValue;
 }
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32(base.InternalValue, graphicContext, param3, zoomX, zoomY, originX);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32(this.InternalValue, graphicContext, param3, zoomX, zoomY, originX);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -234,7 +234,7 @@ param3 = text.InternalValue;
 }
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32(base.InternalValue, graphicContext, param3, zoomX, zoomY);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32(this.InternalValue, graphicContext, param3, zoomX, zoomY);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -264,7 +264,7 @@ param3 = text.InternalValue;
 }
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32(base.InternalValue, graphicContext, param3, zoomX);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32(this.InternalValue, graphicContext, param3, zoomX);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -294,7 +294,7 @@ param3 = text.InternalValue;
 }
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef(base.InternalValue, graphicContext, param3);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef(this.InternalValue, graphicContext, param3);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_Euresys_Open_eVision_EOCVTextRef");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -327,7 +327,7 @@ param0 = graphicContext.InternalValue;
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32");
 // No colour is passed in the adapter overloads. Drawing settings come through the adapter itself.
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(base.InternalValue, param0, textsSelectionFlag, zoomX, zoomY, originX, originY);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(this.InternalValue, param0, textsSelectionFlag, zoomX, zoomY, originX, originY);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32");
 
 // Native errors, including any raised for a zero adapter handle, surface here as exceptions.
@@ -356,7 +356,7 @@ param0 = graphicContext.InternalValue;
 	}
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32(base.InternalValue, param0, textsSelectionFlag, zoomX, zoomY, originX);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32(this.InternalValue, param0, textsSelectionFlag, zoomX, zoomY, originX);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -383,7 +383,7 @@ param0 = graphicContext.InternalValue;
 	}
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32(base.InternalValue, param0, textsSelectionFlag, zoomX, zoomY);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32(this.InternalValue, param0, textsSelectionFlag, zoomX, zoomY);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -409,7 +409,7 @@ param0 = graphicContext.InternalValue;
 
 	}
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32(base.InternalValue, param0, textsSelectionFlag, zoomX);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32(this.InternalValue, param0, textsSelectionFlag, zoomX);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -436,7 +436,7 @@ param0 = graphicContext.InternalValue;
 	}
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag(base.InternalValue, param0, textsSelectionFlag);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag(this.InternalValue, param0, textsSelectionFlag);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -463,7 +463,7 @@ param0 = graphicContext.InternalValue;
 
 	}
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr(base.InternalValue, param0);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr(this.InternalValue, param0);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__Euresys_Open_eVision_EDrawAdapterPtr");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -481,7 +481,7 @@ using(new DranelorDeleter())
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32");
 // graphicContext is forwarded as is, and IntPtr.Zero is not rejected here.
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(base.InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY, originX, originY);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(this.InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY, originX, originY);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32");
 
 // Errors for a zero or stale context can only appear through this check.
@@ -498,7 +498,7 @@ using(new DranelorDeleter())
 {
 
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32(base.InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY, originX);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32(this.InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY, originX);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -513,7 +513,7 @@ EException.CheckThrowFromIntPtr(__result__);
 using(new DranelorDeleter())
 {
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32(base.InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32(this.InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -528,7 +528,7 @@ EException.CheckThrowFromIntPtr(__result__);
 using(new DranelorDeleter())
 {
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32(base.InternalValue, graphicContext, textsSelectionFlag, zoomX);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32(this.InternalValue, graphicContext, textsSelectionFlag, zoomX);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -543,7 +543,7 @@ EException.CheckThrowFromIntPtr(__result__);
 using(new DranelorDeleter())
 {
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag(base.InternalValue, graphicContext, textsSelectionFlag);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag(this.InternalValue, graphicContext, textsSelectionFlag);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ESelectionFlag");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -559,7 +559,7 @@ EException.CheckThrowFromIntPtr(__result__);
 using(new DranelorDeleter())
 {
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext");
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext(base.InternalValue, graphicContext);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext(this.InternalValue, graphicContext);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext");
 
 EException.CheckThrowFromIntPtr(__result__);
@@ -578,7 +578,7 @@ using(new DranelorDeleter())
 WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32");
 // The colour goes by reference, matching the const-reference native parameter, followed by the
 // flag, the zooms and the origin.
-IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(base.InternalValue, graphicContext, ref color, textsSelectionFlag, zoomX, zoomY, originX, originY);
+IntPtr __result__ =  ExternC.Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(this.InternalValue, graphicContext, ref color, textsSelectionFlag, zoomX, zoomY, originX, originY);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCV_DrawTexts__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32");
 
 // As everywhere in this class, the native result is checked last and turned into an exception on

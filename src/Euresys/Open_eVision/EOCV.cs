@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Euresys.Open_eVision.CsWrapper;
+using CsWrapper;
 
 namespace Euresys.Open_eVision {
 	[System.Obsolete("Deprecated in version 2.11. Scheduled to be removed in version 27.6.")]

@@ -5,20 +5,13 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using CheckHelpers = CsWrapper.CheckHelpers;
 using DelayedDisposer = CsWrapper.DelayedDisposer;
-using Disposable = CsWrapper.Disposable;
 using ExternC = CsWrapper.ExternC;
-using InternalArray = CsWrapper.InternalArray;
-using InternalByteArray = CsWrapper.InternalByteArray;
 using InternalConstructor = CsWrapper.InternalConstructor;
-using InternalReferences = CsWrapper.InternalReferences;
 using InternalStdVector = CsWrapper.InternalStdVector;
 using InternalString = CsWrapper.InternalString;
-using InternalVectorOfReferences = CsWrapper.InternalVectorOfReferences;
 using MemoryPolicy = CsWrapper.MemoryPolicy;
 using ObjectReferenceCounter = CsWrapper.ObjectReferenceCounter;
-using OpenClass = CsWrapper.OpenClass;
 using DranelorDeleter = CsWrapper.DranelorDeleter;
-using ReferenceHandle = CsWrapper.ReferenceHandle;
 using UniqueIdGenerator = CsWrapper.UniqueIdGenerator;
 using WrapperLogger = CsWrapper.WrapperLogger;
 using WrappedClass = CsWrapper.WrappedClass;
@@ -99,7 +92,7 @@ public class EPatternFinder : WrappedClass
       CsWrapper.AllClasses datatypeId;
       EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EPatternFinder_GetConcreteTypeName(cApiObject, out datatypeId));
       switch(datatypeId) {
-      case Euresys.Open_eVision.CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_EPatternFinder: {
+      case CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_EPatternFinder: {
          return GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
       }
       default: {

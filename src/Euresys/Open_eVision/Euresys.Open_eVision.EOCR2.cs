@@ -1,6 +1,6 @@
 using System;
 using CsWrapper;
-using CsWrapper.ExternC;
+using static CsWrapper.ExternC;
 
 namespace Euresys.Open_eVision
 
