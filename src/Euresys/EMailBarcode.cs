@@ -6,7 +6,6 @@ namespace Euresys
         using System.Runtime.InteropServices;
         using System.Collections.Generic;
         using CsWrapper;
-        using CsWrapper.Converters;
         /// <summary>
         ///   <para>Class representing an eMail barcode symbol candidate. Such an object is obtained by calling <span class="code">find</span> on an <see cref="Euresys.Open_eVision.EMailBarcodeFinder">EMailBarcodeFinder</see> instance.</para>
         ///   <para /><para />
@@ -256,7 +255,7 @@ namespace Euresys
             /// object. It returns 0 on success and 1 when an exception was caught, because a
             /// managed exception must not propagate back into native code.
             /// </summary>
-            private static int LifeCycleCallback(IntPtr self, Euresys.Open_eVision.CsWrapper.LifeCycleEvent event_)
+            private static int LifeCycleCallback(IntPtr self, CsWrapper.LifeCycleEvent event_)
             {
                 try
                 {

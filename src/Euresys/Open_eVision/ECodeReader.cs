@@ -91,7 +91,7 @@ namespace Euresys.Open_eVision {
             }
 
             CsWrapper.AllClasses outType;
-            CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetConcreteTypeName(cApiObject, out outType).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetConcreteTypeName(cApiObject, out outType));
   
             if(outType == CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_ECodeReader)
             {
@@ -111,10 +111,10 @@ namespace Euresys.Open_eVision {
         {
             if(manageObject)
             {
-                CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetExternalObject(cApiObject, out IntPtr externalObj).CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetExternalObject(cApiObject, out IntPtr externalObj));
                 CsWrapper.CheckHelpers.Check(externalObj == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
                 ECodeReader rethis = new ECodeReader(CsWrapper.InternalConstructor.Dummy);
-                CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(rethis._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(rethis._gcHandle), savedLifeCycleCallback));
                 rethis._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 rethis.WrappedObjectParent = null;
                 rethis._internalValue = cApiObject;
@@ -128,7 +128,7 @@ namespace Euresys.Open_eVision {
                 // native object, and the second SetExternalObject would overwrite the first.
                 lock (objectAssignerLock)
                 {
-                    CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetExternalObject(cApiObject, out IntPtr externalObj).CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetExternalObject(cApiObject, out IntPtr externalObj));
                     object oldSelf = null;
                     if (externalObj != IntPtr.Zero)
                     {
@@ -171,7 +171,7 @@ namespace Euresys.Open_eVision {
                     else
                     {
                         ECodeReader rethis = new ECodeReader(CsWrapper.InternalConstructor.Dummy);
-                        CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(rethis._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(rethis._gcHandle), savedLifeCycleCallback));
                         if(parent != null)
                         {
                             rethis._memoryPolicy = CsWrapper.MemoryPolicy.Owned;
@@ -335,7 +335,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_CTor_ECodeReader_");
             try
             {
-                out___externC.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(out___externC);
             }
             catch (Exception e)
             {
@@ -350,7 +350,7 @@ namespace Euresys.Open_eVision {
             // and pointer are set on this side. Until _internalValue is assigned, InternalValue
             // still reads as Unbound for this object.
             CsWrapper.CheckHelpers.Check(out_this___externC != IntPtr.Zero, "Invalid class initialization");
-            CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(out_this___externC, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(out_this___externC, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
             _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue = out_this___externC;
@@ -377,7 +377,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_CTor_ECodeReader__Euresys_Open_eVision_ECodeReaderConstRef");
             try
             {
-                out___externC.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(out___externC);
             }
             catch (Exception e)
             {
@@ -386,7 +386,7 @@ namespace Euresys.Open_eVision {
             }
        
             CsWrapper.CheckHelpers.Check(out_this___externC != IntPtr.Zero, "Invalid class initialization");
-            CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(out_this___externC, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(out_this___externC, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
             _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue = out_this___externC;
@@ -428,8 +428,8 @@ namespace Euresys.Open_eVision {
                     this._internalValue = IntPtr.Zero;
                     // The back-pointer and callback are detached before destruction, so the native
                     // destructor cannot call back into a wrapper that is being finalized.
-                    CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(pointerToDestroy, IntPtr.Zero, null).CheckThrowFromIntPtr();
-                    CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_DTor_Euresys_Open_eVision_ECodeReader(pointerToDestroy).CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(pointerToDestroy, IntPtr.Zero, null));
+                    EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_DTor_Euresys_Open_eVision_ECodeReader(pointerToDestroy));
                     
                     break;
                 case CsWrapper.MemoryPolicy.Owned:
@@ -444,7 +444,7 @@ namespace Euresys.Open_eVision {
                     this._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                     this.WrappedObjectParent = null;
                     this._internalValue = IntPtr.Zero;
-                    CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(pointerToClear, IntPtr.Zero, null).CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(pointerToClear, IntPtr.Zero, null));
                     break;
                 case CsWrapper.MemoryPolicy.Unmanaged:
                     CsWrapper.WrapperLogger.Debug("Call to finalizer for unmanaged object of class Euresys.Open_eVision.ECodeReader");
@@ -455,7 +455,7 @@ namespace Euresys.Open_eVision {
                     this._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                     this.WrappedObjectParent = null;
                     this._internalValue = IntPtr.Zero;
-                    CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(pointerToClear1, IntPtr.Zero, null).CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetExternalObject(pointerToClear1, IntPtr.Zero, null));
                     
                     break;
                 default:
@@ -490,7 +490,7 @@ namespace Euresys.Open_eVision {
             // Disposal of the native vector is registered before the error check. The vector is
             // therefore released even when CheckThrowFromIntPtr throws.
             allocated_objects_to_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => outToReturn.Dispose()));
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             // The native vector holds pointers, so element i sits at byte offset i * IntPtr.Size.
             // That offset is 16 for element 2 in a 64-bit process and 8 in a 32-bit one.
@@ -525,7 +525,7 @@ namespace Euresys.Open_eVision {
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_StdVectorEuresys_Open_eVision_ECode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EFrameConstRef(this.InternalValue, out var outToReturn, extc_roi, extc_frame);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_StdVectorEuresys_Open_eVision_ECode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EFrameConstRef");
             allocated_objects_to_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => outToReturn.Dispose()));
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             System.Collections.Generic.List<global::Euresys.Open_eVision.ECode> toReturn___ = new System.Collections.Generic.List<global::Euresys.Open_eVision.ECode>((int)outToReturn.Size);
             for (int loop_index = 0; loop_index < (int)outToReturn.Size; ++loop_index)
@@ -558,7 +558,7 @@ namespace Euresys.Open_eVision {
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_StdVectorEuresys_Open_eVision_ECode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef(this.InternalValue, out var outToReturn, extc_roi, extc_region);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_StdVectorEuresys_Open_eVision_ECode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef");
             allocated_objects_to_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => outToReturn.Dispose()));
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             System.Collections.Generic.List<global::Euresys.Open_eVision.ECode> toReturn___ = new System.Collections.Generic.List<global::Euresys.Open_eVision.ECode>((int)outToReturn.Size);
             for (int loop_index = 0; loop_index < (int)outToReturn.Size; ++loop_index)
@@ -596,7 +596,7 @@ namespace Euresys.Open_eVision {
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_StdVectorEuresys_Open_eVision_ECode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef(this.InternalValue, out var outToReturn, extc_roi, extc_region, extc_frame);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_StdVectorEuresys_Open_eVision_ECode_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EFrameConstRef");
             allocated_objects_to_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => outToReturn.Dispose()));
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             System.Collections.Generic.List<global::Euresys.Open_eVision.ECode> toReturn___ = new System.Collections.Generic.List<global::Euresys.Open_eVision.ECode>((int)outToReturn.Size);
             for (int loop_index = 0; loop_index < (int)outToReturn.Size; ++loop_index)
@@ -626,7 +626,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32_Float32");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32_Float32(this.InternalValue, out var toReturn, extc_roi, extc_area, numCellsX, numCellsY, extension);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32_Float32");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -650,7 +650,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32(this.InternalValue, out var toReturn, extc_roi, extc_area, numCellsX, numCellsY);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_NewInteger32_NewInteger32");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -679,7 +679,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_NewInteger32_NewInteger32_Float32");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_NewInteger32_NewInteger32_Float32(this.InternalValue, out var toReturn, extc_roi, extc_area, extc_frame, numCellsX, numCellsY, extension);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_NewInteger32_NewInteger32_Float32");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -708,7 +708,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_NewInteger32_NewInteger32");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_NewInteger32_NewInteger32(this.InternalValue, out var toReturn, extc_roi, extc_area, extc_frame, numCellsX, numCellsY);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_NewInteger32_NewInteger32");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -737,7 +737,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_ECodeGridConstRef_Float32");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_ECodeGridConstRef_Float32(this.InternalValue, out var toReturn, extc_roi, extc_area, extc_grid, extension);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_ECodeGridConstRef_Float32");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -766,7 +766,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_ECodeGridConstRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_ECodeGridConstRef(this.InternalValue, out var toReturn, extc_roi, extc_area, extc_grid);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_ECodeGridConstRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -800,7 +800,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodeGridConstRef_Float32");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodeGridConstRef_Float32(this.InternalValue, out var toReturn, extc_roi, extc_area, extc_frame, extc_grid, extension);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodeGridConstRef_Float32");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -834,7 +834,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodeGridConstRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodeGridConstRef(this.InternalValue, out var toReturn, extc_roi, extc_area, extc_frame, extc_grid);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ERectangleRegionConstRef_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_ECodeGridConstRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -861,7 +861,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EGridConstRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EGridConstRef(this.InternalValue, out var toReturn, extc_roi, extc_grid);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EGridConstRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -892,7 +892,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EGridConstRef_Euresys_Open_eVision_EFrameConstRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EGridConstRef_Euresys_Open_eVision_EFrameConstRef(this.InternalValue, out var toReturn, extc_roi, extc_grid, extc_frame);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Read_Euresys_Open_eVision_ECodeGrid_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EGridConstRef_Euresys_Open_eVision_EFrameConstRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.ECodeGrid.GetAsWrappedObject(toReturn, true, this);
         }
@@ -915,7 +915,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Load__StringConstRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Load__StringConstRef(this.InternalValue, ref extc_path);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Load__StringConstRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
         }
     }
@@ -932,7 +932,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Load__Euresys_Open_eVision_ESerializerPtr");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Load__Euresys_Open_eVision_ESerializerPtr(this.InternalValue, extc_serializer);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Load__Euresys_Open_eVision_ESerializerPtr");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
         }
     }
@@ -953,7 +953,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Save__StringConstRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Save__StringConstRef(this.InternalValue, ref extc_path);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Save__StringConstRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
         }
     }
@@ -969,7 +969,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_Save__Euresys_Open_eVision_ESerializerPtr");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_Save__Euresys_Open_eVision_ESerializerPtr(this.InternalValue, extc_serializer);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_Save__Euresys_Open_eVision_ESerializerPtr");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
         }
     }
@@ -987,7 +987,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_GetMaxNumCodesPerType_NewUnsignedInteger32_Const");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetMaxNumCodesPerType_NewUnsignedInteger32_Const(this.InternalValue, out var toReturn);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_GetMaxNumCodesPerType_NewUnsignedInteger32_Const");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return toReturn;
         }
@@ -999,7 +999,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_SetMaxNumCodesPerType__NewUnsignedInteger32");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetMaxNumCodesPerType__NewUnsignedInteger32(this.InternalValue, value);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_SetMaxNumCodesPerType__NewUnsignedInteger32");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
         }
       }
@@ -1018,7 +1018,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_GetTimeOut_UnsignedInteger64_Const");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetTimeOut_UnsignedInteger64_Const(this.InternalValue, out var toReturn);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_GetTimeOut_UnsignedInteger64_Const");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return toReturn;
         }
@@ -1030,7 +1030,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_SetTimeOut__UnsignedInteger64");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetTimeOut__UnsignedInteger64(this.InternalValue, value);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_SetTimeOut__UnsignedInteger64");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
         }
       }
@@ -1046,7 +1046,7 @@ namespace Euresys.Open_eVision {
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetEnabledCodeTypes_StdVectorEuresys_Open_eVision_ECodeType(this.InternalValue, out var outToReturn);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_GetEnabledCodeTypes_StdVectorEuresys_Open_eVision_ECodeType");
             allocated_objects_to_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => outToReturn.Dispose()));
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             System.Collections.Generic.List<global::Euresys.Open_eVision.ECodeType> toReturn = new System.Collections.Generic.List<global::Euresys.Open_eVision.ECodeType>((int)outToReturn.Size);
             for (int loop_index = 0; loop_index < (int)outToReturn.Size; ++loop_index)
@@ -1081,7 +1081,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_SetEnabledCodeTypes__StdVectorEuresys_Open_eVision_ECodeType");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_SetEnabledCodeTypes__StdVectorEuresys_Open_eVision_ECodeType(this.InternalValue, extc_value);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_SetEnabledCodeTypes__StdVectorEuresys_Open_eVision_ECodeType");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
         }
       }
@@ -1101,7 +1101,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_GetMatrixCodeReader_Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeReaderRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetMatrixCodeReader_Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeReaderRef(this.InternalValue, out var toReturn);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_GetMatrixCodeReader_Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeReaderRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.EasyMatrixCode2.EMatrixCodeReader.GetAsWrappedObject(toReturn, false, this);
         }
@@ -1121,7 +1121,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_GetBarCodeReader_Euresys_Open_eVision_EasyBarCode2_EBarCodeReaderRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetBarCodeReader_Euresys_Open_eVision_EasyBarCode2_EBarCodeReaderRef(this.InternalValue, out var toReturn);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_GetBarCodeReader_Euresys_Open_eVision_EasyBarCode2_EBarCodeReaderRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.EasyBarCode2.EBarCodeReader.GetAsWrappedObject(toReturn, false, this);
         }
@@ -1141,7 +1141,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECodeReader_GetQRCodeReader_Euresys_Open_eVision_EQRCodeReaderRef");
             IntPtr out___externC = CsWrapper.ExternC.Euresys_Open_eVision_ECodeReader_GetQRCodeReader_Euresys_Open_eVision_EQRCodeReaderRef(this.InternalValue, out var toReturn);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECodeReader_GetQRCodeReader_Euresys_Open_eVision_EQRCodeReaderRef");
-            out___externC.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(out___externC);
  
             return global::Euresys.Open_eVision.EQRCodeReader.GetAsWrappedObject(toReturn, false, this);
         }

@@ -544,7 +544,7 @@ namespace Euresys.Open_eVision {
       {
         using (CsWrapper.DranelorDeleter deleter = new CsWrapper.DranelorDeleter())
         {
-          Euresys.Open_eVision.CsWrapper.InternalStdVector returnValueAsStdVectorExtc;
+          CsWrapper.InternalStdVector returnValueAsStdVectorExtc;
           CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_NewUnsignedInteger32_NewUnsignedInteger32_Const");
           System.IntPtr returnValue = CsWrapper.ExternC.Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_NewUnsignedInteger32_NewUnsignedInteger32_Const(InternalValue, out returnValueAsStdVectorExtc, column, row);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_NewUnsignedInteger32_NewUnsignedInteger32_Const");
@@ -583,7 +583,7 @@ namespace Euresys.Open_eVision {
       {
         using (CsWrapper.DranelorDeleter deleter = new CsWrapper.DranelorDeleter())
         {
-          Euresys.Open_eVision.CsWrapper.InternalStdVector returnValueAsStdVectorExtc;
+          CsWrapper.InternalStdVector returnValueAsStdVectorExtc;
           CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_Const");
           System.IntPtr returnValue = CsWrapper.ExternC.Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_Const(InternalValue, out returnValueAsStdVectorExtc);
           CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EQRCodeGrid_GetResults_StdVectorEuresys_Open_eVision_EQRCode_Const");

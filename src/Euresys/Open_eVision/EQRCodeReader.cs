@@ -7,7 +7,6 @@ using System.Security;
 using CheckHelpers = CsWrapper.CheckHelpers;
 using ExternC = CsWrapper.ExternC;
 using InternalConstructor = CsWrapper.InternalConstructor;
-using InternalException = CsWrapper.InternalException;
 using InternalString = CsWrapper.InternalString;
 using InternalStdVector = CsWrapper.InternalStdVector;
 using LifeCycleEvent = CsWrapper.LifeCycleEvent;

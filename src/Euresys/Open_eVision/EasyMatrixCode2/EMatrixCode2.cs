@@ -558,7 +558,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
             }
         }
         
-        public EQuadrangle GetCellPosition(Euresys.Open_eVision.EasyMatrixCode2.EMatrixPosition position)
+        public EQuadrangle GetCellPosition(Euresys.Open_eVision.EMatrixPosition position)
         {
             using(new CsWrapper.DranelorDeleter())
             {
@@ -575,12 +575,12 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
         /// This is the cell colour as sampled. GetCellCorrectedColor returns the colour after the
         /// library's correction, so the two can differ for the same cell.
         /// </summary>
-        public Euresys.Open_eVision.EasyMatrixCode2.ECellColor GetCellColor(int x, int y)
+        public Euresys.Open_eVision.ECellColor GetCellColor(int x, int y)
         {
             using(new CsWrapper.DranelorDeleter())
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_Euresys_Open_eVision_ECellColor_NewInteger32_NewInteger32_Const"); 
-                Euresys.Open_eVision.EasyMatrixCode2.ECellColor _return;
+                Euresys.Open_eVision.ECellColor _return;
                 System.IntPtr _error = CsWrapper.ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_Euresys_Open_eVision_ECellColor_NewInteger32_NewInteger32_Const(InternalValue, out _return, x, y);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_Euresys_Open_eVision_ECellColor_NewInteger32_NewInteger32_Const");
                 EException.CheckThrowFromIntPtr(_error);
@@ -588,12 +588,12 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
             }
         }
         
-        public Euresys.Open_eVision.EasyMatrixCode2.ECellColor GetCellColor(Euresys.Open_eVision.EasyMatrixCode2.EMatrixPosition position)
+        public Euresys.Open_eVision.ECellColor GetCellColor(Euresys.Open_eVision.EMatrixPosition position)
         {
             using(new CsWrapper.DranelorDeleter())
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_Euresys_Open_eVision_ECellColor_Euresys_Open_eVision_EMatrixPosition_Const"); 
-                Euresys.Open_eVision.EasyMatrixCode2.ECellColor _return;
+                Euresys.Open_eVision.ECellColor _return;
                 System.IntPtr _error = CsWrapper.ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_Euresys_Open_eVision_ECellColor_Euresys_Open_eVision_EMatrixPosition_Const(InternalValue, out _return, position);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_Euresys_Open_eVision_ECellColor_Euresys_Open_eVision_EMatrixPosition_Const");
                 EException.CheckThrowFromIntPtr(_error);
@@ -605,12 +605,12 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
         /// This is the cell colour after the library's correction. Each call crosses to native
         /// code, so loop over cells with that cost in mind.
         /// </summary>
-        public Euresys.Open_eVision.EasyMatrixCode2.ECellColor GetCellCorrectedColor(int x, int y)
+        public Euresys.Open_eVision.ECellColor GetCellCorrectedColor(int x, int y)
         {
             using(new CsWrapper.DranelorDeleter())
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_Euresys_Open_eVision_ECellColor_NewInteger32_NewInteger32_Const"); 
-                Euresys.Open_eVision.EasyMatrixCode2.ECellColor _return;
+                Euresys.Open_eVision.ECellColor _return;
                 System.IntPtr _error = CsWrapper.ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_Euresys_Open_eVision_ECellColor_NewInteger32_NewInteger32_Const(InternalValue, out _return, x, y);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_Euresys_Open_eVision_ECellColor_NewInteger32_NewInteger32_Const");
                 EException.CheckThrowFromIntPtr(_error);
@@ -618,12 +618,12 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
             }
         }
         
-        public Euresys.Open_eVision.EasyMatrixCode2.ECellColor GetCellCorrectedColor(Euresys.Open_eVision.EasyMatrixCode2.EMatrixPosition position)
+        public Euresys.Open_eVision.ECellColor GetCellCorrectedColor(Euresys.Open_eVision.EMatrixPosition position)
         {
             using(new CsWrapper.DranelorDeleter())
             {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_Euresys_Open_eVision_ECellColor_Euresys_Open_eVision_EMatrixPosition_Const"); 
-                Euresys.Open_eVision.EasyMatrixCode2.ECellColor _return;
+                Euresys.Open_eVision.ECellColor _return;
                 System.IntPtr _error = CsWrapper.ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_Euresys_Open_eVision_ECellColor_Euresys_Open_eVision_EMatrixPosition_Const(InternalValue, out _return, position);
                 CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_Euresys_Open_eVision_ECellColor_Euresys_Open_eVision_EMatrixPosition_Const");
                 EException.CheckThrowFromIntPtr(_error);
