@@ -14,7 +14,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -46,7 +46,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX, float zoomY, float panX)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -78,7 +78,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX, float zoomY)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -110,7 +110,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -142,7 +142,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EC24Vector c24Vector)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -174,7 +174,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.Easy3D.EC24 colorUndefinedPixel)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -206,7 +206,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -238,7 +238,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -270,7 +270,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EBW8Vector bw8Vector, float zoomX, float zoomY)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -302,7 +302,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EBW8Vector bw8Vector, float zoomX)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -334,7 +334,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EBW8Vector bw8Vector)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -366,7 +366,7 @@ namespace Euresys
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
-				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.Easy3D.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.Easy3D.EC24 colorUndefinedPixel)
+				public override void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -394,7 +394,6 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
@@ -410,8 +409,6 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
@@ -427,8 +424,6 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
@@ -444,8 +439,6 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
@@ -461,8 +454,6 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
@@ -478,14 +469,12 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
 				[System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-				public override void Draw(nint graphicContext, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.Easy3D.EC24 colorUndefinedPixel)
+				public override void Draw(nint graphicContext, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -495,14 +484,12 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
 				[System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-				public override void Draw(nint graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY)
+				public override void Draw(nint graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -521,14 +508,12 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
 				[System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-				public override void Draw(nint graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX, float zoomY, float panX)
+				public override void Draw(nint graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -547,14 +532,12 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
 				[System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-				public override void Draw(nint graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX, float zoomY)
+				public override void Draw(nint graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -573,14 +556,12 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
 				[System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-				public override void Draw(nint graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX)
+				public override void Draw(nint graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -599,14 +580,12 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
 				[System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-				public override void Draw(nint graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector)
+				public override void Draw(nint graphicContext, Euresys.Open_eVision.EC24Vector c24Vector)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -625,14 +604,12 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
 				[System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-				public override void Draw(nint graphicContext, Euresys.Open_eVision.Easy3D.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.Easy3D.EC24 colorUndefinedPixel)
+				public override void Draw(nint graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -651,14 +628,12 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
-				#if INCLUDE_DEPRECATED
 				/// <summary>
 				/// <para>EZMap32f is a MAP32F pixel processing C# object.</para>
 				/// <para>It represents a disparity map where a real disparity value is assigned to each picture element.</para>
 				/// </summary>
 				[System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-				public override void Draw(nint graphicContext, Euresys.Open_eVision.Easy3D.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY)
+				public override void Draw(nint graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY)
 				{
 					using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter())
 					{
@@ -677,7 +652,6 @@ namespace Euresys
 						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
 					} 
 				}
-				#endif
 			} // class EZMap32f
 		} // namespace Easy3D
 	} // namespace Open_eVision

@@ -509,7 +509,7 @@ public class EObjectBasedCalibrationModel : ECalibrationModel, CsWrapper.Wrapped
     /// @brief Load the model from a .json file
     /// </summary>
     public void Load(
-        Euresys.Open_eVision.Easy3D.ESerializer serializer
+        Euresys.Open_eVision.ESerializer serializer
     )
     {
         using (DranelorDeleter dranelorDeleter = new DranelorDeleter())
@@ -567,7 +567,7 @@ public class EObjectBasedCalibrationModel : ECalibrationModel, CsWrapper.Wrapped
     /// @brief Save the model as a .json file
     /// </summary>
     public void Save(
-        Euresys.Open_eVision.Easy3D.ESerializer serializer
+        Euresys.Open_eVision.ESerializer serializer
     )
     {
         using (DranelorDeleter dranelorDeleter = new DranelorDeleter())

@@ -480,7 +480,7 @@ public class E3DAligner: WrappedClass {
     /// <summary>
     /// A null serializer is passed to native code as a zero pointer rather than rejected.
     /// </summary>
-    public virtual void Load(Euresys.Open_eVision.Easy3D.ESerializer /* nullable */ serializer) {
+    public virtual void Load(Euresys.Open_eVision.ESerializer /* nullable */ serializer) {
         using (new DranelorDeleter()) {
             IntPtr cApiserializer;
             if (serializer == null) {
@@ -511,7 +511,7 @@ public class E3DAligner: WrappedClass {
         }
     }
 
-    public virtual void Save(Euresys.Open_eVision.Easy3D.ESerializer /* nullable */ serializer) {
+    public virtual void Save(Euresys.Open_eVision.ESerializer /* nullable */ serializer) {
         using (new DranelorDeleter()) {
             IntPtr cApiserializer;
             if (serializer == null) {

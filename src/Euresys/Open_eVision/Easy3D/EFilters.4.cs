@@ -14,7 +14,7 @@ namespace Euresys.Open_eVision.Easy3D
     /// 
     /// Static class serving as namespace for  module functions.
     /// 
-    public static class EFilters
+    public static partial class EFilters
     {
         #region '/_A_description_delimiter_1'
         #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;using System.Collections.Generic;using System.Globalization;using System.Runtime.InteropServices;using System.Linq;
 using CsWrapper;
-using CsWrapper.Details;
 
 
 namespace Euresys.Open_eVision.Easy3D

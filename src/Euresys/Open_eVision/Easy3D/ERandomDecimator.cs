@@ -7,7 +7,7 @@ namespace Euresys.Open_eVision.Easy3D
     /// <summary>
     /// Cloud decimator by random point sampling
     /// </summary>
-    [CsWrapper.ClassMappingBase] public class ERandomDecimator: EDecimator, CsWrapper.WrappedClass
+    public class ERandomDecimator: EDecimator, CsWrapper.WrappedClass
     {
         /// <summary>
         /// Internal constructor. With direct true, it allocates an id and a weak GCHandle. The

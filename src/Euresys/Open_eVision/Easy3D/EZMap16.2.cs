@@ -1,6 +1,5 @@
 using System;
 using CsWrapper;
-using CsWrapper.Euresys.CsErrors;
 namespace Euresys.Open_eVision.Easy3D
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 namespace Euresys.Open_eVision.Easy3D {
 using CsWrapper;
-using Euresys.Open_eVision.Easy3D.Internal;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using static CsWrapper.ExternC;

@@ -562,5 +562,477 @@ namespace Euresys.Open_eVision.Easy3D {
                 EException.CheckThrowFromIntPtr(__result);
             }
         }
+
+        /// <summary>
+        /// Raw-context DrawImage, no palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    zoomX, 
+                    zoomY, 
+                    panX, 
+                    panY);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage, no palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, float zoomX, float zoomY, float panX) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    zoomX, 
+                    zoomY, 
+                    panX);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage, no palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, float zoomX, float zoomY) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    zoomX, 
+                    zoomY);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage, no palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, float zoomX) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    zoomX);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage, no palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Const(this .InternalValue, 
+                    graphicContext);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EC24Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr c24VectorInternalValue;
+                if (c24Vector == null) c24VectorInternalValue = IntPtr.Zero; else c24VectorInternalValue = c24Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const(this .InternalValue, 
+                    graphicContext, 
+                    c24VectorInternalValue, 
+                    zoomX, 
+                    zoomY, 
+                    panX, 
+                    panY, 
+                    colorUndefinedPixel);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EC24Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr c24VectorInternalValue;
+                if (c24Vector == null) c24VectorInternalValue = IntPtr.Zero; else c24VectorInternalValue = c24Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    c24VectorInternalValue, 
+                    zoomX, 
+                    zoomY, 
+                    panX, 
+                    panY);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EC24Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr c24VectorInternalValue;
+                if (c24Vector == null) c24VectorInternalValue = IntPtr.Zero; else c24VectorInternalValue = c24Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    c24VectorInternalValue, 
+                    zoomX, 
+                    zoomY, 
+                    panX);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EC24Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr c24VectorInternalValue;
+                if (c24Vector == null) c24VectorInternalValue = IntPtr.Zero; else c24VectorInternalValue = c24Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    c24VectorInternalValue, 
+                    zoomX, 
+                    zoomY);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EC24Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr c24VectorInternalValue;
+                if (c24Vector == null) c24VectorInternalValue = IntPtr.Zero; else c24VectorInternalValue = c24Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    c24VectorInternalValue, 
+                    zoomX);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EC24Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr c24VectorInternalValue;
+                if (c24Vector == null) c24VectorInternalValue = IntPtr.Zero; else c24VectorInternalValue = c24Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Const(this .InternalValue, 
+                    graphicContext, 
+                    c24VectorInternalValue);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EC24VectorPtr_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EBW8Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr bw8VectorInternalValue;
+                if (bw8Vector == null) bw8VectorInternalValue = IntPtr.Zero; else bw8VectorInternalValue = bw8Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const(this .InternalValue, 
+                    graphicContext, 
+                    bw8VectorInternalValue, 
+                    zoomX, 
+                    zoomY, 
+                    panX, 
+                    panY, 
+                    colorUndefinedPixel);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EC24_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EBW8Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr bw8VectorInternalValue;
+                if (bw8Vector == null) bw8VectorInternalValue = IntPtr.Zero; else bw8VectorInternalValue = bw8Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    bw8VectorInternalValue, 
+                    zoomX, 
+                    zoomY, 
+                    panX, 
+                    panY);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EBW8Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr bw8VectorInternalValue;
+                if (bw8Vector == null) bw8VectorInternalValue = IntPtr.Zero; else bw8VectorInternalValue = bw8Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    bw8VectorInternalValue, 
+                    zoomX, 
+                    zoomY, 
+                    panX);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EBW8Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr bw8VectorInternalValue;
+                if (bw8Vector == null) bw8VectorInternalValue = IntPtr.Zero; else bw8VectorInternalValue = bw8Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    bw8VectorInternalValue, 
+                    zoomX, 
+                    zoomY);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EBW8Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr bw8VectorInternalValue;
+                if (bw8Vector == null) bw8VectorInternalValue = IntPtr.Zero; else bw8VectorInternalValue = bw8Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Const(this .InternalValue, 
+                    graphicContext, 
+                    bw8VectorInternalValue, 
+                    zoomX);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Float32_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Raw-context DrawImage with a EBW8Vector palette.
+        /// </summary>
+        [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                IntPtr bw8VectorInternalValue;
+                if (bw8Vector == null) bw8VectorInternalValue = IntPtr.Zero; else bw8VectorInternalValue = bw8Vector.InternalValue;
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Const(this .InternalValue, 
+                    graphicContext, 
+                    bw8VectorInternalValue);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_DrawImage__DrawingContext_Euresys_Open_eVision_EBW8VectorPtr_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Converts pixel coordinates of the buffer to map coordinates.
+        /// </summary>
+        public override EPoint ConvertCoordinatesPixelToMap(EIntPoint pixelCoordinates) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesPixelToMap_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_EIntPoint_Const");
+                EPoint mapCoordinates;
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesPixelToMap_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_EIntPoint_Const(this .InternalValue, 
+                    out mapCoordinates, 
+                    pixelCoordinates);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesPixelToMap_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_EIntPoint_Const");
+                EException.CheckThrowFromIntPtr(__result);
+                return mapCoordinates;
+            }
+        }
+
+        /// <summary>
+        /// Converts 2D pixel coordinates of the buffer to map coordinates.
+        /// </summary>
+        [Obsolete("Deprecated in version 24.6. Scheduled to be removed in version 27.6.")]
+        public override void ConvertCoordinatesPixelToMap(int xBuffer, int yBuffer, ref float x3D, ref float y3D) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesPixelToMap__Integer32_Integer32_Float32Ref_Float32Ref_Const");
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesPixelToMap__Integer32_Integer32_Float32Ref_Float32Ref_Const(this .InternalValue, 
+                    xBuffer, 
+                    yBuffer, 
+                    ref x3D, 
+                    ref y3D);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesPixelToMap__Integer32_Integer32_Float32Ref_Float32Ref_Const");
+                EException.CheckThrowFromIntPtr(__result);
+            }
+        }
+
+        /// <summary>
+        /// Converts map coordinates to 2D pixel coordinates of the buffer.
+        /// </summary>
+        [Obsolete("Deprecated in version 24.6. Scheduled to be removed in version 27.6.")]
+        public override bool ConvertCoordinatesMapToPixel(float x3D, float y3D, ref int xBuffer, ref int yBuffer) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesMapToPixel_Boolean_Float32_Float32_Integer32Ref_Integer32Ref_Const");
+                bool returnValue;
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesMapToPixel_Boolean_Float32_Float32_Integer32Ref_Integer32Ref_Const(this .InternalValue, 
+                    out returnValue, 
+                    x3D, 
+                    y3D, 
+                    ref xBuffer, 
+                    ref yBuffer);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesMapToPixel_Boolean_Float32_Float32_Integer32Ref_Integer32Ref_Const");
+                EException.CheckThrowFromIntPtr(__result);
+                return returnValue;
+            }
+        }
+
+        /// <summary>
+        /// Converts map coordinates to pixel coordinates of the buffer.
+        /// </summary>
+        public override bool ConvertCoordinatesMapToPixel(EPoint mapCoordinates, ref EIntPoint pixelCoordinates) {
+            using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesMapToPixel_Boolean_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EIntPointRef_Const");
+                bool returnValue;
+                IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesMapToPixel_Boolean_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EIntPointRef_Const(this .InternalValue, 
+                    out returnValue, 
+                    ref mapCoordinates, 
+                    ref pixelCoordinates);
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_ConvertCoordinatesMapToPixel_Boolean_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EIntPointRef_Const");
+                EException.CheckThrowFromIntPtr(__result);
+                return returnValue;
+            }
+        }
+
+        /// <summary>
+        /// The current world shape.
+        /// </summary>
+        public override Euresys.Open_eVision.Legacy.EWorldShape WorldShape {
+            get {
+                using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                    WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_GetWorldShape_Euresys_Open_eVision_Legacy_EWorldShapeConstRef_Const");
+                    IntPtr retVal;
+                    IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_GetWorldShape_Euresys_Open_eVision_Legacy_EWorldShapeConstRef_Const(this .InternalValue, 
+                        out retVal);
+                    WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_GetWorldShape_Euresys_Open_eVision_Legacy_EWorldShapeConstRef_Const");
+                    EException.CheckThrowFromIntPtr(__result);
+                    return Euresys.Open_eVision.Legacy.EWorldShape.GetAsWrappedObject(retVal, false, this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The matrix that transforms map coordinates into world coordinates.
+        /// </summary>
+        public override E3DTransformMatrix MapToWorldMatrix {
+            get {
+                using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                    WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_GetMapToWorldMatrix_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const");
+                    IntPtr retVal;
+                    IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_GetMapToWorldMatrix_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const(this .InternalValue, 
+                        out retVal);
+                    WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_GetMapToWorldMatrix_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const");
+                    EException.CheckThrowFromIntPtr(__result);
+                    return E3DTransformMatrix.GetAsWrappedObject(retVal, false, this);
+                }
+            }
+            set {
+                using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                    if (object.Equals(value, null)) throw new ArgumentException("Invalid argument 'value', null is not allowed.");
+                    WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_SetMapToWorldMatrix__Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef");
+                    IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_SetMapToWorldMatrix__Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef(this .InternalValue, 
+                        value.InternalValue);
+                    WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_SetMapToWorldMatrix__Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef");
+                    EException.CheckThrowFromIntPtr(__result);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The matrix that transforms world coordinates into map coordinates.
+        /// </summary>
+        public override E3DTransformMatrix WorldToMapMatrix {
+            get {
+                using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                    WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_GetWorldToMapMatrix_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const");
+                    IntPtr retVal;
+                    IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_GetWorldToMapMatrix_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const(this .InternalValue, 
+                        out retVal);
+                    WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_GetWorldToMapMatrix_Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef_Const");
+                    EException.CheckThrowFromIntPtr(__result);
+                    return E3DTransformMatrix.GetAsWrappedObject(retVal, false, this);
+                }
+            }
+            set {
+                using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                    if (object.Equals(value, null)) throw new ArgumentException("Invalid argument 'value', null is not allowed.");
+                    WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_SetWorldToMapMatrix__Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef");
+                    IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_SetWorldToMapMatrix__Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef(this .InternalValue, 
+                        value.InternalValue);
+                    WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_SetWorldToMapMatrix__Euresys_Open_eVision_Easy3D_E3DTransformMatrixConstRef");
+                    EException.CheckThrowFromIntPtr(__result);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The current ZMap position frame.
+        /// </summary>
+        public override EFrame ZMapPositionFrame {
+            get {
+                using (DranelorDeleter wrapperDeleter = new DranelorDeleter()) {
+                    WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap32f_GetZMapPositionFrame_Euresys_Open_eVision_EFrame_Const");
+                    IntPtr retVal;
+                    IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EZMap32f_GetZMapPositionFrame_Euresys_Open_eVision_EFrame_Const(this .InternalValue, 
+                        out retVal);
+                    WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap32f_GetZMapPositionFrame_Euresys_Open_eVision_EFrame_Const");
+                    EException.CheckThrowFromIntPtr(__result);
+                    return EFrame.GetAsWrappedObject(retVal, true, this);
+                }
+            }
+        }
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using Euresys.CsWrapper;
+using CsWrapper;
 using Euresys.Open_eVision;
 using System.Drawing;
 

@@ -97,7 +97,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel) {
             using (new CsWrapper.DranelorDeleter()) {
                 // A null c24Vector is allowed and is sent to native code as IntPtr.Zero. Null does
                 // not throw here, unlike in the matrix setters below.
@@ -127,7 +127,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY) {
             using (new CsWrapper.DranelorDeleter()) {
                 // This has the same null-to-IntPtr.Zero mapping as the full c24Vector overload.
                 // Keep all c24Vector overloads consistent when editing one.
@@ -150,7 +150,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EC24Vector c24Vector, float zoomX, float zoomY, float panX) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY, float panX) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr c24VectorCache;
                 if (c24Vector == null) {
@@ -171,7 +171,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EC24Vector c24Vector, float zoomX, float zoomY) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX, float zoomY) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr c24VectorCache;
                 if (c24Vector == null) {
@@ -192,7 +192,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EC24Vector c24Vector, float zoomX) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EC24Vector c24Vector, float zoomX) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr c24VectorCache;
                 if (c24Vector == null) {
@@ -213,7 +213,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EC24Vector c24Vector) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EC24Vector c24Vector) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr c24VectorCache;
                 if (c24Vector == null) {
@@ -234,7 +234,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, Euresys.Open_eVision.EC24 colorUndefinedPixel) {
             using (new CsWrapper.DranelorDeleter()) {
                 // This is the grayscale-table variant. A null bw8Vector becomes IntPtr.Zero in the
                 // same way as a null c24Vector.
@@ -259,7 +259,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr bw8VectorCache;
                 if (bw8Vector == null) {
@@ -280,7 +280,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY, float panX) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr bw8VectorCache;
                 if (bw8Vector == null) {
@@ -301,7 +301,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EBW8Vector bw8Vector, float zoomX, float zoomY) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX, float zoomY) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr bw8VectorCache;
                 if (bw8Vector == null) {
@@ -322,7 +322,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EBW8Vector bw8Vector, float zoomX) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector, float zoomX) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr bw8VectorCache;
                 if (bw8Vector == null) {
@@ -343,7 +343,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <para>PLEASE NOTE that this method is deprecated and scheduled to be removed in 27.6</para>
         /// </summary>
         [System.Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.Legacy.EBW8Vector bw8Vector) {
+        public override void DrawImage(System.IntPtr graphicContext, Euresys.Open_eVision.EBW8Vector bw8Vector) {
             using (new CsWrapper.DranelorDeleter()) {
                 System.IntPtr bw8VectorCache;
                 if (bw8Vector == null) {
@@ -380,12 +380,12 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <summary>
         /// Wrapper for method Euresys::Open_eVision::Easy3D::EZMap< Euresys::Open_eVision::EDepth8 >::ConvertCoordinatesPixelToMap
         /// </summary>
-        public override Euresys.Open_eVision.Easy3D.EPoint ConvertCoordinatesPixelToMap(Euresys.Open_eVision.EIntPoint pixelCoordinates) {
+        public override Euresys.Open_eVision.EPoint ConvertCoordinatesPixelToMap(Euresys.Open_eVision.EIntPoint pixelCoordinates) {
             // This is the non-obsolete replacement for the ref-float overload. The result comes
             // back through an out parameter instead of ref arguments.
             using (new CsWrapper.DranelorDeleter()) {
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap8_ConvertCoordinatesPixelToMap_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_EIntPoint_Const");
-                Euresys.Open_eVision.Easy3D.EPoint invokeReturn;
+                Euresys.Open_eVision.EPoint invokeReturn;
                 // The native status and the converted point come back separately. The status is
                 // the return value; the point arrives through the out argument.
                 System.IntPtr invokeReturnException = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_EZMap8_ConvertCoordinatesPixelToMap_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_EIntPoint_Const.Invoke(this.InternalValue, out invokeReturn, pixelCoordinates);
@@ -422,7 +422,7 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <summary>
         /// Wrapper for method Euresys::Open_eVision::Easy3D::EZMap< Euresys::Open_eVision::EDepth8 >::ConvertCoordinatesMapToPixel
         /// </summary>
-        public override bool ConvertCoordinatesMapToPixel(Euresys.Open_eVision.Easy3D.EPoint mapCoordinates, ref Euresys.Open_eVision.EIntPoint pixelCoordinates) {
+        public override bool ConvertCoordinatesMapToPixel(Euresys.Open_eVision.EPoint mapCoordinates, ref Euresys.Open_eVision.EIntPoint pixelCoordinates) {
             // This is the struct form of map-to-pixel. The mapCoordinates parameter is a by-value
             // copy, so passing it by ref to native code cannot change the caller's variable.
             using (new CsWrapper.DranelorDeleter()) {
@@ -593,13 +593,13 @@ namespace Euresys.Open_eVision.Easy3D {
         /// <summary>
         /// Wrapper function for class member Euresys::Open_eVision::Easy3D::EZMap< Euresys::Open_eVision::EDepth8 >::GetSizeInWorld() const
         /// </summary>
-        public override Euresys.Open_eVision.Easy3D.EPoint SizeInWorld {
+        public override Euresys.Open_eVision.EPoint SizeInWorld {
             // SizeInWorld comes back as an EPoint through out, like ConvertCoordinatesPixelToMap.
             // No wrapper object is built.
             get {
                 using (new CsWrapper.DranelorDeleter()) {
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap8_GetSizeInWorld_Euresys_Open_eVision_EPoint_Const");
-                    Euresys.Open_eVision.Easy3D.EPoint invokeReturn;
+                    Euresys.Open_eVision.EPoint invokeReturn;
                     System.IntPtr invokeReturnException = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_EZMap8_GetSizeInWorld_Euresys_Open_eVision_EPoint_Const.Invoke(this.InternalValue, out invokeReturn);
                     CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap8_GetSizeInWorld_Euresys_Open_eVision_EPoint_Const");
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(invokeReturnException);

@@ -3,7 +3,7 @@ namespace Euresys.Open_eVision.Easy3D {
     using System.Runtime.InteropServices;
     using System.ComponentModel.Design.Serialization;
     using System.Runtime.CompilerServices;
-    using Euresys.CsWrapper;
+    using CsWrapper;
     using Euresys.Open_eVision;
     using Euresys.Open_eVision.Easy3D;
 
