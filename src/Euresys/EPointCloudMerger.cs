@@ -530,7 +530,7 @@ namespace Euresys
                         // The temporary vector is freed when the using block ends, after the
                         // native constructor has returned.
                         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_transforms.Dispose()));
-                        for (int transforms_i = 0; transforms_i < extc_transforms.Size; transforms_i++)
+                        for (int transforms_i = 0; transforms_i < (int)extc_transforms.Size; transforms_i++)
                         {
                             // Fills slot i of the native pointer buffer at byte offset i times
                             // pointer size; with 8-byte pointers, index 2 is written at offset 16.
@@ -807,7 +807,7 @@ namespace Euresys
                         // CScode, expand calibrationClouds param
                         CsWrapper.InternalStdVector extc_calibrationClouds = new CsWrapper.InternalStdVector(calibrationClouds);
                         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_calibrationClouds.Dispose()));
-                        for (int calibrationClouds_i = 0; calibrationClouds_i < extc_calibrationClouds.Size; calibrationClouds_i++)
+                        for (int calibrationClouds_i = 0; calibrationClouds_i < (int)extc_calibrationClouds.Size; calibrationClouds_i++)
                         {
                             Marshal.WriteIntPtr(extc_calibrationClouds.Buffer, calibrationClouds_i * System.IntPtr.Size, calibrationClouds[calibrationClouds_i].InternalValue);
                         }
@@ -858,7 +858,7 @@ namespace Euresys
                         // CScode, expand calibrationClouds param
                         CsWrapper.InternalStdVector extc_calibrationClouds = new CsWrapper.InternalStdVector(calibrationClouds);
                         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_calibrationClouds.Dispose()));
-                        for (int calibrationClouds_i = 0; calibrationClouds_i < extc_calibrationClouds.Size; calibrationClouds_i++)
+                        for (int calibrationClouds_i = 0; calibrationClouds_i < (int)extc_calibrationClouds.Size; calibrationClouds_i++)
                         {
                             Marshal.WriteIntPtr(extc_calibrationClouds.Buffer, calibrationClouds_i * System.IntPtr.Size, calibrationClouds[calibrationClouds_i].InternalValue);
                         }
@@ -891,7 +891,7 @@ namespace Euresys
                         // CScode, expand clouds param
                         CsWrapper.InternalStdVector extc_clouds = new CsWrapper.InternalStdVector(clouds);
                         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_clouds.Dispose()));
-                        for (int clouds_i = 0; clouds_i < extc_clouds.Size; clouds_i++)
+                        for (int clouds_i = 0; clouds_i < (int)extc_clouds.Size; clouds_i++)
                         {
                             Marshal.WriteIntPtr(extc_clouds.Buffer, clouds_i * System.IntPtr.Size, clouds[clouds_i].InternalValue);
                         }
@@ -980,7 +980,7 @@ namespace Euresys
                             EException.CheckThrowFromIntPtr(externalCallResponse);
                             // Rewrapping toReturn
                             System.Collections.Generic.List<E3DTransformMatrix> toReturn_interim = new System.Collections.Generic.List<E3DTransformMatrix>((int)extcToReturn.Size);
-                            for (int i = 0; i < extcToReturn.Size; i++)
+                            for (int i = 0; i < (int)extcToReturn.Size; i++)
                             {
                                 // Each matrix is wrapped as Managed with manageObject true, so
                                 // every element must not already have a wrapper.
@@ -1004,7 +1004,7 @@ namespace Euresys
                             // CScode, expand value param
                             CsWrapper.InternalStdVector extc_value = new CsWrapper.InternalStdVector(value);
                             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_value.Dispose()));
-                            for (int value_i = 0; value_i < extc_value.Size; value_i++)
+                            for (int value_i = 0; value_i < (int)extc_value.Size; value_i++)
                             {
                                 Marshal.WriteIntPtr(extc_value.Buffer, value_i * System.IntPtr.Size, value[value_i].InternalValue);
                             }

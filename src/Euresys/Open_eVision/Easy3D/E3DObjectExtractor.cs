@@ -109,7 +109,7 @@ namespace Euresys.Open_eVision.Easy3D
           // case a fresh wrapper is created below.
           if (_gcHandlePtr != System.IntPtr.Zero) {
             System.Runtime.InteropServices.GCHandle _gcHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(_gcHandlePtr);
-            CsWrapper.CheckHelpers.Check(val: true, "Invalid state, GCHandle can't return null");
+            CsWrapper.CheckHelpers.Check(condition: true, "Invalid state, GCHandle can't return null");
             existingObject = _gcHandle.Target;
           }
           if (existingObject != null) {
@@ -136,7 +136,7 @@ namespace Euresys.Open_eVision.Easy3D
               CsWrapper.WrapperLogger.Debug("Retrieved already existing owned object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor during function call");
               break;
             default:
-              CsWrapper.CheckHelpers.Check(val: false, "Invalid state, unknown memory policy");
+              CsWrapper.CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
               break;
             }
             return returnValue;
@@ -171,7 +171,7 @@ namespace Euresys.Open_eVision.Easy3D
       try {
         CsWrapper.CheckHelpers.Check(self != System.IntPtr.Zero, "Invalid state, self can't be null in life cycle callback");
         System.Runtime.InteropServices.GCHandle _gcHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(self);
-        CsWrapper.CheckHelpers.Check(val: true, "Invalid state, GCHandle can't return null in life cycle callback");
+        CsWrapper.CheckHelpers.Check(condition: true, "Invalid state, GCHandle can't return null in life cycle callback");
         object objectInGcHandle = _gcHandle.Target;
         CsWrapper.CheckHelpers.Check(objectInGcHandle != null, "Invalid state, GCHandle can't return a target at null in life cycle callback");
         CsWrapper.CheckHelpers.Check(objectInGcHandle is E3DObjectExtractor, "Invalid state in life cycle callback, object must be of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor");
@@ -184,24 +184,24 @@ namespace Euresys.Open_eVision.Easy3D
         case CsWrapper.LifeCycleEvent.Destruction:
           switch (objectInGcHandleTyped._memoryPolicy) {
           case CsWrapper.MemoryPolicy.Unbound:
-            CsWrapper.CheckHelpers.Check(val: false, "Unexpected life cycle event of type Destruction in unbound object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor");
+            CsWrapper.CheckHelpers.Check(condition: false, "Unexpected life cycle event of type Destruction in unbound object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor");
             break;
           case CsWrapper.MemoryPolicy.Managed:
-            CsWrapper.CheckHelpers.Check(val: false, "Unexpected life cycle event of type Destruction in managed object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor, references to object may still exist");
+            CsWrapper.CheckHelpers.Check(condition: false, "Unexpected life cycle event of type Destruction in managed object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor, references to object may still exist");
             break;
           case CsWrapper.MemoryPolicy.Owned:
             if (System.Environment.Version.Major <= 4) {
               CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor, references to object may still exist");
               return 0;
             } else {
-              CsWrapper.CheckHelpers.Check(val: false, "Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor, references to object may still exist");
+              CsWrapper.CheckHelpers.Check(condition: false, "Unexpected life cycle event of type Destruction in owned object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor, references to object may still exist");
             }
             break;
           case CsWrapper.MemoryPolicy.Unmanaged:
-            CsWrapper.CheckHelpers.Check(val: false, "Unexpected life cycle event of type Destruction in unmanaged object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor, references to object may still exist");
+            CsWrapper.CheckHelpers.Check(condition: false, "Unexpected life cycle event of type Destruction in unmanaged object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor, references to object may still exist");
             break;
           default:
-            CsWrapper.CheckHelpers.Check(val: false, "Invalid state, unknown memory policy");
+            CsWrapper.CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
             break;
           }
           break;
@@ -229,7 +229,7 @@ namespace Euresys.Open_eVision.Easy3D
             CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceAdded in unmanaged object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor");
             break;
           default:
-            CsWrapper.CheckHelpers.Check(val: false, "Invalid state, unknown memory policy");
+            CsWrapper.CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
             break;
           }
           break;
@@ -252,7 +252,7 @@ namespace Euresys.Open_eVision.Easy3D
             CsWrapper.WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in unmanaged object of type Euresys.Open_eVision.Easy3D.E3DObjectExtractor");
             break;
           default:
-            CsWrapper.CheckHelpers.Check(val: false, "Invalid state, unknown memory policy");
+            CsWrapper.CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
             break;
           }
           break;
@@ -413,7 +413,7 @@ namespace Euresys.Open_eVision.Easy3D
         }
 
         default:
-          CsWrapper.CheckHelpers.Check(val: false, "Invalid state, unknown memory policy");
+          CsWrapper.CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
           break;
         }
       } catch (System.Exception ex) {

@@ -707,7 +707,7 @@ namespace Euresys.Open_eVision.Easy3D
                 EException.CheckThrowFromIntPtr(err);
 
                 // Convert types back and return.
-                text = Open_eVision.CsWrapper.StringHandler.PtrToStringUtf8(__privparam_text.Buffer);
+                text = CsWrapper.StringHandler.PtrToStringUtf8(__privparam_text.Buffer);
             }
         }
 		/// <summary>
@@ -753,7 +753,7 @@ namespace Euresys.Open_eVision.Easy3D
                 EException.CheckThrowFromIntPtr(err);
 
                 // Convert types back and return.
-                text = Open_eVision.CsWrapper.StringHandler.PtrToStringUtf8(__privparam_text.Buffer);
+                text = CsWrapper.StringHandler.PtrToStringUtf8(__privparam_text.Buffer);
             }
         }
 		/// <summary>
@@ -817,6 +817,13 @@ namespace Euresys.Open_eVision.Easy3D
 
                 // Convert types back and return.
             }
+        }
+		/// <summary>
+        /// The native handle the calls of this file pass, the same as InternalValue.
+        /// </summary>
+        private IntPtr _privObject
+        {
+            get { return InternalValue; }
         }
 	}
 }

@@ -820,7 +820,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass
     
       // Each point is copied to Buffer plus index times the marshalled size of E3DPoint. For
       // example, with a size of 12 bytes, point 3 starts at offset 36.
-      for (int iter = 0; iter < extc_sourcePoints.Size; iter++)
+      for (int iter = 0; iter < (int)extc_sourcePoints.Size; iter++)
       {
         long currentPtrValue = extc_sourcePoints.Buffer.ToInt64() + iter * System.Runtime.InteropServices.Marshal.SizeOf(typeof(Euresys.Open_eVision.Easy3D.E3DPoint));
         System.Runtime.InteropServices.Marshal.StructureToPtr((Euresys.Open_eVision.Easy3D.E3DPoint)sourcePoints[iter], new IntPtr(currentPtrValue), false);
@@ -838,7 +838,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass
       // The list capacity is taken from the native size. An empty input gives an empty array
       // rather than null.
       List<E3DPoint> convertedTransformedPoints = new List<E3DPoint>((int)extc_transformedPoints.Size);
-      for (int iter = 0; iter < extc_transformedPoints.Size; iter++)
+      for (int iter = 0; iter < (int)extc_transformedPoints.Size; iter++)
       {
         // Points are read back at the same byte stride that was used to write the input.
         E3DPoint nextObj = (E3DPoint)System.Runtime.InteropServices.Marshal.PtrToStructure(new System.IntPtr(extc_transformedPoints.Buffer.ToInt64() + iter * System.Runtime.InteropServices.Marshal.SizeOf(typeof(Euresys.Open_eVision.Easy3D.E3DPoint))), typeof(Euresys.Open_eVision.Easy3D.E3DPoint));
@@ -971,7 +971,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass
       CsWrapper.InternalStdVector extc_sourcePoints = new CsWrapper.InternalStdVector(sourcePoints);
       dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_sourcePoints.Dispose(); } ));
     
-      for (int iter = 0; iter < extc_sourcePoints.Size; iter++)
+      for (int iter = 0; iter < (int)extc_sourcePoints.Size; iter++)
       {
         long currentPtrValue = extc_sourcePoints.Buffer.ToInt64() + iter * System.Runtime.InteropServices.Marshal.SizeOf(typeof(Euresys.Open_eVision.Easy3D.E3DPoint));
         System.Runtime.InteropServices.Marshal.StructureToPtr((Euresys.Open_eVision.Easy3D.E3DPoint)sourcePoints[iter], new IntPtr(currentPtrValue), false);
@@ -985,7 +985,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass
       dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_transformedPoints.Dispose(); } ));
       EException.CheckThrowFromIntPtr(exception);
       List<E3DPoint> convertedTransformedPoints = new List<E3DPoint>((int)extc_transformedPoints.Size);
-      for (int iter = 0; iter < extc_transformedPoints.Size; iter++)
+      for (int iter = 0; iter < (int)extc_transformedPoints.Size; iter++)
       {
         E3DPoint nextObj = (E3DPoint)System.Runtime.InteropServices.Marshal.PtrToStructure(new System.IntPtr(extc_transformedPoints.Buffer.ToInt64() + iter * System.Runtime.InteropServices.Marshal.SizeOf(typeof(Euresys.Open_eVision.Easy3D.E3DPoint))), typeof(Euresys.Open_eVision.Easy3D.E3DPoint));
         convertedTransformedPoints.Add(nextObj);

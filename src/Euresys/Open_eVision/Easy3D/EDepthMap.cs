@@ -18,8 +18,8 @@ namespace Euresys.Open_eVision.Easy3D {
     internal nint InternalValue {
       get {
         // Every native call goes through this getter, so it throws on an unbound object (memory
-        // policy None) instead of passing a zero or stale handle to the C API.
-        CheckHelpers.Check(_memoryPolicy != MemoryPolicy.None, "Attempting to use unbound object of type Euresys.Open_eVision.Easy3D.EDepthMap.");
+        // policy Unbound) instead of passing a zero or stale handle to the C API.
+        CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type Euresys.Open_eVision.Easy3D.EDepthMap.");
         return _internalValue;
       }
     }

@@ -363,7 +363,7 @@ namespace Euresys.Open_eVision.Easy3D
                     throw new System.ArgumentException("Invalid argument 'other', null is not allowed.");
 
                 // After the null check above, the pointer passed here is always non-zero.
-                System.IntPtr argOther = CsWrapper.NullableHelpers.IntPtrOrNull( other );
+                System.IntPtr argOther = (other == null ? System.IntPtr.Zero : other.InternalValue);
 
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_CTor_EObjectBasedCalibrationGenerator__Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGeneratorConstRef");
 
@@ -623,7 +623,7 @@ namespace Euresys.Open_eVision.Easy3D
                 if (dm == null)
                     throw new System.ArgumentException("Invalid argument 'dm', null is not allowed.");
 
-                System.IntPtr argDm = CsWrapper.NullableHelpers.IntPtrOrNull( dm );
+                System.IntPtr argDm = (dm == null ? System.IntPtr.Zero : dm.InternalValue);
 
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_Compute_Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationModel_Euresys_Open_eVision_Easy3D_EDepthMap8ConstRef_Const");
 
@@ -656,7 +656,7 @@ namespace Euresys.Open_eVision.Easy3D
                 if (dm == null)
                     throw new System.ArgumentException("Invalid argument 'dm', null is not allowed.");
 
-                System.IntPtr argDm = CsWrapper.NullableHelpers.IntPtrOrNull( dm );
+                System.IntPtr argDm = (dm == null ? System.IntPtr.Zero : dm.InternalValue);
 
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_Compute_Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationModel_Euresys_Open_eVision_Easy3D_EDepthMap16ConstRef_Const");
 
@@ -688,7 +688,7 @@ namespace Euresys.Open_eVision.Easy3D
                 if (dm == null)
                     throw new System.ArgumentException("Invalid argument 'dm', null is not allowed.");
 
-                System.IntPtr argDm = CsWrapper.NullableHelpers.IntPtrOrNull( dm );
+                System.IntPtr argDm = (dm == null ? System.IntPtr.Zero : dm.InternalValue);
 
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_Compute_Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationModel_Euresys_Open_eVision_Easy3D_EDepthMap32fConstRef_Const");
 
@@ -746,7 +746,7 @@ namespace Euresys.Open_eVision.Easy3D
             {
                 // No null check is made, so a null serializer is passed to native code as a zero
                 // pointer, and any error comes back through err.
-                System.IntPtr argSerializer = CsWrapper.NullableHelpers.IntPtrOrNull( serializer );
+                System.IntPtr argSerializer = (serializer == null ? System.IntPtr.Zero : serializer.InternalValue);
 
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_Save__Euresys_Open_eVision_ESerializerPtr");
 
@@ -802,7 +802,7 @@ namespace Euresys.Open_eVision.Easy3D
             {
                 // As with Save, a null serializer is not rejected here and goes through as a zero
                 // pointer.
-                System.IntPtr argSerializer = CsWrapper.NullableHelpers.IntPtrOrNull( serializer );
+                System.IntPtr argSerializer = (serializer == null ? System.IntPtr.Zero : serializer.InternalValue);
 
                 CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_Load__Euresys_Open_eVision_ESerializerPtr");
 
@@ -1140,7 +1140,7 @@ namespace Euresys.Open_eVision.Easy3D
                     if (value == null)
                         throw new System.ArgumentException("Invalid argument 'value', null is not allowed.");
 
-                    System.IntPtr argValue = CsWrapper.NullableHelpers.IntPtrOrNull( value );
+                    System.IntPtr argValue = (value == null ? System.IntPtr.Zero : value.InternalValue);
 
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_SetRangeX__Euresys_Open_eVision_EIntegerRangeConstRef");
 
@@ -1187,7 +1187,7 @@ namespace Euresys.Open_eVision.Easy3D
                     if (value == null)
                         throw new System.ArgumentException("Invalid argument 'value', null is not allowed.");
 
-                    System.IntPtr argValue = CsWrapper.NullableHelpers.IntPtrOrNull( value );
+                    System.IntPtr argValue = (value == null ? System.IntPtr.Zero : value.InternalValue);
 
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_SetRangeY__Euresys_Open_eVision_EIntegerRangeConstRef");
 
@@ -1235,7 +1235,7 @@ namespace Euresys.Open_eVision.Easy3D
                     if (value == null)
                         throw new System.ArgumentException("Invalid argument 'value', null is not allowed.");
 
-                    System.IntPtr argValue = CsWrapper.NullableHelpers.IntPtrOrNull( value );
+                    System.IntPtr argValue = (value == null ? System.IntPtr.Zero : value.InternalValue);
 
                     CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EObjectBasedCalibrationGenerator_SetRangeZ__Euresys_Open_eVision_EFloatRangeConstRef");
 

@@ -189,7 +189,7 @@ namespace Euresys.Open_eVision.Easy3D
     internal static ESphericalCropper GetAsWrappedObject(IntPtr cApiObject, bool manageObject, WrappedClass parent)
     {
       if (cApiObject == IntPtr.Zero) { return null; }
-      Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_GetConcreteTypeName(cApiObject, out CsWrapper.AllClasses concreteType));
+      Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_GetConcreteTypeName(cApiObject, out CsWrapper.AllClasses concreteType));
       if (concreteType != CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_Easy3D_ESphericalCropper)
       {
         throw new System.InvalidOperationException("Invalid datatype received when trying to wrap object in class Euresys.Open_eVision.Easy3D.ESphericalCropper");
@@ -205,13 +205,13 @@ namespace Euresys.Open_eVision.Easy3D
     {
       if (manageObject)
       {
-        Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_GetExternalObject(cApiObject, out System.IntPtr oldGcHandle));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_GetExternalObject(cApiObject, out System.IntPtr oldGcHandle));
         CheckHelpers.Check(oldGcHandle == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
 
         ESphericalCropper wrappedObject = new ESphericalCropper(InternalConstructor.Dummy);
         // The handle and the callback are registered before the policy is set. A callback that
         // arrives in between would still see the default policy.
-        Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
 
         wrappedObject._memoryPolicy = MemoryPolicy.Managed;
         wrappedObject.WrappedObjectParent = null;
@@ -225,7 +225,7 @@ namespace Euresys.Open_eVision.Easy3D
         // their own to the same native object.
         lock (objectAssignerLock)
         {
-          Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_GetExternalObject(cApiObject, out System.IntPtr oldGcHandle));
+          Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_GetExternalObject(cApiObject, out System.IntPtr oldGcHandle));
 
           System.Object oldTarget = null;
           if (oldGcHandle != IntPtr.Zero)
@@ -267,7 +267,7 @@ namespace Euresys.Open_eVision.Easy3D
           else
           {
             ESphericalCropper wrappedObject = new ESphericalCropper(InternalConstructor.Dummy);
-            Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
             // A parent makes the new wrapper Owned, and the parent stays referenced through
             // WrappedObjectParent. Without a parent the wrapper is Unmanaged. Neither path
             // destroys the native object on finalization.
@@ -302,12 +302,12 @@ namespace Euresys.Open_eVision.Easy3D
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32");
         var result = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32(out IntPtr cApiObject, ref center, radius);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32");
-        try { Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(result); }
+        try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result); }
         catch (Exception ex) { System.GC.SuppressFinalize(this); throw (ex); }
         // The native call can report success but still return a null object; that case is rejected
         // here.
         CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
-        Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = cApiObject;
@@ -330,10 +330,10 @@ namespace Euresys.Open_eVision.Easy3D
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_ESphericalCropperConstRef");
         var result = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_ESphericalCropperConstRef(out IntPtr cApiObject, cApiOtherInternalValue);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_ESphericalCropperConstRef");
-        try { Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(result); }
+        try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result); }
         catch (Exception ex) { System.GC.SuppressFinalize(this); throw (ex); }
         CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
-        Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = cApiObject;
@@ -374,9 +374,9 @@ namespace Euresys.Open_eVision.Easy3D
             _internalValue = IntPtr.Zero;
             // The handle is detached before the destructor runs, so destruction cannot call back
             // into a wrapper that is being finalized.
-            Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(managedWrappedValue, IntPtr.Zero, null));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(managedWrappedValue, IntPtr.Zero, null));
             // Release the native object and call its destructor
-            Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_DTor_Euresys_Open_eVision_Easy3D_ESphericalCropper(managedWrappedValue));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_DTor_Euresys_Open_eVision_Easy3D_ESphericalCropper(managedWrappedValue));
             break;
           case MemoryPolicy.Owned:
             WrapperLogger.Debug("Call to finalizer for owned object of class Euresys.Open_eVision.Easy3D.ESphericalCropper");
@@ -386,7 +386,7 @@ namespace Euresys.Open_eVision.Easy3D
             _memoryPolicy = MemoryPolicy.Unbound;
             WrappedObjectParent = null;
             _internalValue = IntPtr.Zero;
-            Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(ownedWrappedValue, IntPtr.Zero, null));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(ownedWrappedValue, IntPtr.Zero, null));
             break;
           case MemoryPolicy.Unmanaged:
             WrapperLogger.Debug("Call to finalizer for unmanaged object of class Euresys.Open_eVision.Easy3D.ESphericalCropper");
@@ -396,7 +396,7 @@ namespace Euresys.Open_eVision.Easy3D
             _memoryPolicy = MemoryPolicy.Unbound;
             WrappedObjectParent = null;
             _internalValue = IntPtr.Zero;
-            Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(unmanagedWrappedValue, IntPtr.Zero, null));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(unmanagedWrappedValue, IntPtr.Zero, null));
             break;
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -428,7 +428,7 @@ namespace Euresys.Open_eVision.Easy3D
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_ESphericalCropper_Crop__Euresys_Open_eVision_Easy3D_EPointCloudConstRef_Euresys_Open_eVision_Easy3D_EPointCloudRef_Boolean_Const");
         var result = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_Crop__Euresys_Open_eVision_Easy3D_EPointCloudConstRef_Euresys_Open_eVision_Easy3D_EPointCloudRef_Boolean_Const(InternalValue, cApiCloudInInternalValue, cApiCloudOutInternalValue, keepInside);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESphericalCropper_Crop__Euresys_Open_eVision_Easy3D_EPointCloudConstRef_Euresys_Open_eVision_Easy3D_EPointCloudRef_Boolean_Const");
-        Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
 
@@ -450,7 +450,7 @@ namespace Euresys.Open_eVision.Easy3D
         WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_ESphericalCropper_Crop__Euresys_Open_eVision_Easy3D_EPointCloudConstRef_Euresys_Open_eVision_Easy3D_EPointCloudRef_Const");
         var result = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_Crop__Euresys_Open_eVision_Easy3D_EPointCloudConstRef_Euresys_Open_eVision_Easy3D_EPointCloudRef_Const(InternalValue, cApiCloudInInternalValue, cApiCloudOutInternalValue);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESphericalCropper_Crop__Euresys_Open_eVision_Easy3D_EPointCloudConstRef_Euresys_Open_eVision_Easy3D_EPointCloudRef_Const");
-        Euresys.Open_eVision.Easy3D.EException.CheckThrowFromIntPtr(result);
+        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result);
       }
     }
   }

@@ -340,7 +340,7 @@ namespace Euresys.Open_eVision.Easy3D
               WrapperLogger.Debug("Performing call to Euresys_Open_eVision_Easy3D_EZMap8_GetMetadata_String_StringConstRef_Const");
               // The result string is allocated by the native call and filled through the out
               // parameter.
-              Euresys.CsWrapper.InternalString Wrapper_value;
+              CsWrapper.InternalString Wrapper_value;
               System.IntPtr raw_result_value =
                 ExternC.Euresys_Open_eVision_Easy3D_EZMap8_GetMetadata_String_StringConstRef_Const.Invoke(InternalValue, out Wrapper_value, ref Wrapper_Key);
               WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_EZMap8_GetMetadata_String_StringConstRef_Const");
