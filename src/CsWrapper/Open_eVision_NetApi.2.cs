@@ -304,6 +304,12 @@ namespace CsWrapper {
     AllClasses_Euresys_Open_eVision_Segmenters_EThreeLayersImageSegmenter = 300,
     AllClasses_Euresys_Open_eVision_Segmenters_ETwoLayersImageSegmenter = 301,
     AllClasses_Euresys_Open_eVision_Segmenters_EBinaryImageSegmenter = 302,
+    AllClasses_Euresys_Open_eVision_EImageBW1 = 303,
+    AllClasses_Euresys_Open_eVision_EImageC15 = 304,
+    AllClasses_Euresys_Open_eVision_EImageC16 = 305,
+    AllClasses_Euresys_Open_eVision_EROIBW1 = 306,
+    AllClasses_Euresys_Open_eVision_EROIC15 = 307,
+    AllClasses_Euresys_Open_eVision_EROIC16 = 308,
   }
   
   internal interface CsWrapperCallbackManager {

@@ -12,11 +12,11 @@ namespace Euresys
             public EBW1(UInt32 value)
             {
 		using (CsWrapper.DranelorDeleter rd = new CsWrapper.DranelorDeleter()) {
-                Euresys.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EBW1_CTor_EBW1__NewUnsignedInteger32");
+                CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EBW1_CTor_EBW1__NewUnsignedInteger32");
                 // The native constructor writes the whole struct, so Value is set by the engine
                 // rather than copied from the argument here.
                 nint tmp0 = CsWrapper.ExternC.Euresys_Open_eVision_EBW1_CTor_EBW1__NewUnsignedInteger32(out this, value);
-                Euresys.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EBW1_CTor_EBW1__NewUnsignedInteger32");
+                CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EBW1_CTor_EBW1__NewUnsignedInteger32");
                 try {
                 EException.CheckThrowFromIntPtr(tmp0);
                 } catch (Exception ex) {

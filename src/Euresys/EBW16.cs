@@ -12,11 +12,11 @@ namespace Euresys
             public EBW16(UInt16 value)
             {
 		using (CsWrapper.DranelorDeleter rd = new CsWrapper.DranelorDeleter()) {
-                Euresys.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EBW16_CTor_EBW16__NewUnsignedInteger16");
+                CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EBW16_CTor_EBW16__NewUnsignedInteger16");
                 // The engine writes the whole struct through the out parameter, so Value comes
                 // from the native side, not a managed assignment.
                 nint tmp1 = CsWrapper.ExternC.Euresys_Open_eVision_EBW16_CTor_EBW16__NewUnsignedInteger16(out this, value);
-                Euresys.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EBW16_CTor_EBW16__NewUnsignedInteger16");
+                CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EBW16_CTor_EBW16__NewUnsignedInteger16");
                 try {
                 EException.CheckThrowFromIntPtr(tmp1);
                 } catch (Exception ex) {

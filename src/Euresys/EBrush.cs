@@ -15,12 +15,12 @@ namespace Euresys
 		// Values registered with the DranelorDeleter are released when the using block ends, including
 		// when the error check throws.
 		using (CsWrapper.DranelorDeleter rd = new CsWrapper.DranelorDeleter()) {
-                Euresys.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef_Float32");
+                CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef_Float32");
                 // The native constructor fills every field of this struct through the out
                 // parameter, so no managed assignment of Color or Opacity is needed before or
                 // after the call.
                 nint tmp0 = CsWrapper.ExternC.Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef_Float32(out this, ref color, opacity);
-                Euresys.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef_Float32");
+                CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef_Float32");
                 try {
                 EException.CheckThrowFromIntPtr(tmp0);
                 } catch (Exception ex) {
@@ -37,9 +37,9 @@ namespace Euresys
             public EBrush(ERGBColor color)
             {
 		using (CsWrapper.DranelorDeleter rd = new CsWrapper.DranelorDeleter()) {
-                Euresys.CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef");
+                CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef");
                 nint tmp1 = CsWrapper.ExternC.Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef(out this, ref color);
-                Euresys.CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef");
+                CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EBrush_CTor_EBrush__Euresys_Open_eVision_ERGBColorConstRef");
                 try {
                 EException.CheckThrowFromIntPtr(tmp1);
                 } catch (Exception ex) {

@@ -22,7 +22,7 @@ namespace Euresys.Open_eVision
                 // Guards every native call. The handle is only handed out once the memory policy
                 // has been set, so a wrapper that was never bound fails here with a clear message
                 // instead of passing a dangling pointer.
-                CheckHelpers.Check(_memoryPolicy != MemoryPolicy.NotSet, $"Attempting to use unbound object of type {nameof(Euresys.Open_eVision.EDrawAdapter)}.");
+                CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, $"Attempting to use unbound object of type {nameof(Euresys.Open_eVision.EDrawAdapter)}.");
                 return _internalValue;
             }
         }

@@ -41,7 +41,7 @@ namespace Euresys.Open_eVision
             global::CsWrapper.AllClasses tmpAllClassesValue;
             global::Euresys.Open_eVision.EException tmpException;
 
-            tmpException = global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.Euresys_Open_eVision_EImageC24A_GetConcreteTypeName(cApiObject, out tmpAllClassesValue));
+            global::Euresys.Open_eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.Euresys_Open_eVision_EImageC24A_GetConcreteTypeName(cApiObject, out tmpAllClassesValue));
 
             // Only the exact concrete type is accepted. A native object of any other class,
             // including a derived one, throws instead of being wrapped here.
