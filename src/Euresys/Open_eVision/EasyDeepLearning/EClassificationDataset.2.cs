@@ -3,7 +3,6 @@ namespace Euresys.Open_eVision.EasyDeepLearning
     using Euresys.Open_eVision;
     using CWEException = Euresys.Open_eVision.EException;
     using CWDranelorDeleter = CsWrapper.DranelorDeleter;
-    using CWConversions = CsWrapper.WrapperConversions;
     using CWLogger = CsWrapper.WrapperLogger;
     using CWStringHandler = CsWrapper.StringHandler;
     using WP = System.IntPtr;

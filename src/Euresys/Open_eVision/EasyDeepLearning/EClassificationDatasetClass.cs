@@ -1,5 +1,4 @@
 using System;
-using Imaging = Euresys.Open_eVision.Imaging;
 using CsWrapper;
 namespace Euresys.Open_eVision.EasyDeepLearning
 {

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 using Euresys;
 using Euresys.Open_eVision;
-using CsWrapper = Euresys.Open_eVision.Wrapper;
 using Euresys.Open_eVision.EasyDeepLearning;
 namespace Euresys.Open_eVision.EasyDeepLearning
 {

@@ -179,7 +179,6 @@ internal static EDeepLearningBenchmark GetAsWrappedObjectDirect(IntPtr cApiObjec
 	}
 }
 /// <summary>Function called by C API to handle life cycle events</summary>
-[AOT.MonoPInvokeCallback(typeof(LifeCycleCallbackFunction))]
 private static int LifeCycleCallback(IntPtr self, LifeCycleEvent event_)
 {
 	// Every exception is caught and turned into a return code of 1 so nothing propagates into

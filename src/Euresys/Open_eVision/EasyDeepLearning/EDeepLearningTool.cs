@@ -674,7 +674,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
         public static EDeepLearningTool Create(string path)
         {
             // The path is checked for null before any native string is built.
-            CheckHelpers.CheckNull (nameof (path), path);
+            ThrowIfNull(path, "path");
 
             using (DranelorDeleter deleter = new DranelorDeleter())
             {

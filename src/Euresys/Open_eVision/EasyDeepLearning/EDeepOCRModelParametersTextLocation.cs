@@ -27,7 +27,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
         // IntPtr is what gets stored in the native object and is passed back as 'self' in
         // LifeCycleCallback.
         _gcHandle = System.Runtime.InteropServices.GCHandle.Alloc(this, System.Runtime.InteropServices.GCHandleType.Weak);
-        CsWrapper.WrapperLogger.Debug("Allocated new object of type {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+        CsWrapper.WrapperLogger.Debug(string.Format("Allocated new object of type {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
             }
         }
 
@@ -56,7 +56,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                 outputObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 outputObject.WrappedObjectParent = null;
                 outputObject._internalValue = cApiObject;
-                CsWrapper.WrapperLogger.Debug("Allocated new managed object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                CsWrapper.WrapperLogger.Debug(string.Format("Allocated new managed object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                 return outputObject;
             } else {
                 // Serializes lookup and registration of the external object. Without it, two
@@ -84,17 +84,17 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                         switch (outputObject._memoryPolicy) {
                             case CsWrapper.MemoryPolicy.Managed: {
                                 CheckHelpers.Check(outputObject.WrappedObjectParent == null, "Managed external object with unexpected parent");
-                                CsWrapper.WrapperLogger.Debug("Retrieved already existing managed object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                                CsWrapper.WrapperLogger.Debug(string.Format("Retrieved already existing managed object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                             }
                             break;
                             case CsWrapper.MemoryPolicy.Unmanaged: {
                                 CheckHelpers.Check(outputObject.WrappedObjectParent == null, "Unmanaged external object with unexpected parent");
-                                CsWrapper.WrapperLogger.Debug("Retrieved already existing unmanaged object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                                CsWrapper.WrapperLogger.Debug(string.Format("Retrieved already existing unmanaged object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                             }
                             break;
                             case CsWrapper.MemoryPolicy.Owned: {
                                 CheckHelpers.Check(outputObject.WrappedObjectParent != null, "Owned external object with invalid parent");
-                                CsWrapper.WrapperLogger.Debug("Retrieved already existing owned object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                                CsWrapper.WrapperLogger.Debug(string.Format("Retrieved already existing owned object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                             }
                             break;
                             default: {
@@ -113,12 +113,12 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                         outputObject2._memoryPolicy = CsWrapper.MemoryPolicy.Owned;
                         outputObject2.WrappedObjectParent = parent;
                         outputObject2._internalValue = cApiObject;
-                        CsWrapper.WrapperLogger.Debug("Allocated new owned object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                        CsWrapper.WrapperLogger.Debug(string.Format("Allocated new owned object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                     } else {
                         outputObject2._memoryPolicy = CsWrapper.MemoryPolicy.Unmanaged;
                         outputObject2.WrappedObjectParent = null;
                         outputObject2._internalValue = cApiObject;
-                        CsWrapper.WrapperLogger.Debug("Allocated new unmanaged object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                        CsWrapper.WrapperLogger.Debug(string.Format("Allocated new unmanaged object of type {0} during function call", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                     }
                     return outputObject2;
                 }
@@ -242,7 +242,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                     break;
                 }
             } catch (System.Exception ex) {
-                WrapperLogger.Error("Unexpected exception in {0} {1}() while handling event of type {2}:\n{3}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation", "LifeCycleCallback", event_, ex);
+                WrapperLogger.Error(string.Format("Unexpected exception in {0} {1}() while handling event of type {2}:\n{3}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation", "LifeCycleCallback", event_, ex));
                 return 1;
             }
             return 0;
@@ -253,12 +253,12 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
         /// </summary>
         public EDeepOCRModelParametersTextLocation() : this(CsWrapper.InternalConstructor.Dummy, true) {
             using (new DranelorDeleter()) {
-                CsWrapper.WrapperLogger.Debug("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation_");
+                CsWrapper.WrapperLogger.Debug(string.Format("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation_"));
                 System.IntPtr outputObject;
                 // The native constructor reports failure through the returned pointer, which
                 // CheckThrowFromIntPtr turns into an exception.
                 System.IntPtr lastCallResult = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation_(out outputObject);
-                CsWrapper.WrapperLogger.Debug("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation_");
+                CsWrapper.WrapperLogger.Debug(string.Format("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation_"));
                 try {
                     EException.CheckThrowFromIntPtr(lastCallResult);
                 } catch (System.Exception ex) {
@@ -276,7 +276,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = outputObject;
-                CsWrapper.WrapperLogger.Debug("Initialized new managed object of type {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                CsWrapper.WrapperLogger.Debug(string.Format("Initialized new managed object of type {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
             }
         }
 
@@ -293,10 +293,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                 System.IntPtr argOther = System.IntPtr.Zero;
                 if (other != null)
                     argOther = other.InternalValue;
-                CsWrapper.WrapperLogger.Debug("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocationConstRef");
+                CsWrapper.WrapperLogger.Debug(string.Format("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocationConstRef"));
                 System.IntPtr outputObject;
                 System.IntPtr lastCallResult = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocationConstRef(out outputObject, argOther);
-                CsWrapper.WrapperLogger.Debug("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocationConstRef");
+                CsWrapper.WrapperLogger.Debug(string.Format("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_CTor_EDeepOCRModelParametersTextLocation__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocationConstRef"));
                 try {
                     EException.CheckThrowFromIntPtr(lastCallResult);
                 } catch (System.Exception ex) {
@@ -308,7 +308,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = outputObject;
-                CsWrapper.WrapperLogger.Debug("Initialized new managed object of type {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                CsWrapper.WrapperLogger.Debug(string.Format("Initialized new managed object of type {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
             }
         }
 
@@ -323,7 +323,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
             try {
                 switch (_memoryPolicy) {
                     case CsWrapper.MemoryPolicy.Unbound: {
-                        CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                        CsWrapper.WrapperLogger.Debug(string.Format("Call to finalizer for unbound object of class {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                         // An Unbound wrapper must have neither a native pointer nor a parent.
                         // Anything else means an earlier transition left it half-cleared.
                         CsWrapper.CheckHelpers.Check(_internalValue == System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
@@ -331,7 +331,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                     }
                     break;
                     case CsWrapper.MemoryPolicy.Managed: {
-                        CsWrapper.WrapperLogger.Debug("Call to finalizer for managed object of class {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                        CsWrapper.WrapperLogger.Debug(string.Format("Call to finalizer for managed object of class {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                         CsWrapper.CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in managed object of type Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
                         CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in managed object of type Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
                         // The fields are cleared before the native calls, so if one of them
@@ -347,7 +347,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                     }
                     break;
                     case CsWrapper.MemoryPolicy.Owned: {
-                        CsWrapper.WrapperLogger.Debug("Call to finalizer for owned object of class {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                        CsWrapper.WrapperLogger.Debug(string.Format("Call to finalizer for owned object of class {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                         CsWrapper.CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in owned object of type Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
                         CsWrapper.CheckHelpers.Check(WrappedObjectParent != null, "Invalid state, invalid parent value in owned object of type Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
                         System.IntPtr tempInternalValue = _internalValue;
@@ -361,7 +361,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                     }
                     break;
                     case CsWrapper.MemoryPolicy.Unmanaged: {
-                        CsWrapper.WrapperLogger.Debug("Call to finalizer for unmanaged object of class {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                        CsWrapper.WrapperLogger.Debug(string.Format("Call to finalizer for unmanaged object of class {0}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation"));
                         CsWrapper.CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in unmanaged object of type Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
                         CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unmanaged object of type Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
                         System.IntPtr tempInternalValue = _internalValue;
@@ -379,7 +379,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
             } catch (System.Exception ex) {
                 // Errors are logged rather than rethrown, since an exception escaping a finalizer
                 // would end the process.
-                CsWrapper.WrapperLogger.Error("Unexpected exception in {0} finalizer:\n{1}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation", ex);
+                CsWrapper.WrapperLogger.Error(string.Format("Unexpected exception in {0} finalizer:\n{1}", "Euresys.Open_eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation", ex));
             }
             // Set even after a logged failure, so teardown is never attempted twice.
             _finalized = true;
@@ -391,10 +391,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
         /// </summary>
         public override EDeepOCRModelParameters Clone() {
             using (new DranelorDeleter()) {
-                CsWrapper.WrapperLogger.Debug("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_Clone_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersUniquePtr_Const");
+                CsWrapper.WrapperLogger.Debug(string.Format("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_Clone_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersUniquePtr_Const"));
                 System.IntPtr outputObject;
                 System.IntPtr lastCallResult = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_Clone_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersUniquePtr_Const(this.InternalValue, out outputObject);
-                CsWrapper.WrapperLogger.Debug("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_Clone_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersUniquePtr_Const");
+                CsWrapper.WrapperLogger.Debug(string.Format("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_Clone_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersUniquePtr_Const"));
                 EException.CheckThrowFromIntPtr(lastCallResult);
                 // The base class wrapper resolves the concrete type, so a text location clone
                 // comes back as this class behind the base type.
@@ -409,19 +409,19 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
         public float Scale {
             get {
                 using (new DranelorDeleter()) {
-                    CsWrapper.WrapperLogger.Debug("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetScale_Float32_Const");
+                    CsWrapper.WrapperLogger.Debug(string.Format("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetScale_Float32_Const"));
                     float outputVariable;
                     System.IntPtr lastCallResult = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetScale_Float32_Const(this.InternalValue, out outputVariable);
-                    CsWrapper.WrapperLogger.Debug("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetScale_Float32_Const");
+                    CsWrapper.WrapperLogger.Debug(string.Format("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetScale_Float32_Const"));
                     EException.CheckThrowFromIntPtr(lastCallResult);
                     return outputVariable;
                 }
             }
             set {
                 using (new DranelorDeleter()) {
-                    CsWrapper.WrapperLogger.Debug("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetScale__Float32");
+                    CsWrapper.WrapperLogger.Debug(string.Format("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetScale__Float32"));
                     System.IntPtr lastCallResult = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetScale__Float32(this.InternalValue, value);
-                    CsWrapper.WrapperLogger.Debug("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetScale__Float32");
+                    CsWrapper.WrapperLogger.Debug(string.Format("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetScale__Float32"));
                     EException.CheckThrowFromIntPtr(lastCallResult);
                 }
             }
@@ -434,19 +434,19 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
         public float Threshold {
             get {
                 using (new DranelorDeleter()) {
-                    CsWrapper.WrapperLogger.Debug("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetThreshold_Float32_Const");
+                    CsWrapper.WrapperLogger.Debug(string.Format("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetThreshold_Float32_Const"));
                     float outputVariable;
                     System.IntPtr lastCallResult = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetThreshold_Float32_Const(this.InternalValue, out outputVariable);
-                    CsWrapper.WrapperLogger.Debug("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetThreshold_Float32_Const");
+                    CsWrapper.WrapperLogger.Debug(string.Format("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetThreshold_Float32_Const"));
                     EException.CheckThrowFromIntPtr(lastCallResult);
                     return outputVariable;
                 }
             }
             set {
                 using (new DranelorDeleter()) {
-                    CsWrapper.WrapperLogger.Debug("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetThreshold__Float32");
+                    CsWrapper.WrapperLogger.Debug(string.Format("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetThreshold__Float32"));
                     System.IntPtr lastCallResult = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetThreshold__Float32(this.InternalValue, value);
-                    CsWrapper.WrapperLogger.Debug("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetThreshold__Float32");
+                    CsWrapper.WrapperLogger.Debug(string.Format("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_SetThreshold__Float32"));
                     EException.CheckThrowFromIntPtr(lastCallResult);
                 }
             }
@@ -459,10 +459,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
         public override EDeepOCRModel Model {
             get {
                 using (new DranelorDeleter()) {
-                    CsWrapper.WrapperLogger.Debug("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetModel_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModel_Const");
+                    CsWrapper.WrapperLogger.Debug(string.Format("Performing call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetModel_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModel_Const"));
                     EDeepOCRModel outputVariable;
                     System.IntPtr lastCallResult = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetModel_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModel_Const(this.InternalValue, out outputVariable);
-                    CsWrapper.WrapperLogger.Debug("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetModel_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModel_Const");
+                    CsWrapper.WrapperLogger.Debug(string.Format("End of call to {0}", "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModelParametersTextLocation_GetModel_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModel_Const"));
                     EException.CheckThrowFromIntPtr(lastCallResult);
                     return outputVariable;
                 }

@@ -87,7 +87,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
             }
 
             CsWrapper.AllClasses value;
-            Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetConcreteTypeName(cApiObject, out value));
+            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetConcreteTypeName(cApiObject, out value));
             if (value != CsWrapper.AllClasses.AllClasses_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics)
             {
                 throw new System.InvalidOperationException("Invalid datatype received when trying to wrap object in class Euresys.Open_eVision.EasyDeepLearning.EDeepOCRToolMetrics");
@@ -106,11 +106,11 @@ namespace Euresys.Open_eVision.EasyDeepLearning
             if (manageObject)
             {
                 IntPtr existingExternalObject;
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetExternalObject(cApiObject, out existingExternalObject));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetExternalObject(cApiObject, out existingExternalObject));
                 CsWrapper.CheckHelpers.Check(existingExternalObject == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
 
                 EDeepOCRToolMetrics newManagedObject = new EDeepOCRToolMetrics(CsWrapper.InternalConstructor.Dummy);
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newManagedObject._gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newManagedObject._gcHandle), savedLifeCycleCallback));
                 newManagedObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 newManagedObject.WrappedObjectParent = null;
                 newManagedObject._internalValue = cApiObject;
@@ -125,7 +125,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 lock (objectAssignerLock)
                 {
                     IntPtr savedExternalObject;
-                    Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetExternalObject(cApiObject, out savedExternalObject));
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetExternalObject(cApiObject, out savedExternalObject));
 
                     object objReadBack = null;
                     // A nonzero saved handle can still have a null target when the earlier wrapper
@@ -173,7 +173,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     else
                     {
                         EDeepOCRToolMetrics newManagedObject = new EDeepOCRToolMetrics(CsWrapper.InternalConstructor.Dummy);
-                        Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newManagedObject._gcHandle), savedLifeCycleCallback));
+                        Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newManagedObject._gcHandle), savedLifeCycleCallback));
                         // With a parent the wrapper is owned and keeps the parent counted, so the
                         // parent outlives the borrowed native object; without one it is unmanaged
                         // and never destroys the native object.
@@ -338,11 +338,11 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_CTor_EDeepOCRToolMetrics_" + "");
                 // If native construction fails, the finalizer is suppressed so it never runs on a
                 // wrapper that was never bound.
-                try { Euresys.EException.CheckThrowFromIntPtr(local_retVal_); } catch { GC.SuppressFinalize(this); throw; }
+                try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_); } catch { GC.SuppressFinalize(this); throw; }
                 CsWrapper.CheckHelpers.Check(local_result_ != IntPtr.Zero, "Invalid class initialization");
                 // The back-pointer is set before the pointer is stored, so the life-cycle callback
                 // can already find this wrapper while the new object is becoming usable.
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_result_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_result_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = local_result_;
@@ -373,9 +373,9 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 IntPtr local_result_;
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_CTor_EDeepOCRToolMetrics__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetricsConstRef(out local_result_, local_other_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_CTor_EDeepOCRToolMetrics__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetricsConstRef" + "");
-                try { Euresys.EException.CheckThrowFromIntPtr(local_retVal_); } catch { GC.SuppressFinalize(this); throw; }
+                try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_); } catch { GC.SuppressFinalize(this); throw; }
                 CsWrapper.CheckHelpers.Check(local_result_ != IntPtr.Zero, "Invalid class initialization");
-                Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_result_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_result_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = local_result_;
@@ -415,10 +415,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                             _internalValue = IntPtr.Zero;
                             // The back-pointer is cleared before destruction, so the callback can
                             // no longer reach a wrapper that is going away.
-                            Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_finalize_this_, IntPtr.Zero, null));
+                            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_finalize_this_, IntPtr.Zero, null));
                             // Only the managed policy destroys the native object. Owned and
                             // unmanaged wrappers just detach from it.
-                            Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_DTor_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics(local_finalize_this_));
+                            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_DTor_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics(local_finalize_this_));
                         }
                         break;
 
@@ -435,7 +435,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                             _memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                             WrappedObjectParent = null;
                             _internalValue = IntPtr.Zero;
-                            Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_finalize_this_, IntPtr.Zero, null));
+                            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_finalize_this_, IntPtr.Zero, null));
                         }
                         break;
 
@@ -448,7 +448,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                             _memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                             WrappedObjectParent = null;
                             _internalValue = IntPtr.Zero;
-                            Euresys.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_finalize_this_, IntPtr.Zero, null));
+                            Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_finalize_this_, IntPtr.Zero, null));
 
                         }
                         break;
@@ -480,7 +480,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("Performing call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_AddResult__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolResultConstRef" + "");
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_AddResult__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolResultConstRef(InternalValue, local_result_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_AddResult__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolResultConstRef" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
             }
 
         }
@@ -498,7 +498,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("Performing call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_RemoveResult__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolResultConstRef" + "");
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_RemoveResult__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolResultConstRef(InternalValue, local_result_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_RemoveResult__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolResultConstRef" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
             }
 
         }
@@ -511,7 +511,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("Performing call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_AddResult__Float32" + "");
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_AddResult__Float32(InternalValue, loss);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_AddResult__Float32" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
             }
 
         }
@@ -524,7 +524,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("Performing call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_RemoveResult__Float32" + "");
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_RemoveResult__Float32(InternalValue, loss);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_RemoveResult__Float32" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
             }
 
         }
@@ -539,7 +539,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 IntPtr local_result_;
                 local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_IsValid_Boolean_Const(InternalValue, out local_retVal_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_IsValid_Boolean_Const" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                 return local_retVal_;
             }
 
@@ -555,7 +555,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 IntPtr local_result_;
                 local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_ComputeLocationThresholdMaximizingRecall_Float32_Const(InternalValue, out local_retVal_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_ComputeLocationThresholdMaximizingRecall_Float32_Const" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                 return local_retVal_;
             }
 
@@ -571,7 +571,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 IntPtr local_result_;
                 local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_ComputeLocationThresholdMaximizingFScore_Float32_Const(InternalValue, out local_retVal_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_ComputeLocationThresholdMaximizingFScore_Float32_Const" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                 return local_retVal_;
             }
 
@@ -587,7 +587,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 IntPtr local_result_;
                 local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_ComputeLocationThresholdMaximizingPrecision_Float32_Const(InternalValue, out local_retVal_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_ComputeLocationThresholdMaximizingPrecision_Float32_Const" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                 return local_retVal_;
             }
 
@@ -609,7 +609,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("Performing call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Load__StringConstRef" + "");
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Load__StringConstRef(InternalValue, ref _param_local_path_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Load__StringConstRef" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
             }
 
         }
@@ -625,7 +625,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("Performing call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Load__Euresys_Open_eVision_ESerializerPtr" + "");
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Load__Euresys_Open_eVision_ESerializerPtr(InternalValue, local_serializer_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Load__Euresys_Open_eVision_ESerializerPtr" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
             }
 
         }
@@ -644,7 +644,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("Performing call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Save__StringConstRef" + "");
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Save__StringConstRef(InternalValue, ref _param_local_path_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Save__StringConstRef" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
             }
 
         }
@@ -658,7 +658,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("Performing call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Save__Euresys_Open_eVision_ESerializerPtr" + "");
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Save__Euresys_Open_eVision_ESerializerPtr(InternalValue, local_serializer_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_Save__Euresys_Open_eVision_ESerializerPtr" + "");
-                Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
             }
 
         }
@@ -680,7 +680,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     // wrapping step.
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetModel_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModel_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetModel_Euresys_Open_eVision_EasyDeepLearning_EDeepOCRModel_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     return local_retVal_;
                 }
             }
@@ -701,7 +701,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     IntPtr local_result_;
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetError_Float32_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetError_Float32_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     return local_retVal_;
                 }
             }
@@ -722,7 +722,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     IntPtr local_result_;
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetLocationFScore_Float32_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetLocationFScore_Float32_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     return local_retVal_;
                 }
             }
@@ -743,7 +743,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     IntPtr local_result_;
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetLocationRecall_Float32_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetLocationRecall_Float32_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     return local_retVal_;
                 }
             }
@@ -764,7 +764,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     IntPtr local_result_;
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetLocationPrecision_Float32_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetLocationPrecision_Float32_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     return local_retVal_;
                 }
             }
@@ -785,7 +785,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     IntPtr local_result_;
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetOrientationMetrics_Euresys_Open_eVision_EasyDeepLearning_EClassificationMetricsConstRef_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetOrientationMetrics_Euresys_Open_eVision_EasyDeepLearning_EClassificationMetricsConstRef_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     // The result is wrapped with this object as its parent, so the orientation
                     // metrics are borrowed: they keep this object counted and alive, and they
                     // never destroy the native data.
@@ -809,7 +809,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     IntPtr local_result_;
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetRecognitionImageAccuracy_Float32_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetRecognitionImageAccuracy_Float32_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     return local_retVal_;
                 }
             }
@@ -830,7 +830,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     IntPtr local_result_;
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetRecognitionWordAccuracy_Float32_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetRecognitionWordAccuracy_Float32_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     return local_retVal_;
                 }
             }
@@ -851,7 +851,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     IntPtr local_result_;
                     local_result_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetLocationThreshold_Float32_Const(InternalValue, out local_retVal_);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_GetLocationThreshold_Float32_Const" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_result_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_result_);
                     return local_retVal_;
                 }
             }
@@ -866,7 +866,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     // error come back through the returned status.
                     IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetLocationThreshold__Float32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetLocationThreshold__Float32" + "");
-                    Euresys.EException.CheckThrowFromIntPtr(local_retVal_);
+                    Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_);
                 }
 
             }

@@ -681,7 +681,7 @@ public  class ELocatorMetricsGenerator : WrappedClass
             dranelorDeleter.AddForDeletion(new DelayedDisposer(() => extc_groundtruth.Dispose()));
             // Each slot receives the native pointer of the matching object. For example, with
             // 8-byte pointers, object 2 is written at byte offset 16.
-            for (int i=0; i<extc_groundtruth.Size;++i) {Marshal.WriteIntPtr(extc_groundtruth.Buffer, i*IntPtr.Size, groundtruth[i].InternalValue);}
+            for (int i=0; i<(int)extc_groundtruth.Size;++i) {Marshal.WriteIntPtr(extc_groundtruth.Buffer, i*IntPtr.Size, groundtruth[i].InternalValue);}
 
             // Function call
             // Invoke native function
@@ -762,7 +762,7 @@ public  class ELocatorMetricsGenerator : WrappedClass
             // in the same form as the addition.
             InternalStdVector extc_groundtruth = new InternalStdVector(groundtruth);
             dranelorDeleter.AddForDeletion(new DelayedDisposer(() => extc_groundtruth.Dispose()));
-            for (int i=0; i<extc_groundtruth.Size;++i) {Marshal.WriteIntPtr(extc_groundtruth.Buffer, i*IntPtr.Size, groundtruth[i].InternalValue);}
+            for (int i=0; i<(int)extc_groundtruth.Size;++i) {Marshal.WriteIntPtr(extc_groundtruth.Buffer, i*IntPtr.Size, groundtruth[i].InternalValue);}
 
             // Function call
             // Invoke native function

@@ -577,7 +577,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_imgs.Dispose();
             }));
-            for (var i = 0; i < extc_imgs.Size; i++) {
+            for (var i = 0; i < (int)extc_imgs.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgs.Buffer, (i * System.IntPtr.Size), imgs[i].InternalValue);
             }
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageBW8ConstRef");
@@ -613,7 +613,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_imgs.Dispose();
             }));
-            for (var i = 0; i < extc_imgs.Size; i++) {
+            for (var i = 0; i < (int)extc_imgs.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgs.Buffer, (i * System.IntPtr.Size), imgs[i].InternalValue);
             }
             if (masks == null) {
@@ -623,7 +623,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_masks.Dispose();
             }));
-            for (var i = 0; i < extc_masks.Size; i++) {
+            for (var i = 0; i < (int)extc_masks.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_masks.Buffer, (i * System.IntPtr.Size), masks[i].InternalValue);
             }
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageBW8ConstRef_StdVectorEuresys_Open_eVision_ERegionConstRef");
@@ -649,7 +649,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_imgs.Dispose();
             }));
-            for (var i = 0; i < extc_imgs.Size; i++) {
+            for (var i = 0; i < (int)extc_imgs.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgs.Buffer, (i * System.IntPtr.Size), imgs[i].InternalValue);
             }
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageBW16ConstRef");
@@ -675,7 +675,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_imgs.Dispose();
             }));
-            for (var i = 0; i < extc_imgs.Size; i++) {
+            for (var i = 0; i < (int)extc_imgs.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgs.Buffer, (i * System.IntPtr.Size), imgs[i].InternalValue);
             }
             if (masks == null) {
@@ -685,7 +685,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_masks.Dispose();
             }));
-            for (var i = 0; i < extc_masks.Size; i++) {
+            for (var i = 0; i < (int)extc_masks.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_masks.Buffer, (i * System.IntPtr.Size), masks[i].InternalValue);
             }
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageBW16ConstRef_StdVectorEuresys_Open_eVision_ERegionConstRef");
@@ -711,7 +711,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_imgs.Dispose();
             }));
-            for (var i = 0; i < extc_imgs.Size; i++) {
+            for (var i = 0; i < (int)extc_imgs.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgs.Buffer, (i * System.IntPtr.Size), imgs[i].InternalValue);
             }
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageC24ConstRef");
@@ -737,7 +737,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_imgs.Dispose();
             }));
-            for (var i = 0; i < extc_imgs.Size; i++) {
+            for (var i = 0; i < (int)extc_imgs.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgs.Buffer, (i * System.IntPtr.Size), imgs[i].InternalValue);
             }
             if (masks == null) {
@@ -747,7 +747,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_masks.Dispose();
             }));
-            for (var i = 0; i < extc_masks.Size; i++) {
+            for (var i = 0; i < (int)extc_masks.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_masks.Buffer, (i * System.IntPtr.Size), masks[i].InternalValue);
             }
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenter_Apply_StdVectorEuresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenterResult_StdVectorEuresys_Open_eVision_EImageC24ConstRef_StdVectorEuresys_Open_eVision_ERegionConstRef");
@@ -779,7 +779,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_imgs.Dispose();
             }));
-            for (var i = 0; i < extc_imgs.Size; i++) {
+            for (var i = 0; i < (int)extc_imgs.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgs.Buffer, (i * System.IntPtr.Size), imgs[i].InternalValue);
             }
             if (results == null) {
@@ -789,7 +789,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_results.Dispose();
             }));
-            for (var i = 0; i < extc_results.Size; i++) {
+            for (var i = 0; i < (int)extc_results.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_results.Buffer, (i * System.IntPtr.Size), results[i].InternalValue);
             }
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenter_Apply__StdVectorEuresys_Open_eVision_EBaseROIPtrConstRef_StdVectorEuresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenterResultPtrConstRef");
@@ -811,7 +811,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_imgs.Dispose();
             }));
-            for (var i = 0; i < extc_imgs.Size; i++) {
+            for (var i = 0; i < (int)extc_imgs.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgs.Buffer, (i * System.IntPtr.Size), imgs[i].InternalValue);
             }
             if (masks == null) {
@@ -821,7 +821,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_masks.Dispose();
             }));
-            for (var i = 0; i < extc_masks.Size; i++) {
+            for (var i = 0; i < (int)extc_masks.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_masks.Buffer, (i * System.IntPtr.Size), masks[i].InternalValue);
             }
             if (results == null) {
@@ -831,7 +831,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {
                     extc_results.Dispose();
             }));
-            for (var i = 0; i < extc_results.Size; i++) {
+            for (var i = 0; i < (int)extc_results.Size; i++) {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_results.Buffer, (i * System.IntPtr.Size), results[i].InternalValue);
             }
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenter_Apply__StdVectorEuresys_Open_eVision_EBaseROIPtrConstRef_StdVectorEuresys_Open_eVision_ERegionPtrConstRef_StdVectorEuresys_Open_eVision_EasyDeepLearning_ESupervisedSegmenterResultPtrConstRef");

@@ -6,14 +6,14 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 {
 public class ESupervisedSegmenterBlob : CsWrapper.WrappedClass
 {
-protected CsWrapper.MemoryPolicy _memoryPolicy;
+private protected CsWrapper.MemoryPolicy _memoryPolicy;
 
 CsWrapper.WrappedClass _parent;
 /// <summary>
 /// Changing the parent moves one counted reference from the old parent to the new one. This keeps
 /// the parent alive for as long as this wrapper points to it, and assigning null releases it.
 /// </summary>
-protected CsWrapper.WrappedClass WrappedObjectParent
+private protected CsWrapper.WrappedClass WrappedObjectParent
 {
 get
 {
@@ -32,9 +32,9 @@ CsWrapper.ObjectReferenceCounter.Instance.AddReference(_parent);
 }
 }
 }
-protected GCHandle _gcHandle;
+private protected GCHandle _gcHandle;
 
-protected ulong _objectId;
+private protected ulong _objectId;
 ulong CsWrapper.WrappedClass.ObjectId
 {
 get
@@ -54,15 +54,15 @@ return this._internalValue;
 }
 }
 
-protected IntPtr _internalValue = IntPtr.Zero;
+private protected IntPtr _internalValue = IntPtr.Zero;
 
-protected bool _finalized;
+private protected bool _finalized;
 
 /// <summary>
 /// With direct set to false, no id or handle is allocated. A derived class must then set them up
 /// itself.
 /// </summary>
-protected ESupervisedSegmenterBlob(CsWrapper.InternalConstructor notUsed, bool direct = true)
+private protected ESupervisedSegmenterBlob(CsWrapper.InternalConstructor notUsed, bool direct = true)
 {
 if (direct)
 {

@@ -865,7 +865,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           // Disposal is registered right after creation. Any later throw, such as the masks null
           // check or a native error, still frees the vector when the using block ends.
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_imgs.Dispose(); }));
-          for (int i1 = 0; (i1 < new_imgs.Size); i1++)
+          for (int i1 = 0; (i1 < (int)new_imgs.Size); i1++)
           {
                   // Each slot receives the native pointer of the matching image at byte offset i1
                   // times IntPtr.Size. On a 64-bit process, element 3 goes at offset 24. A null
@@ -886,7 +886,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               // Size is cast to int for the list capacity. A result count above int.MaxValue would
               // not fit.
               List<EUnsupervisedSegmenterResult> _tmpList = new List<EUnsupervisedSegmenterResult>((int)returnValue.Size);
-              for (int i2 = 0; (i2 < returnValue.Size); i2++)
+              for (int i2 = 0; (i2 < (int)returnValue.Size); i2++)
               {
               // Each returned pointer is wrapped with manageObject true. Every result therefore
               // becomes an independently managed object whose native side is destroyed when its
@@ -918,7 +918,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_imgs = new CsWrapper.InternalStdVector(imgs);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_imgs.Dispose(); }));
-          for (int i1 = 0; (i1 < new_imgs.Size); i1++)
+          for (int i1 = 0; (i1 < (int)new_imgs.Size); i1++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_imgs.Buffer, i1 * System.IntPtr.Size, imgs[i1].InternalValue);
           }
@@ -932,7 +932,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_masks.Dispose(); }));
           // Masks are passed by position. The native call receives the imgs and masks vectors as
           // separate lists, with no length match enforced on this side.
-          for (int i2 = 0; (i2 < new_masks.Size); i2++)
+          for (int i2 = 0; (i2 < (int)new_masks.Size); i2++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_masks.Buffer, i2 * System.IntPtr.Size, masks[i2].InternalValue);
           }
@@ -943,7 +943,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { returnValue.Dispose(); }));
               EException.CheckThrowFromIntPtr(errorCode);
               List<EUnsupervisedSegmenterResult> _tmpList = new List<EUnsupervisedSegmenterResult>((int)returnValue.Size);
-              for (int i3 = 0; (i3 < returnValue.Size); i3++)
+              for (int i3 = 0; (i3 < (int)returnValue.Size); i3++)
               {
               EUnsupervisedSegmenterResult f4 = EUnsupervisedSegmenterResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(returnValue.Buffer, i3 * System.IntPtr.Size), true, this);
               _tmpList.Add(f4);
@@ -967,7 +967,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_imgs = new CsWrapper.InternalStdVector(imgs);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_imgs.Dispose(); }));
-          for (int i1 = 0; (i1 < new_imgs.Size); i1++)
+          for (int i1 = 0; (i1 < (int)new_imgs.Size); i1++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_imgs.Buffer, i1 * System.IntPtr.Size, imgs[i1].InternalValue);
           }
@@ -978,7 +978,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { returnValue.Dispose(); }));
               EException.CheckThrowFromIntPtr(errorCode);
               List<EUnsupervisedSegmenterResult> _tmpList = new List<EUnsupervisedSegmenterResult>((int)returnValue.Size);
-              for (int i2 = 0; (i2 < returnValue.Size); i2++)
+              for (int i2 = 0; (i2 < (int)returnValue.Size); i2++)
               {
               EUnsupervisedSegmenterResult f3 = EUnsupervisedSegmenterResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(returnValue.Buffer, i2 * System.IntPtr.Size), true, this);
               _tmpList.Add(f3);
@@ -1005,7 +1005,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_imgs = new CsWrapper.InternalStdVector(imgs);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_imgs.Dispose(); }));
-          for (int i1 = 0; (i1 < new_imgs.Size); i1++)
+          for (int i1 = 0; (i1 < (int)new_imgs.Size); i1++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_imgs.Buffer, i1 * System.IntPtr.Size, imgs[i1].InternalValue);
           }
@@ -1015,7 +1015,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_masks = new CsWrapper.InternalStdVector(masks);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_masks.Dispose(); }));
-          for (int i2 = 0; (i2 < new_masks.Size); i2++)
+          for (int i2 = 0; (i2 < (int)new_masks.Size); i2++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_masks.Buffer, i2 * System.IntPtr.Size, masks[i2].InternalValue);
           }
@@ -1026,7 +1026,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { returnValue.Dispose(); }));
               EException.CheckThrowFromIntPtr(errorCode);
               List<EUnsupervisedSegmenterResult> _tmpList = new List<EUnsupervisedSegmenterResult>((int)returnValue.Size);
-              for (int i3 = 0; (i3 < returnValue.Size); i3++)
+              for (int i3 = 0; (i3 < (int)returnValue.Size); i3++)
               {
               EUnsupervisedSegmenterResult f4 = EUnsupervisedSegmenterResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(returnValue.Buffer, i3 * System.IntPtr.Size), true, this);
               _tmpList.Add(f4);
@@ -1050,7 +1050,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_imgs = new CsWrapper.InternalStdVector(imgs);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_imgs.Dispose(); }));
-          for (int i1 = 0; (i1 < new_imgs.Size); i1++)
+          for (int i1 = 0; (i1 < (int)new_imgs.Size); i1++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_imgs.Buffer, i1 * System.IntPtr.Size, imgs[i1].InternalValue);
           }
@@ -1061,7 +1061,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { returnValue.Dispose(); }));
               EException.CheckThrowFromIntPtr(errorCode);
               List<EUnsupervisedSegmenterResult> _tmpList = new List<EUnsupervisedSegmenterResult>((int)returnValue.Size);
-              for (int i2 = 0; (i2 < returnValue.Size); i2++)
+              for (int i2 = 0; (i2 < (int)returnValue.Size); i2++)
               {
               EUnsupervisedSegmenterResult f3 = EUnsupervisedSegmenterResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(returnValue.Buffer, i2 * System.IntPtr.Size), true, this);
               _tmpList.Add(f3);
@@ -1088,7 +1088,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_imgs = new CsWrapper.InternalStdVector(imgs);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_imgs.Dispose(); }));
-          for (int i1 = 0; (i1 < new_imgs.Size); i1++)
+          for (int i1 = 0; (i1 < (int)new_imgs.Size); i1++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_imgs.Buffer, i1 * System.IntPtr.Size, imgs[i1].InternalValue);
           }
@@ -1098,7 +1098,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_masks = new CsWrapper.InternalStdVector(masks);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_masks.Dispose(); }));
-          for (int i2 = 0; (i2 < new_masks.Size); i2++)
+          for (int i2 = 0; (i2 < (int)new_masks.Size); i2++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_masks.Buffer, i2 * System.IntPtr.Size, masks[i2].InternalValue);
           }
@@ -1109,7 +1109,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { returnValue.Dispose(); }));
               EException.CheckThrowFromIntPtr(errorCode);
               List<EUnsupervisedSegmenterResult> _tmpList = new List<EUnsupervisedSegmenterResult>((int)returnValue.Size);
-              for (int i3 = 0; (i3 < returnValue.Size); i3++)
+              for (int i3 = 0; (i3 < (int)returnValue.Size); i3++)
               {
               EUnsupervisedSegmenterResult f4 = EUnsupervisedSegmenterResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(returnValue.Buffer, i3 * System.IntPtr.Size), true, this);
               _tmpList.Add(f4);
@@ -1138,7 +1138,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_imgs = new CsWrapper.InternalStdVector(imgs);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_imgs.Dispose(); }));
-          for (int i1 = 0; (i1 < new_imgs.Size); i1++)
+          for (int i1 = 0; (i1 < (int)new_imgs.Size); i1++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_imgs.Buffer, i1 * System.IntPtr.Size, imgs[i1].InternalValue);
           }
@@ -1148,7 +1148,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_results = new CsWrapper.InternalStdVector(results);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_results.Dispose(); }));
-          for (int i2 = 0; (i2 < new_results.Size); i2++)
+          for (int i2 = 0; (i2 < (int)new_results.Size); i2++)
           {
                   // Only the pointers of the caller's result objects are copied. Output is written
                   // into those existing native objects, which the caller keeps owning.
@@ -1184,7 +1184,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_imgs = new CsWrapper.InternalStdVector(imgs);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_imgs.Dispose(); }));
-          for (int i1 = 0; (i1 < new_imgs.Size); i1++)
+          for (int i1 = 0; (i1 < (int)new_imgs.Size); i1++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_imgs.Buffer, i1 * System.IntPtr.Size, imgs[i1].InternalValue);
           }
@@ -1194,7 +1194,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_masks = new CsWrapper.InternalStdVector(masks);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_masks.Dispose(); }));
-          for (int i2 = 0; (i2 < new_masks.Size); i2++)
+          for (int i2 = 0; (i2 < (int)new_masks.Size); i2++)
           {
                   System.Runtime.InteropServices.Marshal.WriteIntPtr(new_masks.Buffer, i2 * System.IntPtr.Size, masks[i2].InternalValue);
           }
@@ -1204,7 +1204,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           }
           CsWrapper.InternalStdVector new_results = new CsWrapper.InternalStdVector(results);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { new_results.Dispose(); }));
-          for (int i3 = 0; (i3 < new_results.Size); i3++)
+          for (int i3 = 0; (i3 < (int)new_results.Size); i3++)
           {
                   // A null element in results throws here, after imgs and masks were marshalled
                   // but before any native call.

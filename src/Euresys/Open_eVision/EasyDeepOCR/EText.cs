@@ -106,7 +106,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 
 
 			CsWrapper.AllClasses concreteType;
-			Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetConcreteTypeName(cApiObject, out concreteType));
+			Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetConcreteTypeName(cApiObject, out concreteType));
 			if (concreteType == AllClasses.AllClasses_Euresys_Open_eVision_EasyDeepOCR_EText)
 			{
 				return EText.GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
@@ -125,7 +125,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 			if (manageObject)
 			{
 				System.IntPtr externalObject;
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetExternalObject(cApiObject, out externalObject));
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetExternalObject(cApiObject, out externalObject));
 				// A native object that already has a wrapper must not be handed over for
 				// management again. Otherwise two wrappers would each try to destroy it.
 				CsWrapper.CheckHelpers.Check(externalObject == System.IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
@@ -134,7 +134,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				// If the attach throws, the wrapper keeps its defaults: Unbound with a zero
 				// pointer. That is exactly the state the finalizer's Unbound branch accepts, so it
 				// detaches and destroys nothing.
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObject._gcHandle), EText.savedLifeCycleCallback));
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObject._gcHandle), EText.savedLifeCycleCallback));
 				newObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				newObject.WrappedObjectParent = null;
 				newObject._internalValue = cApiObject;
@@ -145,7 +145,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 			lock (EText.objectAssignerLock)
 			{
 				System.IntPtr externalObject;
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetExternalObject(cApiObject, out externalObject));
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetExternalObject(cApiObject, out externalObject));
 				System.Object intermediateObject = null;
 				// A non-zero external object can still have a null Target, because the handle is
 				// weak and its wrapper may already be collected while the native object lives on.
@@ -186,7 +186,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 					return foundObject;
 				}
 				EText newObject = new EText(InternalConstructor.Dummy);
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObject._gcHandle), EText.savedLifeCycleCallback));
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObject._gcHandle), EText.savedLifeCycleCallback));
 				// With a parent, the wrapper is Owned and counts a reference on the parent, so the
 				// parent stays alive while this child is reachable. Its finalizer only detaches
 				// and never destroys the native object. Without a parent it is Unmanaged, which is
@@ -338,7 +338,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText_");
 				try
 				{
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 				}
 				catch (System.Exception thrownExceptionInitResultChecked)
 				{
@@ -355,7 +355,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				// Same ordering as in GetAsWrappedObjectDirect. The policy and pointer are set
 				// only after the attach succeeds, so a failed attach leaves an Unbound wrapper
 				// that the finalizer ignores.
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(out0, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EText.savedLifeCycleCallback));
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(out0, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EText.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = out0;
@@ -392,7 +392,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__Euresys_Open_eVision_EasyDeepOCR_ETextConstRef");
 				try
 				{
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 				}
 				catch (System.Exception thrownExceptionInitResultChecked)
 				{
@@ -402,7 +402,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				CsWrapper.CheckHelpers.Check(out0 != System.IntPtr.Zero, "Invalid class initialization");
 
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(out0, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EText.savedLifeCycleCallback));
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(out0, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EText.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = out0;
@@ -441,7 +441,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLineConstRef");
 				try
 				{
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 				}
 				catch (System.Exception thrownExceptionInitResultChecked)
 				{
@@ -451,7 +451,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				CsWrapper.CheckHelpers.Check(out0 != System.IntPtr.Zero, "Invalid class initialization");
 
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(out0, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EText.savedLifeCycleCallback));
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(out0, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EText.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = out0;
@@ -487,7 +487,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_CTor_EText__Euresys_Open_eVision_EasyDeepOCR_ETextLineConstRef");
 				try
 				{
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 				}
 				catch (System.Exception thrownExceptionInitResultChecked)
 				{
@@ -497,7 +497,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				CsWrapper.CheckHelpers.Check(out0 != System.IntPtr.Zero, "Invalid class initialization");
 
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(out0, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EText.savedLifeCycleCallback));
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(out0, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EText.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = out0;
@@ -542,8 +542,8 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 						// Detaching (zero handle, null callback) before the destructor call stops
 						// the native destruction from reaching this wrapper through the callback.
 						// For a managed object, the callback would treat that event as an error.
-						Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(tempIntPtr00, System.IntPtr.Zero, null));
-						Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_DTor_Euresys_Open_eVision_EasyDeepOCR_EText(tempIntPtr00));
+						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(tempIntPtr00, System.IntPtr.Zero, null));
+						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_DTor_Euresys_Open_eVision_EasyDeepOCR_EText(tempIntPtr00));
 						break;
 					case CsWrapper.MemoryPolicy.Owned:
 						CsWrapper.WrapperLogger.Debug("Call to finalizer for owned object of class Euresys.Open_eVision.EasyDeepOCR.EText");
@@ -553,7 +553,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 						this._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
 						this.WrappedObjectParent = null;
 						this._internalValue = System.IntPtr.Zero;
-						Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(tempIntPtr01, System.IntPtr.Zero, null));
+						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(tempIntPtr01, System.IntPtr.Zero, null));
 						break;
 					case CsWrapper.MemoryPolicy.Unmanaged:
 						CsWrapper.WrapperLogger.Debug("Call to finalizer for unmanaged object of class Euresys.Open_eVision.EasyDeepOCR.EText");
@@ -563,7 +563,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 						this._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
 						this.WrappedObjectParent = null;
 						this._internalValue = System.IntPtr.Zero;
-						Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(tempIntPtr02, System.IntPtr.Zero, null));
+						Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetExternalObject(tempIntPtr02, System.IntPtr.Zero, null));
 						break;
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -597,7 +597,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Load__StringConstRef(this.InternalValue, ref extc_path);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Load__StringConstRef");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
@@ -605,7 +605,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 		/// No managed null check here: a null serializer is passed on as a zero pointer, and any
 		/// rejection comes back through the native result.
 		/// </summary>
-		public void Load(Euresys.Open_eVision.EasyDeepOCR.ESerializer serializer)
+		public void Load(Euresys.Open_eVision.ESerializer serializer)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -623,7 +623,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Load__Euresys_Open_eVision_ESerializerPtr(this.InternalValue, serializer_asIntPtr);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Load__Euresys_Open_eVision_ESerializerPtr");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
@@ -647,14 +647,14 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Save__StringConstRef(this.InternalValue, ref extc_path);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Save__StringConstRef");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
 		/// <summary>
 		/// A null serializer is passed as a zero pointer, as in Load(ESerializer).
 		/// </summary>
-		public void Save(Euresys.Open_eVision.EasyDeepOCR.ESerializer serializer)
+		public void Save(Euresys.Open_eVision.ESerializer serializer)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -672,7 +672,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Save__Euresys_Open_eVision_ESerializerPtr(this.InternalValue, serializer_asIntPtr);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Save__Euresys_Open_eVision_ESerializerPtr");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
@@ -703,7 +703,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Match_Boolean_Euresys_Open_eVision_EasyDeepOCR_ETextConstRef_Const(this.InternalValue, out out0, reference_asIntPtr);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Match_Boolean_Euresys_Open_eVision_EasyDeepOCR_ETextConstRef_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 				return out0;
 			}
 		}
@@ -713,7 +713,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 		/// calls its own native entry point instead of filling in values here, so omitted zoom and
 		/// pan values are chosen natively.
 		/// </summary>
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, float zoomX, float zoomY, float panX, float panY)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, float zoomX, float zoomY, float panX, float panY)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -731,11 +731,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, zoomX, zoomY, panX, panY);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, float zoomX, float zoomY, float panX)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, float zoomX, float zoomY, float panX)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -753,11 +753,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, zoomX, zoomY, panX);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, float zoomX, float zoomY)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, float zoomX, float zoomY)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -775,11 +775,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, zoomX, zoomY);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, float zoomX)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, float zoomX)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -797,11 +797,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const(this.InternalValue, graphicContext_asIntPtr, zoomX);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -819,7 +819,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const(this.InternalValue, graphicContext_asIntPtr);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
@@ -827,7 +827,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 		/// The drawingParameters argument is required and throws on null. The graphic context is
 		/// still passed through even when null.
 		/// </summary>
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY, float panX, float panY)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY, float panX, float panY)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -858,11 +858,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, drawingParameters_asIntPtr, zoomX, zoomY, panX, panY);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY, float panX)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY, float panX)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -893,11 +893,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, drawingParameters_asIntPtr, zoomX, zoomY, panX);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -928,11 +928,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, drawingParameters_asIntPtr, zoomX, zoomY);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -963,11 +963,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const(this.InternalValue, graphicContext_asIntPtr, drawingParameters_asIntPtr, zoomX);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -998,7 +998,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const(this.InternalValue, graphicContext_asIntPtr, drawingParameters_asIntPtr);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
@@ -1006,7 +1006,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 		/// The frame argument is required and throws on null. The graphic context is still passed
 		/// through even when null.
 		/// </summary>
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, float zoomX, float zoomY, float panX, float panY)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, float zoomX, float zoomY, float panX, float panY)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1037,11 +1037,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, zoomX, zoomY, panX, panY);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, float zoomX, float zoomY, float panX)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, float zoomX, float zoomY, float panX)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1072,11 +1072,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, zoomX, zoomY, panX);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, float zoomX, float zoomY)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, float zoomX, float zoomY)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1107,11 +1107,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, zoomX, zoomY);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, float zoomX)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, float zoomX)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1142,11 +1142,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, zoomX);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1177,7 +1177,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
@@ -1185,7 +1185,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 		/// The frame is checked before the drawing parameters, so when both are null the error
 		/// names frame.
 		/// </summary>
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY, float panX, float panY)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY, float panX, float panY)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1229,11 +1229,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, drawingParameters_asIntPtr, zoomX, zoomY, panX, panY);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY, float panX)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY, float panX)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1277,11 +1277,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, drawingParameters_asIntPtr, zoomX, zoomY, panX);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX, float zoomY)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1325,11 +1325,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, drawingParameters_asIntPtr, zoomX, zoomY);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters, float zoomX)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1373,11 +1373,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, drawingParameters_asIntPtr, zoomX);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Float32_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
-		public void Draw(Euresys.Open_eVision.EasyDeepOCR.EDrawAdapter graphicContext, Euresys.Open_eVision.EasyDeepOCR.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters)
+		public void Draw(Euresys.Open_eVision.EDrawAdapter graphicContext, Euresys.Open_eVision.EFrame frame, Euresys.Open_eVision.EasyDeepOCR.ETextDrawingParameters drawingParameters)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -1421,7 +1421,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const(this.InternalValue, graphicContext_asIntPtr, frame_asIntPtr, drawingParameters_asIntPtr);
 				CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EFrameConstRef_Euresys_Open_eVision_EasyDeepOCR_ETextDrawingParametersConstRef_Const");
 
-				Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+				Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 			}
 		}
 
@@ -1445,7 +1445,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 					// when the check throws.
 					deleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { out0.Dispose(); }));
 
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 					// The native size is cast to int for capacity and bounds. An empty result
 					// yields an empty array, not null.
 					List<Euresys.Open_eVision.EasyDeepOCR.ETextLine> listToReturn = new List<Euresys.Open_eVision.EasyDeepOCR.ETextLine>((int)out0.Size);
@@ -1480,12 +1480,12 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 					System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_SetLines__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLineConstRef(this.InternalValue, ref extc_value);
 					CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_SetLines__StdVectorEuresys_Open_eVision_EasyDeepOCR_ETextLineConstRef");
 
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 				}
 			}
 		}
 
-		public Euresys.Open_eVision.EasyDeepOCR.ERectangle Position
+		public Euresys.Open_eVision.ERectangle Position
 		{
 			get
 			{
@@ -1496,10 +1496,10 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 					System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetPosition_Euresys_Open_eVision_ERectangle_Const(this.InternalValue, out out0);
 					CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_GetPosition_Euresys_Open_eVision_ERectangle_Const");
 
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 					// The rectangle comes back as a Managed wrapper that owns its native object.
 					// The parent argument is ignored on that path.
-					return Euresys.Open_eVision.EasyDeepOCR.ERectangle.GetAsWrappedObject(out0, true, this);
+					return Euresys.Open_eVision.ERectangle.GetAsWrappedObject(out0, true, this);
 				}
 			}
 		}
@@ -1519,7 +1519,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 					// managed copy.
 					deleter.AddForDeletion(out0);
 
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 					// Decoded as UTF-8 into a new managed string, so the returned value does not
 					// depend on the native buffer.
 					return CsWrapper.StringHandler.PtrToStringUtf8(out0.Buffer);
@@ -1541,7 +1541,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 					System.IntPtr intermediateValue = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepOCR_EText_GetScore_Float32_Const(this.InternalValue, out out0);
 					CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepOCR_EText_GetScore_Float32_Const");
 
-					Euresys.Open_eVision.EasyDeepOCR.EException.CheckThrowFromIntPtr(intermediateValue);
+					Euresys.Open_eVision.EException.CheckThrowFromIntPtr(intermediateValue);
 					return out0;
 				}
 			}
