@@ -229,7 +229,7 @@ namespace Euresys.Open_eVision
 				// block. That happens after the native call returns, and also when the call
 				// throws.
 				dranelorDeleter.AddForDeletion(new DelayedDisposer(delegate() { extc_points.Dispose(); return; }));
-				for(int i_ = 0; i_ < extc_points.Size; ++i_) {
+				for(int i_ = 0; i_ < (int)extc_points.Size; ++i_) {
 					// Element i is written at Buffer + i × marshalled size of EPoint. For example,
 					// if that size were 8 bytes, point 3 would go to Buffer + 24. The product is
 					// computed as int and only then widened to long.
@@ -256,7 +256,7 @@ namespace Euresys.Open_eVision
 				// dranelorDeleter.
 				InternalStdVector extc_points = new InternalStdVector(points);
 				dranelorDeleter.AddForDeletion(new DelayedDisposer(delegate() { extc_points.Dispose(); return; }));
-				for(int i_ = 0; i_ < extc_points.Size; ++i_) {
+				for(int i_ = 0; i_ < (int)extc_points.Size; ++i_) {
 					long addr_ = extc_points.Buffer.ToInt64() + (long) (i_ * Marshal.SizeOf(System.Type.GetType("Euresys.Open_eVision.EPoint")));
 					Marshal.StructureToPtr<global::Euresys.Open_eVision.EPoint>(points[i_] , new System.IntPtr(addr_), false);
 				}
@@ -376,7 +376,7 @@ namespace Euresys.Open_eVision
 				// vector.
 				InternalStdVector extc_points = new InternalStdVector(points);
 				dranelorDeleter.AddForDeletion(new DelayedDisposer(delegate() { extc_points.Dispose(); return; }));
-				for(int i_ = 0; i_ < extc_points.Size; ++i_) {
+				for(int i_ = 0; i_ < (int)extc_points.Size; ++i_) {
 					long addr_ = extc_points.Buffer.ToInt64() + (long) (i_ * Marshal.SizeOf(System.Type.GetType("Euresys.Open_eVision.EPoint")));
 					Marshal.StructureToPtr<global::Euresys.Open_eVision.EPoint>(points[i_] , new System.IntPtr(addr_), false);
 				}
@@ -398,7 +398,7 @@ namespace Euresys.Open_eVision
 				}
 				InternalStdVector extc_points = new InternalStdVector(points);
 				dranelorDeleter.AddForDeletion(new DelayedDisposer(delegate() { extc_points.Dispose(); return; }));
-				for(int i_ = 0; i_ < extc_points.Size; ++i_) {
+				for(int i_ = 0; i_ < (int)extc_points.Size; ++i_) {
 					long addr_ = extc_points.Buffer.ToInt64() + (long) (i_ * Marshal.SizeOf(System.Type.GetType("Euresys.Open_eVision.EPoint")));
 					Marshal.StructureToPtr<global::Euresys.Open_eVision.EPoint>(points[i_] , new System.IntPtr(addr_), false);
 				}
@@ -420,7 +420,7 @@ namespace Euresys.Open_eVision
 				}
 				InternalStdVector extc_points = new InternalStdVector(points);
 				dranelorDeleter.AddForDeletion(new DelayedDisposer(delegate() { extc_points.Dispose(); return; }));
-				for(int i_ = 0; i_ < extc_points.Size; ++i_) {
+				for(int i_ = 0; i_ < (int)extc_points.Size; ++i_) {
 					long addr_ = extc_points.Buffer.ToInt64() + (long) (i_ * Marshal.SizeOf(System.Type.GetType("Euresys.Open_eVision.EPoint")));
 					Marshal.StructureToPtr<global::Euresys.Open_eVision.EPoint>(points[i_] , new System.IntPtr(addr_), false);
 				}
@@ -1331,7 +1331,7 @@ namespace Euresys.Open_eVision
 						System.IntPtr cApiObject = _internalValue;
 #pragma warning disable 219
 						// The parent is read into a local before WrappedObjectParent is cleared.
-						EWrappableObject wrappedObjectParent = WrappedObjectParent;
+						CsWrapper.WrappedClass wrappedObjectParent = WrappedObjectParent;
 #pragma warning restore 219
 
 						_memoryPolicy = MemoryPolicy.Unbound;

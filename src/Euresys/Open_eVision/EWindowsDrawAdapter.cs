@@ -713,7 +713,7 @@ namespace Euresys.Open_eVision
                 // released when the using block ends. This also holds if a copy or the native call
                 // throws.
                 dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_points.Dispose()));
-                for(System.Int32 i = 0; i < extc_points.Size; ++i)
+                for(System.Int32 i = 0; i < (int)extc_points.Size; ++i)
                 {
                     // Elements are laid out back to back. With s = SizeOf(EPoint), element 3 is
                     // written at Buffer + 3·s. The loop bound is the vector's Size while indexing
@@ -743,7 +743,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.InternalStdVector extc_points = new CsWrapper.InternalStdVector(points);
                 dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_points.Dispose()));
-                for(System.Int32 i = 0; i < extc_points.Size; ++i)
+                for(System.Int32 i = 0; i < (int)extc_points.Size; ++i)
                 {
                     long offset = extc_points.Buffer.ToInt64() + i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(EPoint));
                     System.Runtime.InteropServices.Marshal.StructureToPtr(points[i], new System.IntPtr(offset), false);
@@ -858,7 +858,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.InternalStdVector extc_points = new CsWrapper.InternalStdVector(points);
                 dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_points.Dispose()));
-                for(System.Int32 i = 0; i < extc_points.Size; ++i)
+                for(System.Int32 i = 0; i < (int)extc_points.Size; ++i)
                 {
                     long offset = extc_points.Buffer.ToInt64() + i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(EPoint));
                     System.Runtime.InteropServices.Marshal.StructureToPtr(points[i], new System.IntPtr(offset), false);
@@ -881,7 +881,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.InternalStdVector extc_points = new CsWrapper.InternalStdVector(points);
                 dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_points.Dispose()));
-                for(System.Int32 i = 0; i < extc_points.Size; ++i)
+                for(System.Int32 i = 0; i < (int)extc_points.Size; ++i)
                 {
                     long offset = extc_points.Buffer.ToInt64() + i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(EPoint));
                     System.Runtime.InteropServices.Marshal.StructureToPtr(points[i], new System.IntPtr(offset), false);
@@ -904,7 +904,7 @@ namespace Euresys.Open_eVision
                 }
                 CsWrapper.InternalStdVector extc_points = new CsWrapper.InternalStdVector(points);
                 dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => extc_points.Dispose()));
-                for(System.Int32 i = 0; i < extc_points.Size; ++i)
+                for(System.Int32 i = 0; i < (int)extc_points.Size; ++i)
                 {
                     long offset = extc_points.Buffer.ToInt64() + i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(EPoint));
                     System.Runtime.InteropServices.Marshal.StructureToPtr(points[i], new System.IntPtr(offset), false);
