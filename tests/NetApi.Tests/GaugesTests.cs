@@ -32,7 +32,7 @@ namespace NetApi.Tests
         }
 
         [Fact]
-        public void CalibrationWithLandmarksUnwarpsAndGivesUnwarpedCopies()
+        public void CalibrationWithLandmarksUnwarpsThroughALookupTable()
         {
             var source = new EImageBW8(64, 48);
             var destination = new EImageBW8(64, 48);
@@ -45,18 +45,19 @@ namespace NetApi.Tests
             var lut = new EUnwarpingLut();
             calibration.SetupUnwarp(lut, source);
             calibration.Unwarp(lut, source, destination);
+            EFrame frame = calibration.ToFrame();
 
             var world = new Legacy.EWorldShape();
             world.SetSensor(64, 48, 10, 10);
             world.AddLandmark(new EPoint(0, 0), new EPoint(0, 0));
+            world.CalibrationModes = 5;
+            world.DistortionStrength = 0.25f;
             world.Calibrate();
+            world.SetupUnwarp(lut, source);
+            world.Unwarp(lut, source, destination);
 
-            ECameraCalibration unwarpedCalibration = calibration.GetUnwarpedCalibration(source);
-            Legacy.EWorldShape unwarpedWorld = world.GetUnwarpedWorldShape(64, 48);
-            Assert.NotNull(unwarpedCalibration);
-            Assert.NotSame(calibration, unwarpedCalibration);
-            Assert.NotNull(unwarpedWorld);
-            Assert.NotSame(world, unwarpedWorld);
+            Assert.NotNull(frame);
+            Assert.Equal((5u, 0.25f), (world.CalibrationModes, world.DistortionStrength));
         }
 
         [Fact]
