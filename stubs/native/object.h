@@ -22,12 +22,13 @@ enum {
     E_FILE_COULD_NOT_BE_OPENED = 1102,
     E_BAD_FILE_FORMAT = 1105,
     E_WRONG_COLOR_FORMAT_FILE_FORMAT = 1118,
-    E_FILE_DOES_NOT_EXIST = 1119,
     E_UNABLE_TO_ALLOCATE_MEMORY = 1303,
     E_IMAGES_NOT_SAME_SIZE = 1403,
     E_ROI_OUT_OF_IMAGE_LIMITS = 1414,
     E_ROI_HAS_NO_PARENT_IMAGE = 1416,
     E_UNSUPPORTED_IMAGE_TYPE = 1418,
+    E_INVALID_IMAGE_TYPE = 1419,
+    E_IMAGE_FROM_FILE_DOES_NOT_FIT = 1430,
     E_PIXEL_COORDINATES_OUT_OF_ROI = 1431,
     E_LICENSE_MISSING = 1900,
     E_NULL_POINTER = 32768
@@ -70,6 +71,10 @@ intptr_t stub_concrete_type(void *self, int32_t *cls);
 /* Hooks of the image code (image.c) for copies and destruction. */
 void stub_image_copy(StubObject *copy, const StubObject *other);
 void stub_image_free(StubObject *object);
+
+/* The pixels of an image or of an attached ROI, for the operations (easyimage.c). */
+typedef struct StubView { uint8_t *data; int width, height, pitch, bits; } StubView;
+intptr_t stub_view(void *object, StubView *view);
 
 #define STUB_EXPORT __attribute__((visibility("default")))
 

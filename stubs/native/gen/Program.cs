@@ -302,6 +302,7 @@ internal static class Program
         def.Append($"typedef {(explicitLayout ? "union" : "struct")} {name} {{ {string.Join("; ", fields)}; }} {name};\n");
         if (pack)
             def.Append("#pragma pack(pop)\n");
+        def.Append($"#define HAVE_{name} 1\n");
         StructDefs.Append(def);
         return name;
     }
