@@ -4,7 +4,7 @@
 
 intptr_t Euresys_Open_eVision_Easy_CheckLicenses_(void)
 {
-    return stub_error(E_LICENSE_MISSING, "No Open eVision licence: this is the stand-in for the native library, which grants none");
+    return stub_error(E_LICENSE_MISSING, "No licence: this is the stand-in for the native library, which grants none");
 }
 
 intptr_t Euresys_Open_eVision_Easy_CheckLicense_Boolean_Euresys_Open_eVision_LicenseFeatures_Features(uint8_t *granted, int32_t feature)
