@@ -81,6 +81,7 @@ namespace NetApi.Tests
             Assert.Throws<ArgumentException>(() => encoder.Encode(new EImageBW8(2, 2), null));
             Assert.Throws<ArgumentException>(() => selection.AddObjects(null));
             Assert.Throws<ArgumentException>(() => new ECodedElement(null));
+            Assert.Throws<ArgumentException>(() => new Euresys.Open_eVision.Segmenters.EBinaryImageSegmenter(null));
             Assert.Throws<ArgumentException>(() => new EChecker().Train(null));
             Assert.Throws<ArgumentException>(() => new Euresys.Open_eVision.Legacy.EChecker2().AddTrainingImageFile(null));
             Assert.Throws<ArgumentException>(() => new ESpotDetector().Detect(null));
