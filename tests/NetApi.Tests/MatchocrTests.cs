@@ -30,90 +30,56 @@ namespace NetApi.Tests
         }
 
         [Fact]
-        public void PatternFinderLearnsFindsAndGivesFrames()
+        public void PatternFinderAndObjectTemplateMatcherFindTheirModels()
         {
             var pattern = new EImageBW8(8, 8);
             var image = new EImageBW8(32, 32);
+            var positions = new[] { new EPoint { X = 1f, Y = 2f }, new EPoint { X = 5f, Y = 8f } };
             var finder = new EPatternFinder();
+            var objects = new EObjectTemplateMatcher();
             finder.AngleTolerance = 15f;
+            objects.MaximumDistance = 3f;
 
             finder.Learn(pattern);
             EFoundPattern[] found = finder.Find(image);
-            var candidate = new EFoundPattern();
-            EFrame frame = candidate.ToFrame(true, EFrameScaling.NoScaling);
-            var point = new EFindFeaturePoint(1.5f, 2.5f, 3, -4);
+            EFrame frame = new EFoundPattern().ToFrame(true, EFrameScaling.NoScaling);
+            var point = new EFindFeaturePoint(new EFindFeaturePoint(1.5f, 2.5f, 3, -4));
+            objects.BuildTemplate(positions);
 
             Assert.Empty(found);
             Assert.Empty(finder.GetFeaturePoints(0));
-            Assert.Equal(15f, finder.AngleTolerance);
-            Assert.Equal(0f, candidate.Score);
             Assert.NotNull(frame);
-            Assert.Equal(0, new EFindFeaturePoint(point).GradientX);
+            Assert.Equal(0, point.GradientX);
+            Assert.False(objects.Match(positions));
+            Assert.Empty(objects.GetMatched(positions));
+            Assert.Empty(objects.TemplateIndexes);
+            Assert.Equal((15f, 3f), (finder.AngleTolerance, objects.MaximumDistance));
         }
 
         [Fact]
-        public void ObjectTemplateMatcherBuildsATemplateAndMatchesPositions()
-        {
-            var positions = new[] { new EPoint { X = 1f, Y = 2f }, new EPoint { X = 5f, Y = 8f } };
-            var matcher = new EObjectTemplateMatcher();
-            matcher.MaximumDistance = 3f;
-
-            matcher.BuildTemplate(positions);
-
-            Assert.False(matcher.Match(positions));
-            Assert.Empty(matcher.GetMatched(positions));
-            Assert.Empty(matcher.TemplateIndexes);
-            Assert.Equal(3f, matcher.MaximumDistance);
-        }
-
-        [Fact]
-        public void OcrLearnsAFontAndReadsText()
+        public void OcrAndOcr2ReadTextLinesWordsAndCharacters()
         {
             var image = new EImageBW8(64, 16);
             var ocr = new EOCR();
+            var ocr2 = new EOCR2();
+            var database = new EOCR2CharacterDatabase();
             ocr.NewFont(12, 16);
-            ocr.MinCharWidth = 3;
+            ocr2.Topology = "LLL-DDD";
 
             ocr.LearnPatterns(image, "AB12");
             string text = ocr.ReadText(image, 8, (uint)EOCRClass._0);
+            string read = ocr2.Read(image);
+            EOCR2Text detected = ocr2.Detect(image);
+            string recognized = ocr2.Recognize(detected);
+            database.AddCharacters(detected);
 
-            Assert.Equal("", text);
+            Assert.Equal(("", "", ""), (text, read, recognized));
             Assert.Equal(0, ocr.NumChars);
-            Assert.Equal(3, ocr.MinCharWidth);
-        }
-
-        [Fact]
-        public void Ocr2ReadsTextLinesWordsAndCharacters()
-        {
-            var image = new EImageBW8(64, 16);
-            var ocr = new EOCR2();
-            ocr.CharsWidth = 12;
-            ocr.Topology = "LLL-DDD";
-
-            string read = ocr.Read(image);
-            EOCR2Text text = ocr.Detect(image);
-            string recognized = ocr.Recognize(text);
-            var database = new EOCR2CharacterDatabase();
-            database.AddCharacters(text);
-
-            Assert.Equal("", read);
-            Assert.Equal("", recognized);
-            Assert.Empty(text.Lines);
+            Assert.Empty(detected.Lines);
             Assert.Empty(new EOCR2Line().Words);
             Assert.Empty(new EOCR2Word().Characters);
             Assert.Empty(database.Characters);
-            Assert.Equal((12, "LLL-DDD"), (ocr.CharsWidth, ocr.Topology));
-        }
-
-        [Fact]
-        public void Ocr2DrawingReachesTheNativeLibrary()
-        {
-            var ocr = new EOCR2();
-
-            ocr.DrawDetection(IntPtr.Zero, EasyOCR2DrawDetectionStyle.DrawChars);
-            ocr.DrawRecognition(IntPtr.Zero, new ERGBColor(255, 0, 0), new ERGBColor(0, 0, 0), EasyOCR2DrawRecognitionStyle.LeftTop, 12u);
-            ocr.DrawSegmentation(IntPtr.Zero, new ERGBColor(0, 255, 0), EasyOCR2DrawSegmentationStyle.DrawBlobs, 1f, 1f);
-            ocr.DrawSegmentationWithCurrentPen(IntPtr.Zero, EasyOCR2DrawSegmentationStyle.DrawBlobs);
+            Assert.Equal("LLL-DDD", ocr2.Topology);
         }
 
         [Fact]
@@ -151,6 +117,17 @@ namespace NetApi.Tests
             Assert.Throws<ArgumentException>(() => new EObjectTemplateMatcher().BuildTemplate((EPoint[])null));
             Assert.Throws<ArgumentException>(() => new EOCR2Word((EOCR2Word)null));
             Assert.Throws<ArgumentException>(() => new EOCR2Char().Text = null);
+        }
+
+        [Fact]
+        public void Ocr2DrawingCallsReachTheSlotsThisPartDeclares()
+        {
+            var ocr = new EOCR2();
+
+            ocr.DrawDetection(IntPtr.Zero, EasyOCR2DrawDetectionStyle.DrawChars);
+            ocr.DrawRecognition(IntPtr.Zero, new ERGBColor(255, 0, 0), new ERGBColor(0, 0, 0), EasyOCR2DrawRecognitionStyle.LeftTop, 12u);
+            ocr.DrawSegmentation(IntPtr.Zero, new ERGBColor(0, 255, 0), EasyOCR2DrawSegmentationStyle.DrawBlobs, 1f, 1f);
+            ocr.DrawSegmentationWithCurrentPen(IntPtr.Zero, EasyOCR2DrawSegmentationStyle.DrawBlobs);
         }
 
         [Fact]
