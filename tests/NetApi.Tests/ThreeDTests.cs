@@ -82,15 +82,17 @@ namespace NetApi.Tests
         }
 
         [Fact]
-        public void FeaturesAlignerKeepsItsModelPoints()
+        public void FeaturesAlignerKeepsItsModelPointsAndStatisticsCompute()
         {
             var aligner = new EFeaturesAligner();
             aligner.ModelPoints = new[] { Point(1, 2, 3), Point(4, 5, 6) };
 
             E3DPoint[] points = aligner.ModelPoints;
+            EStatistics16 statistics = EStatistics.ComputePixelStatistics(new EZMap16(2, 2), true);
 
             Assert.Equal(2, points.Length);
             Assert.Equal((4f, 5f, 6f), (points[1].X, points[1].Y, points[1].Z));
+            Assert.Equal(0u, statistics.ValidCount);
         }
 
         [Fact]
@@ -112,6 +114,7 @@ namespace NetApi.Tests
             Assert.Throws<ArgumentException>(() => new E3DViewer(0, 0, 8, 8).FontPath = null);
             Assert.Throws<ArgumentException>(() => new EPhotometricStereoImager().SetCalibrationAngles(new float[1], null));
             Assert.Throws<ArgumentException>(() => new EZMap32f().MapToWorldMatrix = null);
+            Assert.Throws<ArgumentException>(() => EStatistics.ComputePixelStatistics((EZMap16)null, true));
         }
 
         [Fact]
