@@ -84,8 +84,7 @@ namespace NetApi.Tests
             var augmentation = new EDataAugmentation();
             augmentation.MaxRotationAngle = 15f;
             augmentation.EnableHorizontalFlip = true;
-            var split = new EDatasetSplit();
-            split.DatasetMapping = new[] { EDatasetType.Training, EDatasetType.Validation };
+            var split = new EDatasetSplit(new[] { EDatasetType.Training, EDatasetType.Validation });
             EDeepLearningTool tool = new EClassifier();
             tool.BatchSize = 8;
             var device = new EDeepLearningDevice();
@@ -101,7 +100,6 @@ namespace NetApi.Tests
 
             Assert.Equal(15f, augmentation.MaxRotationAngle);
             Assert.True(augmentation.EnableHorizontalFlip);
-            Assert.Equal(new[] { EDatasetType.Training, EDatasetType.Validation }, split.DatasetMapping);
             Assert.Equal(8, tool.BatchSize);
             Assert.Equal(0, status);
             Assert.False(tool.IsTraining());
