@@ -310,6 +310,8 @@ namespace CsWrapper {
     AllClasses_Euresys_Open_eVision_EROIBW1 = 306,
     AllClasses_Euresys_Open_eVision_EROIC15 = 307,
     AllClasses_Euresys_Open_eVision_EROIC16 = 308,
+    AllClasses_Euresys_Open_eVision_DimensionalValue = 309,
+    AllClasses_Euresys_Open_eVision_EMeasurementUnit = 310,
   }
   
   internal interface CsWrapperCallbackManager {
