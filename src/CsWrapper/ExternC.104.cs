@@ -102,62 +102,24 @@ namespace CsWrapper
 
 		internal static Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32 { get; set; }
 
-		/// <summary>
-		/// BiLevelMedian takes only BW8 handles: destination first, then source, then the two
-		/// unsigned mask sizes.
-		/// </summary>
-		[CalledBy("Euresys::Open_eVision::EasyImage::BiLevelMedian(Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EROIBW8, Integer32, Integer32)")]
-		internal delegate int Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Delegate(System.IntPtr calledByThis, System.IntPtr imgDst, System.IntPtr imgSrc, uint maskSizeX, uint maskSizeY);
 
 		internal static Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32 { get; set; }
 
-		/// <summary>
-		/// Single mask size variant of BiLevelMedian, passed as a 32-bit unsigned value.
-		/// </summary>
-		[CalledBy("Euresys::Open_eVision::EasyImage::BiLevelMedian(Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EROIBW8, Integer32)")]
-		internal delegate int Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_NewUnsignedInteger32_Delegate(System.IntPtr calledByThis, System.IntPtr imgDst, System.IntPtr imgSrc, uint maskSize);
 
 		internal static Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Delegate Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr { get; set; }
 
-		/// <summary>
-		/// BiLevelMedian without a mask size. Only the destination and source handles are passed.
-		/// </summary>
-		[CalledBy("Euresys::Open_eVision::EasyImage::BiLevelMedian(Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EROIBW8)")]
-		internal delegate int Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Delegate(System.IntPtr calledByThis, System.IntPtr imgDst, System.IntPtr imgSrc);
 
 		internal static Euresys_Open_eVision_EasyImage_BiLevelThin__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_NewInteger32_Euresys_Open_eVision_EKernelRotation_Delegate Euresys_Open_eVision_EasyImage_BiLevelThin__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_NewInteger32_Euresys_Open_eVision_EKernelRotation { get; set; }
 
-		/// <summary>
-		/// BiLevelThin has no leading int, unlike the first Thin variant. It passes destination,
-		/// source, kernel, foreground and rotation.
-		/// </summary>
-		[CalledBy("Euresys::Open_eVision::EasyImage::BiLevelThin(Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EKernelConstPtr, Integer32, Euresys::Open_eVision::EKernelRotation)")]
-		internal delegate int Euresys_Open_eVision_EasyImage_BiLevelThin__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_NewInteger32_Euresys_Open_eVision_EKernelRotation_Delegate(System.IntPtr calledByThis, System.IntPtr imgDst, System.IntPtr imgSrc, System.IntPtr kernelForeground, int foreground, int kernelRotation);
 
 		internal static Euresys_Open_eVision_EasyImage_BiLevelThin__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_Euresys_Open_eVision_EKernelRotation_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_BiLevelThin__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_Euresys_Open_eVision_EKernelRotation_NewInteger32Ref { get; set; }
 
-		/// <summary>
-		/// BiLevelThin with the count as a trailing out int. It has no foreground argument.
-		/// </summary>
-		[CalledBy("Euresys::Open_eVision::EasyImage::BiLevelThin(Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EKernelConstPtr, Euresys::Open_eVision::EKernelRotation, Integer32&)")]
-		internal delegate int Euresys_Open_eVision_EasyImage_BiLevelThin__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_Euresys_Open_eVision_EKernelRotation_NewInteger32Ref_Delegate(System.IntPtr calledByThis, System.IntPtr imgDst, System.IntPtr imgSrc, System.IntPtr kernelForeground, int kernelRotation, out int numberOfTime);
 
 		internal static Euresys_Open_eVision_EasyImage_BiLevelThick_NewInteger32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_NewInteger32_Euresys_Open_eVision_EKernelRotation_Delegate Euresys_Open_eVision_EasyImage_BiLevelThick_NewInteger32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_NewInteger32_Euresys_Open_eVision_EKernelRotation { get; set; }
 
-		/// <summary>
-		/// BiLevelThick keeps the leading int of Thick, followed by the background value, not a
-		/// foreground value.
-		/// </summary>
-		[CalledBy("Euresys::Open_eVision::EasyImage::BiLevelThick(Integer32&, Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EKernelConstPtr, Integer32, Euresys::Open_eVision::EKernelRotation)")]
-		internal delegate int Euresys_Open_eVision_EasyImage_BiLevelThick_NewInteger32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_NewInteger32_Euresys_Open_eVision_EKernelRotation_Delegate(System.IntPtr calledByThis, int r, System.IntPtr imgDst, System.IntPtr imgSrc, System.IntPtr kernelForeground, int background, int kernelRotation);
 
 		internal static Euresys_Open_eVision_EasyImage_BiLevelThick__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_Euresys_Open_eVision_EKernelRotation_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_BiLevelThick__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_Euresys_Open_eVision_EKernelRotation_NewInteger32Ref { get; set; }
 
-		/// <summary>
-		/// BiLevelThick with the count written through the final out int after the call returns.
-		/// </summary>
-		[CalledBy("Euresys::Open_eVision::EasyImage::BiLevelThick(Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EROIBW8, Euresys::Open_eVision::EKernelConstPtr, Euresys::Open_eVision::EKernelRotation, Integer32&)")]
-		internal delegate int Euresys_Open_eVision_EasyImage_BiLevelThick__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelConstPtr_Euresys_Open_eVision_EKernelRotation_NewInteger32Ref_Delegate(System.IntPtr calledByThis, System.IntPtr imgDst, System.IntPtr imgSrc, System.IntPtr kernelForeground, int kernelRotation, out int numberOfTime);
 
 		/// <summary>
 		/// Property for the Distance overload that takes a border argument after the two image

@@ -5,54 +5,22 @@ namespace CsWrapper
 	internal sealed partial class ExternC
 	{
 		/// <summary>
-		/// Each binding here is a pair. One part is a delegate type named after the slot plus
-		/// "_Delegate", and the other is a static property of that type. The suffix keeps the two
-		/// names apart, because a nested type and a property with the same name inside one type do
-		/// not compile. Arguments are matched by position only, so the order and types must stay in
-		/// step with the native routine. The "center_" parameter names have no effect on the call.
-		/// </summary>
-		internal delegate void Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Src2, System.IntPtr center_Source2Value, ref System.Int32 center_Result);
-		/// <summary>
 		/// This property is null until something assigns it, so invoking it first throws
 		/// NullReferenceException. Any code in the assembly can reassign it, with no locking. Every
 		/// later caller then gets the new delegate.
 		/// </summary>
 		internal static Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_NewInteger32Ref {get; set;}
 
-		/// <summary>
-		/// Only the source changes to EROIBW16 here. The second image stays EROIBW8, while
-		/// Source2Value follows the source as EBW16. All three are IntPtr, so mixing them up still
-		/// compiles.
-		/// </summary>
-		internal delegate void Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Src2, System.IntPtr center_Source2Value, ref System.Int32 center_Result);
 		internal static Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_Area__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_NewInteger32Ref {get; set;}
 
-		/// <summary>
-		/// The two levels are passed as IntPtr, the same way as the image, not as numbers. They go
-		/// in the order Threshold1 then Threshold2, and nothing in the signature orders them by
-		/// value.
-		/// </summary>
-		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
 		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref {get; set;}
 
 		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref {get; set;}
 
-		/// <summary>
-		/// The ERegion comes second, before both levels, so every later argument moves one place
-		/// right. A call written for the plain form does not compile here, because the argument
-		/// count differs.
-		/// </summary>
-		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Src2, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
 		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref {get; set;}
 
 		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref {get; set;}
 
-		/// <summary>
-		/// Here the second argument is an EROIBW8 image instead of an ERegion. The argument list
-		/// has the same five IntPtr/ref shape as the region form. A region handle passed here
-		/// compiles and reaches the native side as an image.
-		/// </summary>
-		internal delegate void Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate( System.IntPtr center_Src, System.IntPtr center_Src2, System.IntPtr center_Threshold1, System.IntPtr center_Threshold2, ref System.Int32 center_Result);
 		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW8_Euresys_Open_eVision_EBW8_NewInteger32Ref {get; set;}
 
 		internal static Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref_Delegate Euresys_Open_eVision_EasyImage_AreaDoubleThreshold__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBW16_Euresys_Open_eVision_EBW16_NewInteger32Ref {get; set;}
@@ -143,33 +111,16 @@ namespace CsWrapper
 
 		internal static Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32_Delegate Euresys_Open_eVision_EasyImage_SignalNoiseRatio_Float32_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW16Ptr_NewUnsignedInteger32 {get; set;}
 
-		/// <summary>
-		/// The outputs are m00, m10 and m01 as ref Single, in that order. The index is a uint by
-		/// value, like the GravityCenter Index. The lower-case name has no effect on the call.
-		/// </summary>
-		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
 		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
 
-		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
 		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
 
-		/// <summary>
-		/// The ERegion sits between Src1 and index, so index is the third argument here.
-		/// </summary>
-		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Region, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
 		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
 
-		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Region, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
 		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
 
-		/// <summary>
-		/// The Pixels image takes the second place, ahead of index, as in the GravityCenter mask
-		/// forms.
-		/// </summary>
-		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Pixels, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
 		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
 
-		internal delegate void Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate( System.IntPtr center_Src1, System.IntPtr center_Pixels, uint center_index, ref System.Single center_m00Ptr, ref System.Single center_m10Ptr, ref System.Single center_m01Ptr);
 		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref {get; set;}
 
 		internal static Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate Euresys_Open_eVision_EasyImage_BinaryMoments__Euresys_Open_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref {get; set;}
