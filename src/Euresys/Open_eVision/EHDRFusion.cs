@@ -235,7 +235,7 @@ namespace Euresys.Open_eVision {
         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(delegate { extc_inputs.Dispose(); }));
         // Each slot of the native vector receives the native pointer of one input. A null element
         // throws on inputs[i], and an unbound one fails the InternalValue check.
-        for (int i = 0; i < extc_inputs.Size; ++i) {
+        for (int i = 0; i < (int)extc_inputs.Size; ++i) {
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_inputs.Buffer, i * System.IntPtr.Size, inputs[i].InternalValue);
         }
         
@@ -273,7 +273,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_inputs = new CsWrapper.InternalStdVector(inputs);
         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(delegate { extc_inputs.Dispose(); }));
-        for (int i = 0; i < extc_inputs.Size; ++i) {
+        for (int i = 0; i < (int)extc_inputs.Size; ++i) {
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_inputs.Buffer, i * System.IntPtr.Size, inputs[i].InternalValue);
         }
         
@@ -299,7 +299,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_inputs = new CsWrapper.InternalStdVector(inputs);
         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(delegate { extc_inputs.Dispose(); }));
-        for (int i = 0; i < extc_inputs.Size; ++i) {
+        for (int i = 0; i < (int)extc_inputs.Size; ++i) {
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_inputs.Buffer, i * System.IntPtr.Size, inputs[i].InternalValue);
         }
         
@@ -337,7 +337,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_inputs = new CsWrapper.InternalStdVector(inputs);
         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(delegate { extc_inputs.Dispose(); }));
-        for (int i = 0; i < extc_inputs.Size; ++i) {
+        for (int i = 0; i < (int)extc_inputs.Size; ++i) {
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_inputs.Buffer, i * System.IntPtr.Size, inputs[i].InternalValue);
         }
         

@@ -23,7 +23,7 @@ namespace Euresys.Open_eVision
                 // way the native vector is freed when the using block exits, even when a later
                 // argument check throws an ArgumentException.
                 dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for (int i = 0; i < extc_images.Size; i++)
+                for (int i = 0; i < (int)extc_images.Size; i++)
                 {
                     // Each slot of the native vector receives the native handle of the matching
                     // image. Slots are IntPtr.Size bytes wide, so on a 64-bit process element 3
@@ -34,7 +34,7 @@ namespace Euresys.Open_eVision
                 if (regions == null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
                 InternalStdVector extc_regions = new InternalStdVector(regions);
                 dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-                for (int i = 0; i < extc_regions.Size; i++)
+                for (int i = 0; i < (int)extc_regions.Size; i++)
                 {
                     // Regions are marshaled the same way as images, one native handle per
                     // pointer-sized slot. Their order must match the order of the images, since
@@ -67,14 +67,14 @@ namespace Euresys.Open_eVision
                 if (images == null) throw new ArgumentException("Invalid argument 'images', null is not allowed.");
                 InternalStdVector extc_images = new InternalStdVector(images);
                 dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for (int i = 0; i < extc_images.Size; i++)
+                for (int i = 0; i < (int)extc_images.Size; i++)
                 {
                     Marshal.WriteIntPtr(extc_images.Buffer, (i * IntPtr.Size), images[i].InternalValue);
                 }
                 if (regions == null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
                 InternalStdVector extc_regions = new InternalStdVector(regions);
                 dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-                for (int i = 0; i < extc_regions.Size; i++)
+                for (int i = 0; i < (int)extc_regions.Size; i++)
                 {
                     Marshal.WriteIntPtr(extc_regions.Buffer, (i * IntPtr.Size), regions[i].InternalValue);
                 }
@@ -97,14 +97,14 @@ namespace Euresys.Open_eVision
                 if (images == null) throw new ArgumentException("Invalid argument 'images', null is not allowed.");
                 InternalStdVector extc_images = new InternalStdVector(images);
                 dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for (int i = 0; i < extc_images.Size; i++)
+                for (int i = 0; i < (int)extc_images.Size; i++)
                 {
                     Marshal.WriteIntPtr(extc_images.Buffer, (i * IntPtr.Size), images[i].InternalValue);
                 }
                 if (regions == null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
                 InternalStdVector extc_regions = new InternalStdVector(regions);
                 dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-                for (int i = 0; i < extc_regions.Size; i++)
+                for (int i = 0; i < (int)extc_regions.Size; i++)
                 {
                     Marshal.WriteIntPtr(extc_regions.Buffer, (i * IntPtr.Size), regions[i].InternalValue);
                 }
@@ -127,14 +127,14 @@ namespace Euresys.Open_eVision
                 if (images == null) throw new ArgumentException("Invalid argument 'images', null is not allowed.");
                 InternalStdVector extc_images = new InternalStdVector(images);
                 dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for (int i = 0; i < extc_images.Size; i++)
+                for (int i = 0; i < (int)extc_images.Size; i++)
                 {
                     Marshal.WriteIntPtr(extc_images.Buffer, (i * IntPtr.Size), images[i].InternalValue);
                 }
                 if (regions == null) throw new ArgumentException("Invalid argument 'regions', null is not allowed.");
                 InternalStdVector extc_regions = new InternalStdVector(regions);
                 dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-                for (int i = 0; i < extc_regions.Size; i++)
+                for (int i = 0; i < (int)extc_regions.Size; i++)
                 {
                     Marshal.WriteIntPtr(extc_regions.Buffer, (i * IntPtr.Size), regions[i].InternalValue);
                 }

@@ -142,7 +142,7 @@ InternalStdVector extc_images = new InternalStdVector(images);
 // The vector is registered before it is filled. If the copy loop throws, the vector is still
 // disposed when the using block exits.
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 // Each slot holds one pointer, so element i starts at i times IntPtr.Size bytes. With 8-byte
 // pointers, the fourth image goes at byte offset 24. Only native handles are copied, so the images
@@ -192,7 +192,7 @@ InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
 // Pointer slots are written at i times IntPtr.Size. Each image must be non-null and must outlive
 // the call.
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
@@ -216,7 +216,7 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
@@ -240,7 +240,7 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
@@ -268,7 +268,7 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
@@ -279,7 +279,7 @@ if (ReferenceEquals(regions, null)) { throw new ArgumentException("Invalid argum
 // left to the native call to report.
 InternalStdVector extc_regions = new InternalStdVector(regions);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-for (int i = 0; i < extc_regions.Size; i++)
+for (int i = 0; i < (int)extc_regions.Size; i++)
 {
 // Region handles use the same layout as the images, one pointer per slot at i times IntPtr.Size.
 // Each region must be non-null and must stay alive until the call returns.
@@ -323,14 +323,14 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
 if (ReferenceEquals(regions, null)) { throw new ArgumentException("Invalid argument 'regions', null is not allowed."); }
 InternalStdVector extc_regions = new InternalStdVector(regions);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-for (int i = 0; i < extc_regions.Size; i++)
+for (int i = 0; i < (int)extc_regions.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 }
@@ -355,14 +355,14 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
 if (ReferenceEquals(regions, null)) { throw new ArgumentException("Invalid argument 'regions', null is not allowed."); }
 InternalStdVector extc_regions = new InternalStdVector(regions);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-for (int i = 0; i < extc_regions.Size; i++)
+for (int i = 0; i < (int)extc_regions.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 }
@@ -385,14 +385,14 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
 if (ReferenceEquals(regions, null)) { throw new ArgumentException("Invalid argument 'regions', null is not allowed."); }
 InternalStdVector extc_regions = new InternalStdVector(regions);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-for (int i = 0; i < extc_regions.Size; i++)
+for (int i = 0; i < (int)extc_regions.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 }
@@ -418,7 +418,7 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 // Colour image handles are written one per pointer slot at i times IntPtr.Size. The images must
 // not be disposed before the native call returns.
@@ -458,7 +458,7 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
@@ -481,7 +481,7 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
@@ -503,7 +503,7 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
@@ -530,7 +530,7 @@ using (DranelorDeleter tempDranelorDeleter = new DranelorDeleter())
 if (ReferenceEquals(images, null)) { throw new ArgumentException("Invalid argument 'images', null is not allowed."); }
 InternalStdVector extc_images = new InternalStdVector(images);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-for (int i = 0; i < extc_images.Size; i++)
+for (int i = 0; i < (int)extc_images.Size; i++)
 {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
 }
@@ -539,7 +539,7 @@ System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPt
 if (ReferenceEquals(regions, null)) { throw new ArgumentException("Invalid argument 'regions', null is not allowed."); }
 InternalStdVector extc_regions = new InternalStdVector(regions);
 tempDranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_regions.Dispose(); }));
-for (int i = 0; i < extc_regions.Size; i++)
+for (int i = 0; i < (int)extc_regions.Size; i++)
 {
 // Region handles are borrowed, not copied, and must outlive the native call.
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, i * IntPtr.Size, regions[i].InternalValue);

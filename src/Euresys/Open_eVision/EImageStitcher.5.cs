@@ -77,7 +77,7 @@ namespace Euresys.Open_eVision {
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
         // The loop is bounded by the native vector's Size rather than by images.Length, so the
         // vector built from the array decides how many slots get filled.
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) 
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) 
         {
           // Each slot is one native pointer wide, so element i lands at byte offset i *
           // IntPtr.Size; on a 64-bit process element 3 is written at offset 24. A null entry in
@@ -94,7 +94,7 @@ namespace Euresys.Open_eVision {
         // region, filled from each region's InternalValue.
         CsWrapper.InternalStdVector extc_regions = new CsWrapper.InternalStdVector(regions);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_regions.Dispose();}));
-        for (int height_regions = 0; height_regions < extc_regions.Size; height_regions++) 
+        for (int height_regions = 0; height_regions < (int)extc_regions.Size; height_regions++) 
         {
           // Same pointer-width stride as for images. A null region entry throws here, after the
           // images vector has been filled.
@@ -137,7 +137,7 @@ namespace Euresys.Open_eVision {
         // by reference and read there.
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) 
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) 
         {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
@@ -149,7 +149,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_regions = new CsWrapper.InternalStdVector(regions);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_regions.Dispose();}));
-        for (int height_regions = 0; height_regions < extc_regions.Size; height_regions++) 
+        for (int height_regions = 0; height_regions < (int)extc_regions.Size; height_regions++) 
         {
           // A null region entry throws here, with both vectors already registered for disposal.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, height_regions * IntPtr.Size, regions[height_regions].InternalValue);
@@ -183,7 +183,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) 
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) 
         {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
@@ -196,7 +196,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_regions = new CsWrapper.InternalStdVector(regions);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_regions.Dispose();}));
-        for (int height_regions = 0; height_regions < extc_regions.Size; height_regions++) 
+        for (int height_regions = 0; height_regions < (int)extc_regions.Size; height_regions++) 
         {
           // A null region entry throws here, with both vectors already registered.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, height_regions * IntPtr.Size, regions[height_regions].InternalValue);
@@ -225,7 +225,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -267,7 +267,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -296,7 +296,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -324,7 +324,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -353,7 +353,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -364,7 +364,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_regions = new CsWrapper.InternalStdVector(regions);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_regions.Dispose();}));
-        for (int height_regions = 0; height_regions < extc_regions.Size; height_regions++) {
+        for (int height_regions = 0; height_regions < (int)extc_regions.Size; height_regions++) {
           // A null region entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, height_regions * IntPtr.Size, regions[height_regions].InternalValue);
         }
@@ -402,7 +402,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -413,7 +413,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_regions = new CsWrapper.InternalStdVector(regions);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_regions.Dispose();}));
-        for (int height_regions = 0; height_regions < extc_regions.Size; height_regions++) {
+        for (int height_regions = 0; height_regions < (int)extc_regions.Size; height_regions++) {
           // A null region entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, height_regions * IntPtr.Size, regions[height_regions].InternalValue);
         }
@@ -443,7 +443,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -454,7 +454,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_regions = new CsWrapper.InternalStdVector(regions);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_regions.Dispose();}));
-        for (int height_regions = 0; height_regions < extc_regions.Size; height_regions++) {
+        for (int height_regions = 0; height_regions < (int)extc_regions.Size; height_regions++) {
           // A null region entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, height_regions * IntPtr.Size, regions[height_regions].InternalValue);
         }
@@ -483,7 +483,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -494,7 +494,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_regions = new CsWrapper.InternalStdVector(regions);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_regions.Dispose();}));
-        for (int height_regions = 0; height_regions < extc_regions.Size; height_regions++) {
+        for (int height_regions = 0; height_regions < (int)extc_regions.Size; height_regions++) {
           // A null region entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_regions.Buffer, height_regions * IntPtr.Size, regions[height_regions].InternalValue);
         }
@@ -524,7 +524,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -561,7 +561,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }
@@ -590,7 +590,7 @@ namespace Euresys.Open_eVision {
         }
         CsWrapper.InternalStdVector extc_images = new CsWrapper.InternalStdVector(images);
         stitcherDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_images.Dispose();}));
-        for (int height_images = 0; height_images < extc_images.Size; height_images++) {
+        for (int height_images = 0; height_images < (int)extc_images.Size; height_images++) {
           // Element i is written at offset i * IntPtr.Size. A null image entry throws here.
           System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, height_images * IntPtr.Size, images[height_images].InternalValue);
         }

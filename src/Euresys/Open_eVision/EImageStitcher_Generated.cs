@@ -40,7 +40,7 @@ namespace Euresys.Open_eVision
         // during the call still frees it.
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_images.Dispose();}));
 
-        for(int i = 0; i < extc_images.Size; ++i)
+        for(int i = 0; i < (int)extc_images.Size; ++i)
         {
           // Each slot of the native buffer receives the native handle of the matching managed
           // image, one pointer-sized entry per image. On a 64-bit process, image 3 lands at byte
@@ -87,7 +87,7 @@ namespace Euresys.Open_eVision
         InternalStdVector extc_images = new InternalStdVector(images);
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_images.Dispose();}));
 
-        for(int i = 0; i < extc_images.Size; ++i)
+        for(int i = 0; i < (int)extc_images.Size; ++i)
         {
           Marshal.WriteIntPtr(extc_images.Buffer, i * System.IntPtr.Size, images[i].InternalValue);
         }
@@ -105,7 +105,7 @@ namespace Euresys.Open_eVision
         InternalStdVector extc_regions = new InternalStdVector(regions);
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_regions.Dispose();}));
 
-        for(int i = 0; i < extc_regions.Size; ++i)
+        for(int i = 0; i < (int)extc_regions.Size; ++i)
         {
           // The loop stores region handles in array order, so regions[i] lines up with slot i of
           // the native vector.
@@ -165,7 +165,7 @@ namespace Euresys.Open_eVision
         InternalStdVector extc_images = new InternalStdVector(images);
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_images.Dispose();}));
 
-        for(int i = 0; i < extc_images.Size; ++i)
+        for(int i = 0; i < (int)extc_images.Size; ++i)
         {
           Marshal.WriteIntPtr(extc_images.Buffer, i * System.IntPtr.Size, images[i].InternalValue);
         }
@@ -178,7 +178,7 @@ namespace Euresys.Open_eVision
         InternalStdVector extc_regions = new InternalStdVector(regions);
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_regions.Dispose();}));
 
-        for(int i = 0; i < extc_regions.Size; ++i)
+        for(int i = 0; i < (int)extc_regions.Size; ++i)
         {
           Marshal.WriteIntPtr(extc_regions.Buffer, i * System.IntPtr.Size, regions[i].InternalValue);
         }
@@ -214,7 +214,7 @@ namespace Euresys.Open_eVision
         InternalStdVector extc_images = new InternalStdVector(images);
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_images.Dispose();}));
 
-        for(int i = 0; i < extc_images.Size; ++i)
+        for(int i = 0; i < (int)extc_images.Size; ++i)
         {
           Marshal.WriteIntPtr(extc_images.Buffer, i * System.IntPtr.Size, images[i].InternalValue);
         }
@@ -227,7 +227,7 @@ namespace Euresys.Open_eVision
         InternalStdVector extc_regions = new InternalStdVector(regions);
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_regions.Dispose();}));
 
-        for(int i = 0; i < extc_regions.Size; ++i)
+        for(int i = 0; i < (int)extc_regions.Size; ++i)
         {
           Marshal.WriteIntPtr(extc_regions.Buffer, i * System.IntPtr.Size, regions[i].InternalValue);
         }
@@ -263,7 +263,7 @@ namespace Euresys.Open_eVision
         InternalStdVector extc_images = new InternalStdVector(images);
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_images.Dispose();}));
 
-        for(int i = 0; i < extc_images.Size; ++i)
+        for(int i = 0; i < (int)extc_images.Size; ++i)
         {
           Marshal.WriteIntPtr(extc_images.Buffer, i * System.IntPtr.Size, images[i].InternalValue);
         }
@@ -276,7 +276,7 @@ namespace Euresys.Open_eVision
         InternalStdVector extc_regions = new InternalStdVector(regions);
         DranelorDeleter.AddForDeletion(new DelayedDisposer(delegate(){extc_regions.Dispose();}));
 
-        for(int i = 0; i < extc_regions.Size; ++i)
+        for(int i = 0; i < (int)extc_regions.Size; ++i)
         {
           Marshal.WriteIntPtr(extc_regions.Buffer, i * System.IntPtr.Size, regions[i].InternalValue);
         }

@@ -57,7 +57,7 @@ namespace Euresys.Open_eVision {
       if (cApiObject == System.IntPtr.Zero) {
         return null;
       }
-      Euresys.Open_eVision.CsWrapper.AllClasses type;
+      CsWrapper.AllClasses type;
       // The concrete type name is queried through the C API, so a failed query throws before any
       // wrapper is created.
       EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_GetConcreteTypeName(cApiObject, out type));
@@ -343,7 +343,7 @@ namespace Euresys.Open_eVision {
     public ESha1Hasher() : this(CsWrapper.InternalConstructor.Dummy, direct: true) {
       // The scope frees native temporaries registered with it when the block exits, including when
       // it exits by exception.
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         CsWrapper.WrapperLogger.Debug("Performing call to " + nameof(CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_CTor_ESha1Hasher_));
         System.IntPtr cApiObject;
         System.IntPtr cError = CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_CTor_ESha1Hasher_(out cApiObject);
@@ -370,7 +370,7 @@ namespace Euresys.Open_eVision {
     ///Copy constructor
     ///</summary>
     public ESha1Hasher(ESha1Hasher other) : this(CsWrapper.InternalConstructor.Dummy, direct: true) {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         // Null is rejected with ArgumentException before any native call. The null branch below is
         // therefore never taken.
         if (object.Equals(other, null)) {
@@ -407,7 +407,7 @@ namespace Euresys.Open_eVision {
     ///Reset the hasher state, allow to reuse it after consuming a Sha1
     ///</summary>
     public void Reset() {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         CsWrapper.WrapperLogger.Debug("Performing call to " + nameof(CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_Reset_));
         // Reset clears the native state, so one hasher can be reused for several hashes.
         System.IntPtr cError = CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_Reset_(InternalValue);
@@ -422,7 +422,7 @@ namespace Euresys.Open_eVision {
     ///<para>len : Size in byte of the buffer to hash.</para>
     ///</summary>
     public void Update(System.IntPtr data, uint len) {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         CsWrapper.WrapperLogger.Debug("Performing call to " + nameof(CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_Update__VoidPtr_NewUnsignedInteger32));
         // len is an unsigned 32-bit count of bytes, so one call hashes at most 4294967295 bytes.
         // Larger inputs must be split across several Update calls. data must stay valid for len
@@ -445,7 +445,7 @@ namespace Euresys.Open_eVision {
     ///<para>- Others : Only the ROI will be hashed.</para>
     ///</summary>
     public string HashObject(Euresys.Open_eVision.EBaseROI roi) {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         if (object.Equals(roi, null)) {
           throw new System.ArgumentException("Invalid argument 'roi', null is not allowed.");
         }
@@ -481,7 +481,7 @@ namespace Euresys.Open_eVision {
     ///<para>- Others : Only the ROI is hashed.</para>
     ///</summary>
     public string HashBuffer(Euresys.Open_eVision.EBaseROI roi) {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         if (object.Equals(roi, null)) {
           throw new System.ArgumentException("Invalid argument 'roi', null is not allowed.");
         }
@@ -506,7 +506,7 @@ namespace Euresys.Open_eVision {
     ///Finalize the hashing
     ///</summary>
     public void Final() {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         CsWrapper.WrapperLogger.Debug("Performing call to " + nameof(CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_Final_));
         // Finalizes the native hashing state. After this, the hash can be read with GetHash, and
         // Reset is needed before hashing new data.
@@ -520,7 +520,7 @@ namespace Euresys.Open_eVision {
     ///Note the user must ensure the destination can hold a SHA1, at least 20 bytes !
     ///</summary>
     public void GetHash(System.IntPtr uDest) {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         CsWrapper.WrapperLogger.Debug("Performing call to " + nameof(CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_GetHash__VoidPtr_Const));
         // The native side writes the raw SHA-1 digest to uDest without checking its size. SHA-1 is
         // 160 bits, so the buffer needs at least 20 bytes.
@@ -534,7 +534,7 @@ namespace Euresys.Open_eVision {
     ///Note the user must ensure the destination can hold 32 bits.
     ///</summary>
     public void Get32BitHash(System.IntPtr result) {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         CsWrapper.WrapperLogger.Debug("Performing call to " + nameof(CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_Get32BitHash__VoidPtr_Const));
         // The native side writes 4 bytes to result, so the destination needs at least 32 bits of
         // writable memory.
@@ -547,7 +547,7 @@ namespace Euresys.Open_eVision {
     ///Return the current SHA1
     ///</summary>
     public string GetHash() {
-      using (CsWrapper.DranelorDeleter scope = new Euresys.Open_eVision.CsWrapper.DranelorDeleter()) {
+      using (CsWrapper.DranelorDeleter scope = new CsWrapper.DranelorDeleter()) {
         CsWrapper.WrapperLogger.Debug("Performing call to " + nameof(CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_GetHash_String_Const));
         CsWrapper.InternalString cApiReturn;
         System.IntPtr cError = CsWrapper.ExternC.Euresys_Open_eVision_ESha1Hasher_GetHash_String_Const(InternalValue, out cApiReturn);

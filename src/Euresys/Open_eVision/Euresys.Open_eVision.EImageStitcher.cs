@@ -584,7 +584,7 @@ public partial class EImageStitcher : CsWrapper.WrappedClass
                 // Disposal is deferred to the end of the using block, so the vector stays valid
                 // during the native call and is released whether the call succeeds or throws.
                 __dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for(int i = 0; i < extc_images.Size; ++i)
+                for(int i = 0; i < (int)extc_images.Size; ++i)
                 {
                     // Slot i sits at byte offset i * IntPtr.Size. For example, with 8-byte
                     // pointers the third image, i = 2, goes at offset 16.
@@ -629,7 +629,7 @@ public partial class EImageStitcher : CsWrapper.WrappedClass
                 if(images == null) throw new ArgumentException("Invalid argument 'images', null is not allowed.");
                 InternalStdVector extc_images = new InternalStdVector(images);
                 __dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for(int i = 0; i < extc_images.Size; ++i)
+                for(int i = 0; i < (int)extc_images.Size; ++i)
                 {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
                 }
@@ -664,7 +664,7 @@ public partial class EImageStitcher : CsWrapper.WrappedClass
                 if(images == null) throw new ArgumentException("Invalid argument 'images', null is not allowed.");
                 InternalStdVector extc_images = new InternalStdVector(images);
                 __dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for(int i = 0; i < extc_images.Size; ++i)
+                for(int i = 0; i < (int)extc_images.Size; ++i)
                 {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
                 }
@@ -699,7 +699,7 @@ public partial class EImageStitcher : CsWrapper.WrappedClass
                 if(images == null) throw new ArgumentException("Invalid argument 'images', null is not allowed.");
                 InternalStdVector extc_images = new InternalStdVector(images);
                 __dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for(int i = 0; i < extc_images.Size; ++i)
+                for(int i = 0; i < (int)extc_images.Size; ++i)
                 {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
                 }
@@ -734,7 +734,7 @@ public partial class EImageStitcher : CsWrapper.WrappedClass
                 if(images == null) throw new ArgumentException("Invalid argument 'images', null is not allowed.");
                 InternalStdVector extc_images = new InternalStdVector(images);
                 __dranelorDeleter.AddForDeletion(new DelayedDisposer(() => { extc_images.Dispose(); }));
-                for(int i = 0; i < extc_images.Size; ++i)
+                for(int i = 0; i < (int)extc_images.Size; ++i)
                 {
                     System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_images.Buffer, i * IntPtr.Size, images[i].InternalValue);
                 }
