@@ -72,17 +72,17 @@ namespace NetApi.Tests
         public void ToolsSaveAndLoadThroughSerializers()
         {
             var fusion = new EHDRFusion();
-            var memory = new EMemorySerializer(ESerializerMode.Writing);
+            var memory = new EMemorySerializer(ESerializerMode.Write);
             fusion.Save(memory);
             memory.Close();
 
             string path = Path.Combine(Path.GetTempPath(), "misc-tests-stitcher.bin");
             var stitcher = new EImageStitcher();
-            var file = new EFileSerializer(ESerializerMode.Writing, path);
+            var file = new EFileSerializer(ESerializerMode.Write, path);
             stitcher.Save(file);
             file.Close();
             var transformer = new EFourierTransformer();
-            transformer.Load(new EFileSerializer(ESerializerMode.Reading, path));
+            transformer.Load(new EFileSerializer(ESerializerMode.Read, path));
 
             Assert.Empty(memory.BufferAsVector);
         }
