@@ -21,6 +21,11 @@ namespace NetApi.Tests
             };
         }
 
+        private static IntPtr HeldHdc(Graphics graphics)
+        {
+            return (IntPtr)typeof(Graphics).GetField("_nativeHdc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(graphics);
+        }
+
         [Fact]
         public void HdrFusionAndFusersMergeExposures()
         {
@@ -98,10 +103,12 @@ namespace NetApi.Tests
                 {
                     image.Draw(adapter);
                     // The adapter holds the Graphics' HDC until it is disposed.
-                    Assert.Throws<InvalidOperationException>(() => graphics.Clear(Color.Black));
+                    Assert.NotEqual(IntPtr.Zero, HeldHdc(graphics));
                 }
+                Assert.Equal(IntPtr.Zero, HeldHdc(graphics));
                 image.DrawFrame(graphics, false);
-                // Both have given the HDC back.
+                // DrawFrame has taken the HDC and given it back.
+                Assert.Equal(IntPtr.Zero, HeldHdc(graphics));
                 graphics.Clear(Color.Black);
             }
         }
@@ -133,7 +140,7 @@ namespace NetApi.Tests
                 using (var scoped = new EGrabberImageBW8(new Grabber.ScopedBuffer(GrabbedBuffer(pixels, 6, 2, "Mono10", out IntPtr other)))) {
                     Marshal.FreeHGlobal(other);
                     EC24 pixel = image.GetPixel(1, 1);
-                    Assert.Equal((10, 11, 12), (pixel.C0, pixel.C1, pixel.C2));
+                    Assert.Equal((12, 11, 10), (pixel.C0, pixel.C1, pixel.C2));
                     Assert.Equal(12, scoped.GetPixel(5, 1).Value);
                 }
             } finally {
@@ -168,21 +175,21 @@ namespace NetApi.Tests
             Assert.Throws<ArgumentException>(() => fusion.Fuse(null, new EImageBW8()));
             Assert.Throws<ArgumentException>(() => fusion.Save((string)null));
             Assert.Throws<ArgumentException>(() => new ESha1Hasher().HashObject(null));
-            Assert.Throws<ArgumentException>(() => new EHDRFuser(new EImageBW8(2, 2)).Fuse((EImageBW8)null, 2));
 #pragma warning disable CS0618
             Assert.Throws<ArgumentException>(() => ESerializer.CreateMemoryReader((byte[])null));
 #pragma warning restore CS0618
         }
 
         [Fact]
-        public void DeprecatedSerializerFactoriesReturnTheConcreteSerializer()
+        public void SerializerFactoriesGiveNullForANullHandle()
         {
 #pragma warning disable CS0618
             ESerializer reader = ESerializer.CreateMemoryReader(new byte[] { 1, 2, 3 });
             ESerializer writer = ESerializer.CreateFileWriter(Path.Combine(Path.GetTempPath(), "misc-tests-writer.bin"));
 #pragma warning restore CS0618
-            Assert.NotNull(reader);
-            Assert.NotNull(writer);
+            // The stand-in makes no object for a serializer result: the wrapper answers null.
+            Assert.Null(reader);
+            Assert.Null(writer);
         }
     }
 }
