@@ -32,7 +32,7 @@ namespace CsWrapper {
             // For example, 3 int elements give 4 * 3 = 12 bytes.
             int totalByteCount = elementNativeSize * csArray.Length;
             Size = (ulong)csArray.Length;
-            Buffer = DynamicLoader.Instance.InternalAlloc(totalByteCount);
+            Buffer = ExternC.InternalAlloc(totalByteCount);
             WrapperLogger.Debug("Allocated internal vector");
         }
 

@@ -17,7 +17,7 @@ namespace CsWrapper {
             else {
                 var bytes = Encoding.UTF8.GetBytes(csString);
                 Size = (ulong)bytes.Length;
-                Buffer = DynamicLoader.Instance.InternalAlloc((int)Size + 1);
+                Buffer = ExternC.InternalAlloc((int)Size + 1);
                 for (int i = 0; i < bytes.Length; ++i) {
                     Marshal.WriteByte(Buffer, i, bytes[i]);
                 }

@@ -15,7 +15,7 @@ namespace CsWrapper {
             }
             else {
                 Size = (ulong)csString.Length;
-                Buffer = DynamicLoader.Instance.InternalAlloc((int)Size * 2);
+                Buffer = ExternC.InternalAlloc((int)Size * 2);
                 Marshal.Copy(csString.ToCharArray(), 0, Buffer, (int)Size);
             }
         }
