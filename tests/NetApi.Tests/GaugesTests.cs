@@ -61,6 +61,20 @@ namespace NetApi.Tests
         }
 
         [Fact]
+        public void DimensionalValueKeepsItsValueInItsUnit()
+        {
+            var millimetre = new EMeasurementUnit(0.001f, "mm");
+            millimetre.Name = "millimètre";
+            var length = new DimensionalValue(12.5f, millimetre);
+            length.SetValue(12.5f);
+            length.SetUnit(millimetre);
+
+            Assert.Equal(12.5f, length.GetValue());
+            Assert.Same(millimetre, length.GetUnit());
+            Assert.Equal("millimètre", length.GetUnit().Name);
+        }
+
+        [Fact]
         public void NullArgumentsAreRefusedBeforeTheNativeCall()
         {
             var gauge = new ELineGauge();
@@ -72,6 +86,8 @@ namespace NetApi.Tests
             Assert.Throws<ArgumentException>(() => legacyGauge.CopyTo(null));
             Assert.Throws<ArgumentException>(() => legacyGauge.GetShapeNamed(null));
             Assert.Throws<ArgumentException>(() => new Legacy.EPolygon((EPoint[])null));
+            Assert.Throws<ArgumentException>(() => new EMeasurementUnit(1, null));
+            Assert.Throws<ArgumentException>(() => new EMeasurementUnit(1, "m").ConversionFactorTo(null));
         }
 
         [Fact]
