@@ -63,9 +63,9 @@ namespace NetApi.Tests
         [Fact]
         public void DimensionalValueKeepsItsValueInItsUnit()
         {
+            var length = new DimensionalValue();
             var millimetre = new EMeasurementUnit(0.001f, "mm");
             millimetre.Name = "millimètre";
-            var length = new DimensionalValue(12.5f, millimetre);
             length.SetValue(12.5f);
             length.SetUnit(millimetre);
 
