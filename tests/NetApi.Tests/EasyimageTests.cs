@@ -37,8 +37,11 @@ namespace NetApi.Tests
             EHistogramThreshold threshold = EasyImage.HistogramThreshold(histogram, 128);
             var statistics = new EImageStatisticsBW8(image);
             var colourStatistics = new EImageStatisticsC24(new EImageC24(2, 2));
+            EasyImage.BinaryMoments(image, 128, out float m, out float mx, out float my);
+            EasyImage.Area(image, new EImageBW8(4, 4), new EBW8(10), out int above);
 
             Assert.Equal(0u, threshold.Threshold);
+            Assert.Equal((0f, 0f, 0f, 0), (m, mx, my, above));
             Assert.Empty(statistics.GetBinaryMoments(2));
             Assert.Empty(colourStatistics.PixelAverage);
         }
