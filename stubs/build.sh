@@ -17,6 +17,11 @@ build=$here/build
 cc=${CC:-gcc}
 cflags=(-O1 -fPIC -Wall -Wextra -Wno-unused-parameter -I"$here/native" -I"$build/gen")
 
+# One build at a time (the test and example projects both call this script).
+mkdir -p "$build"
+exec 9>"$build/lock"
+flock 9
+
 # Nothing to do when both are newer than NetApi.dll and every source.
 if [ -e "$out/libkernel32.so" ] && [ -e "$out/libnative.so" ] \
     && [ -z "$(find "$dll" "$0" "$here/kernel32" "$here/native" -newer "$out/libnative.so" -not -path '*/bin/*' -not -path '*/obj/*' -print -quit)" ]; then
