@@ -1,10 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Euresys.Open_eVision;
-using Euresys.Open_eVision.Api;
-using Euresys.Open_eVision.Helper;
-using Euresys.Open_eVision.Util;
-using Euresys.Open_eVision.InternalCore;
 using System.Runtime.CompilerServices;
 
 /**
@@ -13,12 +9,8 @@ using System.Runtime.CompilerServices;
  *
  * @brief   Contains Open eVision API declarations
  */
-namespace Euresys
-{
-  namespace Open_eVision
-  {
-    namespace Api
-    {
+      namespace CsWrapper 
+      {
       using int8 = sbyte;
       using int16 = Int16;
       using int32 = Int32;
@@ -29,23 +21,8 @@ namespace Euresys
       using uint64 = UInt64;
       using float32 = Single;
       using float64 = Double;
-      using ImageSize = Euresys.Open_eVision.Api.DrawSize;
-      using Rational32 = Euresys.Open_eVision.Api.D32OperatorRational32;
-      using Position = Euresys.Open_eVision.Api.Point2d;
-      using Size = Euresys.Open_eVision.Api.DrawSize;
-      using PointD = Euresys.Open_eVision.Api.Point2d;
-      using PointF = Euresys.Open_eVision.Api.Point2d;
-      using PointI = Euresys.Open_eVision.Api.Point2i;
-      using RectF = Euresys.Open_eVision.Api.Rectangle2d;
-      using RectI = Euresys.Open_eVision.Api.Rectangle2i;
-      using SizeF = Euresys.Open_eVision.Api.DrawSize;
-      using SizeU = Euresys.Open_eVision.Api.DrawSize;
-      using SizeLong = Euresys.Open_eVision.Api.DrawSize;
-      using SizeULong = Euresys.Open_eVision.Api.DrawSize;
 
       
-      namespace CsWrapper 
-      {
         internal sealed partial class ExternC 
         {
           internal static ExternC.Euresys_Open_eVision_EOCR2_DrawSegmentation__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyOCR2DrawSegmentationStyle_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EFrameConstRef_Delegate Euresys_Open_eVision_EOCR2_DrawSegmentation__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EasyOCR2DrawSegmentationStyle_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EFrameConstRef {get;set;}
@@ -114,6 +91,3 @@ namespace Euresys
           internal static ExternC.Euresys_Open_eVision_EOCR2_DrawRecognitionWithCurrentPen__DrawingContext_Euresys_Open_eVision_EasyOCR2DrawRecognitionStyle_NewUnsignedInteger32_Float32_Float32_Delegate Euresys_Open_eVision_EOCR2_DrawRecognitionWithCurrentPen__DrawingContext_Euresys_Open_eVision_EasyOCR2DrawRecognitionStyle_NewUnsignedInteger32_Float32_Float32 {get;set;}
         }
       }
-    }
-  }
-}
