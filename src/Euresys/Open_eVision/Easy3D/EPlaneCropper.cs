@@ -435,10 +435,17 @@ using(var dranelorDeleter = new DranelorDeleter()) {
       // ends, including when the call throws.
       InternalString pathArg = new InternalString(path);
       dranelorDeleter.AddForDeletion(pathArg);
+      // The last stored interop exception is captured before the call. If a different exception is
+      // stored afterwards, native code raised something that was not returned through __result,
+      // and it is rethrown wrapped.
+      var luresCheckExc = InteropUtilities.ExceptionStorage.Instance.LastException;
       WrapperLogger.Debug("Performing call to " + $"Euresys_Open_eVision_Easy3D_EPlaneCropper_Load__StringConstRef");
       IntPtr __result = ExternC.Euresys_Open_eVision_Easy3D_EPlaneCropper_Load__StringConstRef(this.InternalValue, ref pathArg);
       WrapperLogger.Debug("End of call to " + $"Euresys_Open_eVision_Easy3D_EPlaneCropper_Load__StringConstRef");
       EException.CheckThrowFromIntPtr(__result);
+      if (System.Object.ReferenceEquals(luresCheckExc, InteropUtilities.ExceptionStorage.Instance.LastException) == false) {
+         throw new System.Exception("LURES: no exception was expected", InteropUtilities.ExceptionStorage.Instance.LastException);
+      }
 }
 }
     ///<summary>
