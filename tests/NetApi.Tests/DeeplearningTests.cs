@@ -19,6 +19,9 @@ namespace NetApi.Tests
             classifier.Train(dataset);
             EClassificationResult result = classifier.Classify(new EImageBW8(8, 8));
             EClassificationMetrics metrics = classifier.Evaluate(dataset);
+            var total = new EClassificationMetrics();
+            total.AddMetrics(metrics);
+            total.AddResult(result, "good");
 
             Assert.Equal(64u, classifier.Width);
             Assert.NotNull(result);
@@ -26,6 +29,7 @@ namespace NetApi.Tests
             Assert.Equal(0, result.NumLabels);
             Assert.NotNull(metrics);
             Assert.Equal(0f, metrics.Accuracy);
+            Assert.Equal(0f, total.Accuracy);
         }
 
         [Fact]

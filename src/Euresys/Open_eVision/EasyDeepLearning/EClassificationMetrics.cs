@@ -58,8 +58,8 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 		    using (var rabid = new DranelorDeleter()) {
 		        
 		        WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_EClassificationMetrics_CTor_EClassificationMetrics_");
-		        IntPtr extc_result;
-		        IntPtr extc_this = ExternC.Euresys_Open_eVision_EasyDeepLearning_EClassificationMetrics_CTor_EClassificationMetrics_(out extc_result);
+		        IntPtr extc_this;
+		        IntPtr extc_result = ExternC.Euresys_Open_eVision_EasyDeepLearning_EClassificationMetrics_CTor_EClassificationMetrics_(out extc_this);
 		        WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepLearning_EClassificationMetrics_CTor_EClassificationMetrics_");
 		        
 		        try {
@@ -100,8 +100,8 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 		        
 		      
 		        WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EasyDeepLearning_EClassificationMetrics_CTor_EClassificationMetrics__Euresys_Open_eVision_EasyDeepLearning_EClassificationMetricsConstRef");
-		        IntPtr extc_result;
-		        IntPtr extc_this = ExternC.Euresys_Open_eVision_EasyDeepLearning_EClassificationMetrics_CTor_EClassificationMetrics__Euresys_Open_eVision_EasyDeepLearning_EClassificationMetricsConstRef(out extc_result, extc_other);
+		        IntPtr extc_this;
+		        IntPtr extc_result = ExternC.Euresys_Open_eVision_EasyDeepLearning_EClassificationMetrics_CTor_EClassificationMetrics__Euresys_Open_eVision_EasyDeepLearning_EClassificationMetricsConstRef(out extc_this, extc_other);
 		        WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyDeepLearning_EClassificationMetrics_CTor_EClassificationMetrics__Euresys_Open_eVision_EasyDeepLearning_EClassificationMetricsConstRef");
 		        
 		        try {
