@@ -19,16 +19,4 @@ namespace CsWrapper {
 
         public CsWrapperMemberKind Kind { get; }
     }
-
-    /// <summary>
-    /// Names the C++ member that calls the native export a delegate stands for.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-    internal sealed class CalledByAttribute : Attribute {
-        public CalledByAttribute(string member) {
-            Member = member;
-        }
-
-        public string Member { get; }
-    }
 }
