@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Euresys.Open_eVision;
 using Xunit;
 
@@ -120,7 +121,7 @@ namespace NetApi.Tests
         public void RunsAndPointsCrossAsVectorsAndPathsAsStrings()
         {
             var region = new ERegion();
-            ERun[] runs = { new ERun(1, 4, 0), new ERun(2, 3, 1), new ERun(0, 7, 5) };
+            ERun[] runs = { new ERun(1, 4, 2), new ERun(2, 3, 1), new ERun(3, 7, 5) };
             var polygon = new EPolygonRegion();
             EPoint[] points = { new EPoint(1.5f, 2f), new EPoint(9f, -3.25f) };
 
@@ -128,8 +129,8 @@ namespace NetApi.Tests
             polygon.Points = points;
             region.Save(Path.Combine(Path.GetTempPath(), "région-é.bin"));
 
-            Assert.Equal(runs, region.Runs);
-            Assert.Equal(points, polygon.Points);
+            Assert.Equal(new[] { (1, 4, 2), (2, 3, 1), (3, 7, 5) }, region.Runs.Select(r => (r.OrgX, r.Length, r.Y)));
+            Assert.Equal(new[] { (1.5f, 2f), (9f, -3.25f) }, polygon.Points.Select(p => (p.X, p.Y)));
             Assert.Empty(new ERegion().Runs);
         }
 

@@ -34,7 +34,7 @@ namespace NetApi.Tests
         {
             var pattern = new EImageBW8(8, 8);
             var image = new EImageBW8(32, 32);
-            var positions = new[] { new EPoint { X = 1f, Y = 2f }, new EPoint { X = 5f, Y = 8f } };
+            var positions = new[] { new EPoint(1f, 2f), new EPoint(5f, 8f) };
             var finder = new EPatternFinder();
             var objects = new EObjectTemplateMatcher();
             finder.AngleTolerance = 15f;

@@ -58,8 +58,8 @@ namespace NetApi.Tests
             var image = new EImageBW8(16, 16);
             var detector = new ESpotDetector();
             detector.EnableScratchDetection = true;
-            detector.ParticleDetectionParameters = new EParticleDetectionParameters { Polarity = ESpotPolarity.Black, Threshold = 40, MinSize = 2, MaxSize = 9, MinArea = 4 };
-            detector.ScratchDetectionParameters = new EScratchDetectionParameters { Threshold = 30, NominalWidth = 3, MinLength = 10 };
+            detector.ParticleDetectionParameters = new EParticleDetectionParameters(ESpotPolarity.Black, 40, 2, 9, 4);
+            detector.ScratchDetectionParameters = new EScratchDetectionParameters(ESpotPolarity.Black, 30, 3, 10);
 
             uint found = detector.Detect(image);
 

@@ -8,13 +8,6 @@ namespace NetApi.Tests
 {
     public class ThreeDTests
     {
-        // The struct constructors ask the native library for the value, which the stand-in leaves
-        // zero, so points are built from their fields.
-        static E3DPoint Point(float x, float y, float z)
-        {
-            return new E3DPoint { X = x, Y = y, Z = z };
-        }
-
         static string TempPath(string extension)
         {
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
@@ -23,10 +16,10 @@ namespace NetApi.Tests
         // Jobs of part 3d, one test each.
 
         [Fact]
-        public void ZMapKeepsPixelsAndGoesThroughItsFile()
+        public void ZMapKeepsItsPixelsWhenSaved()
         {
             var map = new EZMap16(4, 3);
-            map.SetPixel(new EDepth16 { Value = 500 }, 1, 2);
+            map.SetPixel(new EDepth16(500), 1, 2);
             string path = TempPath(".zmap");
             map.Save(path);
             var loaded = new EZMap16();
@@ -50,10 +43,10 @@ namespace NetApi.Tests
         public void PlaneFinderGivesAPlane()
         {
             var cloud = new EPointCloud();
-            cloud.AddPoints(new[] { Point(0, 0, 1), Point(1, 0, 1), Point(0, 1, 1) });
+            cloud.AddPoints(new[] { new E3DPoint(0, 0, 1), new E3DPoint(1, 0, 1), new E3DPoint(0, 1, 1) });
 
             E3DPlane plane = new EPlaneFinder(0.1f).Find(cloud);
-            plane.Normal = Point(0, 0, 1);
+            plane.Normal = new E3DPoint(0, 0, 1);
 
             Assert.Equal(1f, plane.Normal.Z);
         }
@@ -62,7 +55,7 @@ namespace NetApi.Tests
         public void GridDecimatorDecimatesWithItsCellSize()
         {
             var decimator = new EGridDecimator();
-            decimator.CellSize = Point(0.5f, 0.25f, 2f);
+            decimator.CellSize = new E3DPoint(0.5f, 0.25f, 2f);
             decimator.Decimate(new EPointCloud(), new EPointCloud());
 
             E3DPoint cell = decimator.CellSize;
@@ -85,7 +78,7 @@ namespace NetApi.Tests
         public void FeaturesAlignerKeepsItsModelPointsAndStatisticsCompute()
         {
             var aligner = new EFeaturesAligner();
-            aligner.ModelPoints = new[] { Point(1, 2, 3), Point(4, 5, 6) };
+            aligner.ModelPoints = new[] { new E3DPoint(1, 2, 3), new E3DPoint(4, 5, 6) };
 
             E3DPoint[] points = aligner.ModelPoints;
             EStatistics16 statistics = EStatistics.ComputePixelStatistics(new EZMap16(2, 2), true);
@@ -132,9 +125,9 @@ namespace NetApi.Tests
         public void CopiesKeepTheirOwnValues()
         {
             var original = new EGridDecimator();
-            original.CellSize = Point(1, 1, 1);
+            original.CellSize = new E3DPoint(1, 1, 1);
             var copy = new EGridDecimator(original);
-            original.CellSize = Point(3, 3, 3);
+            original.CellSize = new E3DPoint(3, 3, 3);
 
             Assert.Equal(1f, copy.CellSize.X);
             Assert.Equal(3f, original.CellSize.X);

@@ -20,6 +20,7 @@ internal static class Program
     static readonly Dictionary<string, int> Classes = new();
     static string[] classNames;
     static readonly Dictionary<Type, string> StructNames = new();
+    static readonly Dictionary<Type, List<string>> StructFields = new();
     static readonly StringBuilder StructDefs = new();
     static readonly Dictionary<string, int> Counts = new();
 
@@ -32,6 +33,7 @@ internal static class Program
         public bool Out;
         public string C;
         public Type Element => ByRef ? Type.GetElementType() : Type;
+        public string ElementC => !ByRef ? C : C.EndsWith(" *") ? C.Substring(0, C.Length - 2) : C.Substring(0, C.Length - 1);
     }
 
     static int Main(string[] args)
@@ -144,6 +146,15 @@ internal static class Program
             ZeroOuts(outs.Skip(1), lines);
             lines.Add(copy ? $"*a0 = a1 != NULL ? stub_copy(a1, {Classes[cls]}) : stub_new({Classes[cls]});" : $"*a0 = stub_new({Classes[cls]});");
             return Count(copy ? "copy constructors" : "constructors", "0");
+        }
+        // A struct made through "out this" gets its arguments as its fields, where they line up.
+        if (name.Contains("_CTor_") && ps.Count > 1 && ps[0].Out && StructFields.TryGetValue(ps[0].Element, out List<string> fields)
+            && ps.Skip(1).All(p => !p.Out) && fields.SequenceEqual(ps.Skip(1).Select(p => p.ElementC)))
+        {
+            ZeroOuts(outs, lines);
+            for (int i = 1; i < ps.Count; i++)
+                lines.Add($"a0->f{i - 1} = {(ps[i].ByRef ? "*" : "")}{ps[i].Name};");
+            return Count("struct constructors", "0");
         }
         if (cls != null && method == "DTor" && ps.Count == 1 && ps[0].Type == typeof(IntPtr))
         {
@@ -271,6 +282,7 @@ internal static class Program
         StructLayoutAttribute layout = t.StructLayoutAttribute;
         bool explicitLayout = layout != null && layout.Value == LayoutKind.Explicit;
         var fields = new List<string>();
+        var plain = new List<string>();
         int i = 0;
         foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(f => f.MetadataToken))
         {
@@ -284,7 +296,10 @@ internal static class Program
             else if (m != null && m.Value == UnmanagedType.ByValTStr)
                 field = $"{(layout != null && layout.CharSet == CharSet.Unicode ? "uint16_t" : "char")} f{i}[{Math.Max(1, m.SizeConst)}]";
             else
-                field = Decl(CType(f.FieldType, m), "f" + i);
+            {
+                plain.Add(CType(f.FieldType, m));
+                field = Decl(plain[^1], "f" + i);
+            }
             if (explicitLayout)
             {
                 int offset = f.GetCustomAttribute<FieldOffsetAttribute>()?.Value ?? 0;
@@ -295,6 +310,8 @@ internal static class Program
         }
         if (fields.Count == 0)
             fields.Add("uint8_t empty");
+        else if (!explicitLayout && plain.Count == fields.Count)
+            StructFields[t] = plain;
         var def = new StringBuilder();
         bool pack = layout != null && layout.Pack > 0 && layout.Pack < 8;
         if (pack)
