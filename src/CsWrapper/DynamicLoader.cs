@@ -33,24 +33,25 @@ namespace CsWrapper
         /// </summary>
         private const uint LOAD_WITH_ALTERED_SEARCH_PATH = 0x00000008;
 
-        [DllImport("kernel32", EntryPoint = "LoadLibraryExW", CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", EntryPoint = "LoadLibraryExW", CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
         private static extern IntPtr LoadLibraryEx(String libFileName, IntPtr chouldBeNull, UInt32 flags);
 
-        [DllImport("kernel32", EntryPoint = "GetProcAddress", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", EntryPoint = "GetProcAddress", CallingConvention = CallingConvention.StdCall)]
         private static extern IntPtr GetFunctionPtr(IntPtr libModule, String functionName);
 
-        [DllImport("kernel32", EntryPoint = "FreeLibrary", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", EntryPoint = "FreeLibrary", CallingConvention = CallingConvention.StdCall)]
         private static extern IntPtr FreeLibrary(IntPtr libModule);
 
         private InternalAlloc_Delegate internalAlloc_;
         private InternalDelete_Delegate internalDelete_;
         IntPtr library_ = IntPtr.Zero;
         private bool terminated_;
+        private volatile bool initialized_;
 
         public void Initialize()
         {
-            // Once a library is loaded, repeated calls return here without taking the lock.
-            if (library_ != IntPtr.Zero)
+            // Once initialization has completed, repeated calls return here without taking the lock.
+            if (initialized_)
             {
                 return;
             }
@@ -60,6 +61,11 @@ namespace CsWrapper
             // Critical: Terminate() might be called concurrently
             lock (this)
             {
+                if (library_ != IntPtr.Zero)
+                {
+                    return;
+                }
+
                 string libraryLocation = CsWrapperCallbackManagerRegistry.Instance.CallbackManager.GetSharedLibraryLocation();
 
                 library_ = LoadLibraryEx(
@@ -128,6 +134,8 @@ namespace CsWrapper
                 AppDomain.CurrentDomain.ProcessExit += (a, b) => {
                     Terminate();
                 };
+
+                initialized_ = true;
             }
 
             WrapperLogger.Debug("Successfully performed initialization of shared library");
