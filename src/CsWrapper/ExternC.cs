@@ -13,7 +13,7 @@ namespace CsWrapper
     /// does not add a reference to the module, so it stays valid only while something else keeps
     /// that module loaded.
     /// </summary>
-    [DllImport("kernel32", EntryPoint = "GetModuleHandleA", CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("kernel32", EntryPoint = "GetModuleHandleA", CallingConvention = CallingConvention.StdCall)]
     internal static extern System.IntPtr GetModuleHandle(string moduleName);
 
     /// <summary>
