@@ -383,8 +383,9 @@ namespace Euresys
 						// When native construction fails, no native object exists and
 						// _memoryPolicy keeps its default value; suppressing finalization skips
 						// the finalizer for this half-built wrapper. The weak GCHandle allocated
-						// by the chained constructor is not freed here.
+						// by the chained constructor is freed here as well.
 						GC.SuppressFinalize(this);
+						if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
 						throw excObj;
 					}
 
@@ -432,6 +433,7 @@ namespace Euresys
 						// Same cleanup as in the default constructor: a failed native copy leaves
 						// nothing for the finalizer to release.
 						GC.SuppressFinalize(this);
+						if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
 						throw excObj;
 					}
 
@@ -537,6 +539,7 @@ namespace Euresys
 				{
 					WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.AdvancedDistortionParameters finalizer:\n" + exc.ToString());
 				}
+				if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
 				_finalized = true;
 			}
 
