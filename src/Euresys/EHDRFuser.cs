@@ -486,6 +486,10 @@ namespace Euresys
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
                     }
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
 #pragma warning disable CA1031 // Do not catch general exception types
                 catch (Exception e)
