@@ -547,6 +547,10 @@ namespace Euresys
                             }
 
                     }
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
                 catch (Exception e)
                 {
