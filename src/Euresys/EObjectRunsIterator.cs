@@ -326,6 +326,9 @@ namespace Euresys
                 catch(System.Exception ex) {
                     // When the native constructor fails, finalization is suppressed because no
                     // native object was created and the wrapper holds nothing to release.
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -371,6 +374,9 @@ namespace Euresys
                     EException.CheckThrowFromIntPtr(returnVal);
                 }
                 catch(System.Exception ex) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -448,6 +454,9 @@ namespace Euresys
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
                 }
             }
             catch (System.Exception ex) {
