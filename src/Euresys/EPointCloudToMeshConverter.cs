@@ -428,6 +428,13 @@ public class EPointCloudToMeshConverter :  CsWrapper.WrappedClass
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 			}
+			lock (objectAssignerLock)
+			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
+			}
 		}
 		catch (Exception exception)
 		{
