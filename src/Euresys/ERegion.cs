@@ -341,7 +341,8 @@ namespace Euresys
                     catch (Exception exception)
                     {
                         // If the native constructor fails, this wrapper never gets a native
-                        // pointer. Finalization is suppressed because there is nothing to release.
+                        // pointer. Finalization is suppressed, so only the handle is released here.
+                        _gcHandle.Free();
                         GC.SuppressFinalize(this);
                         throw exception;
                     }
@@ -391,6 +392,7 @@ namespace Euresys
                     }
                     catch (Exception exception)
                     {
+                        _gcHandle.Free();
                         GC.SuppressFinalize(this);
                         throw exception;
                     }
@@ -436,6 +438,7 @@ namespace Euresys
                     }
                     catch (Exception exception)
                     {
+                        _gcHandle.Free();
                         GC.SuppressFinalize(this);
                         throw exception;
                     }
@@ -480,6 +483,7 @@ namespace Euresys
                     }
                     catch (Exception exception)
                     {
+                        _gcHandle.Free();
                         GC.SuppressFinalize(this);
                         throw exception;
                     }
@@ -533,6 +537,7 @@ namespace Euresys
                     }
                     catch (Exception exception)
                     {
+                        _gcHandle.Free();
                         GC.SuppressFinalize(this);
                         throw exception;
                     }
@@ -627,6 +632,10 @@ namespace Euresys
                     // Finalizers must not throw, so failures are logged and the object is still
                     // marked as finalized.
                     CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ERegion finalizer:\n" + e.ToString());
+                }
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
                 }
                 _finalized = true; 
             }
