@@ -328,6 +328,10 @@ IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_CTor_EPseudoCo
                 {
                     // If native construction fails, the finalizer is suppressed because there is
                     // no native object to release and the policy is still Unbound.
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -423,6 +427,10 @@ IntPtr csReturn = ExternC.Euresys_Open_eVision_EPseudoColorLookup_CTor_EPseudoCo
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                if (this._gcHandle.IsAllocated)
+                {
+                    this._gcHandle.Free();
                 }
             }
             catch(Exception e)
