@@ -340,6 +340,10 @@ namespace Euresys.Open_eVision {
                     // If native construction fails, finalization is suppressed for this half-built
                     // instance, so the finalizer never runs on an object that has no native
                     // pointer.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -425,6 +429,11 @@ namespace Euresys.Open_eVision {
                 default:
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+                }
+
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
                 }
             }
             catch (System.Exception e)
