@@ -47,6 +47,10 @@ namespace Euresys.Open_eVision
                     // wrapper. Suppressing finalization keeps the finalizer's state checks from
                     // running on an object that was never bound. The exception is then passed on
                     // to the caller.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -100,6 +104,10 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -197,6 +205,10 @@ namespace Euresys.Open_eVision
             // This is set even after a logged failure, so the cleanup is never attempted a second
             // time.
             _finalized = true;
+            if (_gcHandle.IsAllocated)
+            {
+                _gcHandle.Free();
+            }
         }
 
         #endregion
