@@ -342,6 +342,8 @@ namespace Euresys.Open_eVision {
                 // The native constructor failed, so nothing is bound and there is nothing for the
                 // finalizer to release. Suppressing finalization skips it for this half-built
                 // object.
+                if (this._gcHandle.IsAllocated)
+                    this._gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -381,6 +383,8 @@ namespace Euresys.Open_eVision {
             }
             catch (Exception e)
             {
+                if (this._gcHandle.IsAllocated)
+                    this._gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -462,6 +466,8 @@ namespace Euresys.Open_eVision {
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (this._gcHandle.IsAllocated)
+                this._gcHandle.Free();
         }
         catch(Exception e)
         {
