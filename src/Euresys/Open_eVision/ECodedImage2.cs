@@ -404,6 +404,9 @@ namespace Euresys.Open_eVision {
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 			}
 			catch (System.Exception ex) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ECodedImage2 finalizer:\n" + ex.ToString());
