@@ -572,6 +572,11 @@ namespace Euresys.Open_eVision {
 #pragma warning restore 162
                         break;
                 }
+                if (_gcHandle.IsAllocated) {
+                    lock (objectAssignerLock) {
+                        _gcHandle.Free();
+                    }
+                }
             }
             catch (Exception ex) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EDrawableExtent finalizer:\n" + ex.ToString());
