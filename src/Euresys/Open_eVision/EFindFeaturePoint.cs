@@ -507,6 +507,10 @@ namespace Euresys.Open_eVision
       {
         WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EFindFeaturePoint finalizer:\n" + e.ToString());
       }        
+      if (_gcHandle.IsAllocated)
+      {
+        _gcHandle.Free();
+      }
       // Set even after a caught exception, so a failed cleanup is never retried.
       _finalized = true;
     }
