@@ -107,11 +107,11 @@ WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EFloatRange_CTor_EF
 IntPtr retVal_;
 IntPtr eAssertReturnCode = ExternC.Euresys_Open_eVision_EFloatRange_CTor_EFloatRange_(out retVal_);
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFloatRange_CTor_EFloatRange_");
-// If the native constructor fails, the finalizer is suppressed because no native object is bound
-// and there is nothing to release.
+// If the native constructor fails, the finalizer is suppressed because no native object is bound;
+// only the handle is released here.
 try
 {EException.CheckThrowFromIntPtr(eAssertReturnCode);}
-catch(Exception ex){GC.SuppressFinalize(this);throw ex;}
+catch(Exception ex){GC.SuppressFinalize(this);if(_gcHandle.IsAllocated){_gcHandle.Free();}throw ex;}
 // The back-link is set before the policy becomes Managed, so the finalizer only ever destroys a
 // native object whose link was established.
 CheckHelpers.Check(retVal_ != IntPtr.Zero, "Invalid class initialization");
@@ -129,7 +129,7 @@ IntPtr eAssertReturnCode = ExternC.Euresys_Open_eVision_EFloatRange_CTor_EFloatR
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFloatRange_CTor_EFloatRange__Float32_Float32");
 try
 {EException.CheckThrowFromIntPtr(eAssertReturnCode);}
-catch(Exception ex){GC.SuppressFinalize(this);throw ex;}
+catch(Exception ex){GC.SuppressFinalize(this);if(_gcHandle.IsAllocated){_gcHandle.Free();}throw ex;}
 CheckHelpers.Check(retVal_ != IntPtr.Zero, "Invalid class initialization");
 { EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EFloatRange_SetExternalObject(retVal_, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback)); }
 this._memoryPolicy = MemoryPolicy.Managed;this.WrappedObjectParent = null;this._internalValue = retVal_;
@@ -148,7 +148,7 @@ IntPtr eAssertReturnCode = ExternC.Euresys_Open_eVision_EFloatRange_CTor_EFloatR
 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFloatRange_CTor_EFloatRange__Euresys_Open_eVision_EFloatRangeConstRef");
 try
 {EException.CheckThrowFromIntPtr(eAssertReturnCode);}
-catch(Exception ex){GC.SuppressFinalize(this);throw ex;}
+catch(Exception ex){GC.SuppressFinalize(this);if(_gcHandle.IsAllocated){_gcHandle.Free();}throw ex;}
 CheckHelpers.Check(retVal_ != IntPtr.Zero, "Invalid class initialization");
 { EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EFloatRange_SetExternalObject(retVal_, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback)); }
 this._memoryPolicy = MemoryPolicy.Managed;this.WrappedObjectParent = null;this._internalValue = retVal_;
@@ -174,6 +174,7 @@ default:
 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 break;
 }
+if (_gcHandle.IsAllocated) _gcHandle.Free();
 }
 catch(Exception finalizeException) { WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EFloatRange finalizer:\n" + finalizeException.ToString()); }
 // Set after the catch, so a failed release is not retried.
