@@ -30,6 +30,7 @@ namespace Euresys.Open_eVision
                     // The native constructor failed, so no native object is bound. Suppressing
                     // finalization keeps the finalizer from running its checks on a half-built
                     // wrapper.
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -92,6 +93,7 @@ namespace Euresys.Open_eVision
                 {
                     // As in the default constructor, finalization is suppressed when the native
                     // copy was never created.
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -208,6 +210,10 @@ namespace Euresys.Open_eVision
             // Set even when a step above threw, so a repeated finalizer run returns at once and
             // never touches the native object a second time.
             _finalized = true;
+            if (_gcHandle.IsAllocated)
+            {
+                _gcHandle.Free();
+            }
         }
 
         /// <summary>
