@@ -324,6 +324,10 @@ namespace Euresys.Open_eVision
                 {
                     // No native object exists at this point, so finalization is suppressed for
                     // this half-built wrapper before the error is rethrown.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw problem;
                 }
@@ -410,6 +414,10 @@ namespace Euresys.Open_eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
                 }
             }
             #pragma warning disable CA1031 // do not catch general exception types
