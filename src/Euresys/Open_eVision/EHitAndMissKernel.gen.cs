@@ -150,6 +150,8 @@ namespace Euresys.Open_eVision
                 // would end the process.
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EHitAndMissKernel finalizer:\n" + e.ToString());
             }
+            if (_gcHandle.IsAllocated)
+                _gcHandle.Free();
             _finalized = true;
         }
 
