@@ -445,6 +445,11 @@ namespace Euresys.Open_eVision {
 			} catch(Exception ex) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EImageStatisticsBW16 finalizer:\n" + ex.ToString());
 			}
+			lock (objectAssignerLock) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
+			}
 			// Set even when an exception was logged, so a repeated finalizer call does nothing.
 			_finalized = true;
 		}
