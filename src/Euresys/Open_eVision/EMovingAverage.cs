@@ -425,6 +425,9 @@ namespace Euresys.Open_eVision {
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (this._gcHandle.IsAllocated) {
+					this._gcHandle.Free();
+				}
 			}
 			catch (System.Exception ex) {
 				CsWrapper.WrapperLogger.Error(string.Format("Unexpected exception in {0} finalizer:\n{1}", "Euresys.Open_eVision.EMovingAverage", ex));
