@@ -487,6 +487,13 @@ namespace Euresys.Open_eVision {
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				// The native object no longer refers to this handle once the branch above has
+				// detached it, so the handle table entry is released here.
+				lock(objectAssignerLock) {
+					if(_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
+				}
 			}
 			catch(System.Exception exception) {
 				// A failure here leaves the fields as far as the branch got. Since they are reset
