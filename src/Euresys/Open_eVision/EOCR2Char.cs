@@ -290,6 +290,7 @@ public class EOCR2Char : WrappedClass {
 			} catch (System.Exception) {
 				// Construction failed before any native object was bound. Suppressing finalization
 				// prevents the finalizer from running on this half-built, Unbound wrapper.
+				if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
 				System.GC.SuppressFinalize(this);
 				throw;
 			}
@@ -323,6 +324,7 @@ public class EOCR2Char : WrappedClass {
 			try {
 				EException.CheckThrowFromIntPtr(extProxyReturnedValue);
 			} catch (System.Exception) {
+				if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
 				System.GC.SuppressFinalize(this);
 				throw;
 			}
@@ -392,6 +394,9 @@ public class EOCR2Char : WrappedClass {
 			}
 			} catch (System.Exception exception) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EOCR2Char finalizer:\n" + exception);
+			}
+			if (_gcHandle.IsAllocated) {
+				_gcHandle.Free();
 			}
 			_finalized = true;
 		}
