@@ -447,6 +447,10 @@ namespace Euresys.Open_eVision
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
         }
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
       }
       #pragma warning disable
       catch (System.Exception e)
