@@ -601,6 +601,16 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+
+                // The native side no longer holds the handle, so it can be freed. The lock keeps
+                // a concurrent lookup from reading the handle while it is freed.
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
+                }
             }
             catch (Exception ex)
             {
