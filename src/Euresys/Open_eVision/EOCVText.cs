@@ -340,6 +340,9 @@ using (new CsWrapper.DranelorDeleter())
 			catch (System.Exception exception) {
 				// When native construction fails, finalization is suppressed, so the finalizer
 				// never runs on a wrapper that has no native object.
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize(this);
 				throw exception;
 			}
@@ -394,6 +397,9 @@ using (new CsWrapper.DranelorDeleter())
 				EException.CheckThrowFromIntPtr(err);
 			}
 			catch (System.Exception exception) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize(this);
 				throw exception;
 			}
@@ -488,6 +494,9 @@ using (new CsWrapper.DranelorDeleter())
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
 				}
 			}
 			catch (System.Exception exception) {
