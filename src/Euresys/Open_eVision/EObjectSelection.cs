@@ -530,6 +530,10 @@ public class EObjectSelection : CsWrapper.WrappedClass {
 				CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 				break;
 			}
+			// The native side no longer stores the handle, so it can be released.
+			if (_gcHandle.IsAllocated) {
+				_gcHandle.Free();
+			}
 		}
 		catch (System.Exception e) {
 			CsWrapper.WrapperLogger.Error("Unexpected exception in " + "Euresys.Open_eVision.EObjectSelection" + " finalizer:\n" + e.ToString());
