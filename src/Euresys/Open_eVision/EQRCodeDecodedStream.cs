@@ -320,6 +320,8 @@ public class EQRCodeDecodedStream : CsWrapper.WrappedClass
             {
                 // If native construction fails, the finalizer is suppressed because there is no
                 // native object for it to release.
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw ex;
             }
@@ -368,6 +370,8 @@ public class EQRCodeDecodedStream : CsWrapper.WrappedClass
             }
             catch (System.Exception ex)
             {
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw ex;
             }
@@ -470,6 +474,9 @@ public class EQRCodeDecodedStream : CsWrapper.WrappedClass
             // Do not throw, this would put us in an inconsistent state, log instead
             CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EQRCodeDecodedStream finalizer:\n" + ex.ToString());
         }
+
+        if (_gcHandle.IsAllocated)
+            _gcHandle.Free();
 
         // This is set even after a logged exception, so a second finalizer run does nothing.
         _finalized = true;
