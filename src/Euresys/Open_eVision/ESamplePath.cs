@@ -320,6 +320,10 @@ namespace Euresys.Open_eVision
             {
                 // When native construction failed, the finalizer is suppressed, because there is
                 // no native object and _memoryPolicy is still Unbound.
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 GC.SuppressFinalize(this);
                 throw;
             }
@@ -498,6 +502,10 @@ namespace Euresys.Open_eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
                 }
             }
             catch (Exception exception)
