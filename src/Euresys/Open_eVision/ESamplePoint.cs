@@ -467,6 +467,10 @@ namespace Euresys.Open_eVision {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
             catch(System.Exception e)
             {
