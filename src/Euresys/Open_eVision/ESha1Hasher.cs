@@ -328,6 +328,9 @@ namespace Euresys.Open_eVision {
         }
         default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
         }
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
       } catch (System.Exception ex) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in " + nameof(Euresys) + "." + nameof(Euresys.Open_eVision) + "." + nameof(ESha1Hasher) + " finalizer:\n" + ex);
         // Do not pass exception in a finalizer as it can't be processed outside of it (would typically cause a crash)
@@ -353,6 +356,7 @@ namespace Euresys.Open_eVision {
         } catch (System.Exception ex) {
           // The native constructor failed, so there is no native object to release. Suppressing
           // the finalizer avoids running cleanup on a wrapper that was never bound.
+          _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -391,6 +395,7 @@ namespace Euresys.Open_eVision {
         try {
           EException.CheckThrowFromIntPtr(cError);
         } catch (System.Exception ex) {
+          _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
