@@ -312,6 +312,7 @@ namespace Euresys.Open_eVision {
                 } catch (Exception ex_) {
                     // When the native constructor fails, finalizing this never-bound instance is
                     // skipped.
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this); // Ensure the finalizer is not called on instance
                     throw ex_;
                 }
@@ -353,6 +354,7 @@ namespace Euresys.Open_eVision {
                 try {
                     EException.CheckThrowFromIntPtr(cApiReturn_);
                 } catch (Exception ex_) {
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this); // Ensure the finalizer is not called on instance
                     throw ex_;
                 }
@@ -428,6 +430,9 @@ namespace Euresys.Open_eVision {
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
                 }
             } catch (Exception exception) {
                 // Must not throw from here since this call is invoked by the garbage collector
