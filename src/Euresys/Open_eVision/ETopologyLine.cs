@@ -373,6 +373,7 @@ namespace Euresys.Open_eVision
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			} catch (Exception ex) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ETopologyLine finalizer:\n" + ex);
 			}
