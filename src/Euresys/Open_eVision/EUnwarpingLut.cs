@@ -361,6 +361,11 @@ namespace Euresys.Open_eVision {
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        lock (objectAssignerLock) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
+        }
       }
       catch (System.Exception e) {
         CsWrapper.WrapperLogger.Error(("Unexpected exception in Euresys.Open_eVision.EUnwarpingLut finalizer:\n" + e.ToString()));
