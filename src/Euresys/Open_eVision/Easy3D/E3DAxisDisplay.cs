@@ -339,6 +339,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
             }
             catch (Exception e) { WrapperLogger.Error("Unexpected exception in " + typeof(E3DAxisDisplay).FullName + " finalizer:\n" + e.ToString()); }
             _finalized = true;
