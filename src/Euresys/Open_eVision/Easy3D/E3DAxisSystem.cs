@@ -279,6 +279,7 @@ namespace Euresys.Open_eVision.Easy3D
                     // The native constructor failed and nothing was allocated; suppressing
                     // finalization keeps the finalizer from running on a wrapper that has no
                     // native object.
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -315,6 +316,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception e)
                 {
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -364,6 +366,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception e)
                 {
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -388,6 +391,10 @@ namespace Euresys.Open_eVision.Easy3D
         {
             if(_finalized == true)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 return;
             }
             try
@@ -453,6 +460,10 @@ namespace Euresys.Open_eVision.Easy3D
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.E3DAxisSystem finalizer:" + '\n' + e.ToString());
             }
             _finalized = true;
+            if (_gcHandle.IsAllocated)
+            {
+                _gcHandle.Free();
+            }
         }
 
         #endregion
