@@ -426,6 +426,10 @@ namespace Euresys.Open_eVision.Easy3D
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
             catch (Exception E)
             {
