@@ -289,6 +289,9 @@ using (new DranelorDeleter()) {
   {
     // If native construction fails, finalization is suppressed so the finalizer never runs on a
     // wrapper whose policy and pointer were never set.
+    if(_gcHandle.IsAllocated) {
+      _gcHandle.Free();
+    }
     GC.SuppressFinalize(this);
     throw e;
   }
@@ -320,6 +323,9 @@ using (new DranelorDeleter()) {
   }
   catch(Exception e)
   {
+    if(_gcHandle.IsAllocated) {
+      _gcHandle.Free();
+    }
     GC.SuppressFinalize(this);
     throw e;
   }
@@ -359,6 +365,9 @@ using (new DranelorDeleter()) {
   }
   catch(Exception e)
   {
+    if(_gcHandle.IsAllocated) {
+      _gcHandle.Free();
+    }
     GC.SuppressFinalize(this);
     throw e;
   }
@@ -431,6 +440,9 @@ using (new DranelorDeleter()) {
       default:
         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
         break;
+    }
+    if(_gcHandle.IsAllocated) {
+      _gcHandle.Free();
     }
   } catch (System.Exception ex) {
     WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.E3DLine finalizer:\n" + ex.ToString());
