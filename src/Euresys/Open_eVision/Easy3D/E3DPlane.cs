@@ -222,6 +222,10 @@ namespace Euresys.Open_eVision.Easy3D
             }
             catch (Exception)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 GC.SuppressFinalize(this);
                 throw;
             }
@@ -486,6 +490,10 @@ namespace Euresys.Open_eVision.Easy3D
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
                 }
             }
             catch (Exception exception)
