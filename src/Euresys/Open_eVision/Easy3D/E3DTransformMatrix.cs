@@ -53,6 +53,7 @@ namespace Euresys.Open_eVision.Easy3D
                     // The native constructor failed, so nothing was bound. Suppressing
                     // finalization stops the finalizer from running on this half-built wrapper,
                     // which is still Unbound with a zero pointer.
+                    this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw;
                 }
@@ -104,6 +105,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // Same failure handling as the default constructor: when the copy fails, no
                     // native object exists for the finalizer to release.
+                    this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw;
                 }
@@ -136,6 +138,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // Same failure handling as the default constructor: when construction fails,
                     // no native object exists for the finalizer to release.
+                    this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw;
                 }
@@ -1245,6 +1248,10 @@ namespace Euresys.Open_eVision.Easy3D
             }
             // Set even after a failure, so the release sequence never runs twice.
             this._finalized = true;
+            if (this._gcHandle.IsAllocated)
+            {
+                this._gcHandle.Free();
+            }
         }
         /// <summary>
         /// Read only by the finalizer.
