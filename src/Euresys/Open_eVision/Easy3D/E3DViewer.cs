@@ -508,6 +508,8 @@ namespace Euresys.Open_eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
             }
             catch (Exception ex)
             {
