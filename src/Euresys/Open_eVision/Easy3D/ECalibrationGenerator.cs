@@ -355,6 +355,13 @@ namespace Euresys.Open_eVision.Easy3D
       CheckHelpers.Check(false, "Invalid state, unknown memory policy");
       break;
     }
+    lock (objectAssignerLock)
+    {
+     if (_gcHandle.IsAllocated)
+     {
+      _gcHandle.Free();
+     }
+    }
    }
    catch (Exception e)
    {
