@@ -376,6 +376,7 @@ namespace Euresys.Open_eVision.Easy3D
                     // If native construction fails, the finalizer is suppressed so it never runs
                     // for a wrapper that has no native object.
                     GC.SuppressFinalize(this);
+                    _gcHandle.Free();
                     throw ex;
                 }
 
@@ -429,6 +430,7 @@ namespace Euresys.Open_eVision.Easy3D
                 catch (Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    _gcHandle.Free();
                     throw ex;
                 }
 
@@ -519,6 +521,16 @@ namespace Euresys.Open_eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+
+                // The native side no longer refers to this handle, so it can be released. The lock
+                // keeps a concurrent lookup from reading the handle while it is freed.
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exception)
