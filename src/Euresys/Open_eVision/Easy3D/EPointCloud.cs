@@ -329,6 +329,8 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch(Exception e)
                 {
+                    if(_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -377,6 +379,8 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch(Exception e)
                 {
+                    if(_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -451,6 +455,8 @@ namespace Euresys.Open_eVision.Easy3D
                         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_EPointCloud_SetExternalObject(RuntimeCFieldHolder_2, IntPtr.Zero, null));
                         break;
                 }
+                if(_gcHandle.IsAllocated)
+                    _gcHandle.Free();
             }
             catch(Exception e)
             {
