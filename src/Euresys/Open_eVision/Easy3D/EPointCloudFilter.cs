@@ -287,6 +287,12 @@ namespace Euresys.Open_eVision.Easy3D
                         break;
                     }
                 }
+                // The back-pointer has been cleared above, so the handle is no longer reachable
+                // from native code and can be released.
+                if (this._gcHandle.IsAllocated)
+                {
+                    this._gcHandle.Free();
+                }
             }
             catch (System.Exception ex_)
             {
