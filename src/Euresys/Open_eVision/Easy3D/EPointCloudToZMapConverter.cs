@@ -398,6 +398,7 @@ namespace Euresys.Open_eVision.Easy3D
                     // Native construction failed, so no native object exists to release.
                     // Finalization is suppressed because the wrapper was never bound, and the
                     // exception is passed on.
+                    this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -448,6 +449,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -533,6 +535,15 @@ namespace Euresys.Open_eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+
+                // The handle is released only after the native side no longer refers to it.
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)
