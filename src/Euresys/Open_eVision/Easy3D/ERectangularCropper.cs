@@ -34,6 +34,7 @@ namespace Euresys.Open_eVision.Easy3D {
                     // Native construction reported an error, so no native object is bound to this
                     // instance. Suppressing finalization keeps the finalizer from running its
                     // checks on this instance.
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -72,6 +73,7 @@ namespace Euresys.Open_eVision.Easy3D {
                 }
                 catch (Exception e)
                 {
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -102,6 +104,7 @@ namespace Euresys.Open_eVision.Easy3D {
                 }
                 catch (Exception e)
                 {
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -387,6 +390,9 @@ namespace Euresys.Open_eVision.Easy3D {
                         }
                         break;
                     default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
+                }
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
                 }
             } catch (Exception ex) {
                 // Exceptions are caught because an exception escaping a finalizer would end the
