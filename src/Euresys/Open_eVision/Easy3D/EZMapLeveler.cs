@@ -452,6 +452,10 @@ namespace Euresys.Open_eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
             catch (System.Exception exception)
             {
