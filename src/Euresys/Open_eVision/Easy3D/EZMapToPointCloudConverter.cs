@@ -445,6 +445,10 @@ namespace  Euresys.Open_eVision.Easy3D
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
       }
       catch (global::System.Exception ex)
       {
