@@ -454,6 +454,9 @@ namespace Euresys.Open_eVision.Easy3D {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
+                }
             } catch (Exception exception) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.EZMapToMeshConverter finalizer:\n" + exception.ToString());
             }
