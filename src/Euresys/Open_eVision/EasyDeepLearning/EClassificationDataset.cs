@@ -359,6 +359,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 {
                     // When the native constructor fails, there is no native object to release, so
                     // finalization of this half-built wrapper is suppressed.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -417,6 +421,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -505,6 +513,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         }
                         break;
+                }
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
                 }
             }
             catch (System.Exception ex)
