@@ -414,6 +414,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				// The native side no longer refers to the handle once it is detached above.
+				if(_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 		    } catch (Exception e) {
 		        WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EasyDeepLearning.EClassificationMetrics finalizer:\n" + e.ToString());
 		    }
