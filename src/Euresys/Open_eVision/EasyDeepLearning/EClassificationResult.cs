@@ -365,6 +365,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 {
                     // Finalization is suppressed because no native object was created, so the
                     // finalizer would have nothing to release.
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -403,6 +404,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (Exception ex_)
                 {
+                    _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -508,6 +510,13 @@ namespace Euresys.Open_eVision.EasyDeepLearning
             // Set even when a case above threw, so that a later run never retries a half-completed
             // release.
             _finalized = true;
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
+            }
         }
 
         public bool IsValid()
