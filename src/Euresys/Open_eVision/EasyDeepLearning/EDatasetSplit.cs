@@ -382,6 +382,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 {
                     // The native object was never created, so the finalizer is skipped for this
                     // unbound wrapper.
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -449,6 +453,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch(Exception e)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -496,6 +504,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch(Exception e)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -1004,6 +1016,11 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                     }
+                }
+
+                if(_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
                 }
             }
             catch(Exception e)
