@@ -445,6 +445,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         // The handle is cleared before the destructor runs, so any callback fired
                         // during destruction cannot reach this dying wrapper.
                         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkSettings_SetExternalObject.Invoke(oldInternalValue, IntPtr.Zero, null));
+                        _gcHandle.Free();
                         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkSettings_DTor_Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkSettings.Invoke(oldInternalValue));
                         break;
                     case CsWrapper.MemoryPolicy.Owned:
@@ -459,6 +460,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         WrappedObjectParent = null;
                         _internalValue = IntPtr.Zero;
                         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkSettings_SetExternalObject.Invoke(oldInternalValue1, IntPtr.Zero, null));
+                        _gcHandle.Free();
                         break;
                     case CsWrapper.MemoryPolicy.Unmanaged:
                         CsWrapper.WrapperLogger.Debug("Call to finalizer for unmanaged object of class Euresys.Open_eVision.EasyDeepLearning.EDeepLearningBenchmarkSettings");
@@ -469,6 +471,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         WrappedObjectParent = null;
                         _internalValue = IntPtr.Zero;
                         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepLearningBenchmarkSettings_SetExternalObject.Invoke(oldInternalValue2, IntPtr.Zero, null));
+                        _gcHandle.Free();
                         break;
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
