@@ -274,7 +274,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
 		/// <summary>
 		/// Creates a new native object that this wrapper owns, with policy Managed. If the native
 		/// constructor reports an error, finalization is suppressed before rethrowing, because the
-		/// object is still Unbound and has nothing to release.
+		/// object is still Unbound and has nothing else to release once its handle is freed.
 		/// </summary>
 		public EDeepLearningExecutionSettings() : this( CsWrapper.InternalConstructor.Dummy ) {
 			using (new CsWrapper.DranelorDeleter()) {
@@ -285,6 +285,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
 				try {
 					EException.CheckThrowFromIntPtr(errorValue);
 				} catch (global::System.Exception ex) {
+					if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
 					global::System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -314,6 +315,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
 				try {
 					EException.CheckThrowFromIntPtr(errorValue);
 				} catch (global::System.Exception ex) {
+					if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
 					global::System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -387,6 +389,9 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
 				}
 			} catch (global::System.Exception ex) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EasyDeepLearning.EDeepLearningExecutionSettings" + " " + "finalizer" + ":\n" + ex.ToString());
