@@ -493,6 +493,8 @@ public  class ELocatorMetricsGenerator : WrappedClass
                     break;
                 }
             }
+            if (_gcHandle.IsAllocated)
+                _gcHandle.Free();
         }
         catch (Exception e)
         {
