@@ -340,6 +340,10 @@ catch (Exception ex)
 {
 // Construction failed before binding, so finalization is suppressed for this half-built Unbound
 // wrapper.
+if (_gcHandle.IsAllocated)
+{
+_gcHandle.Free();
+}
 GC.SuppressFinalize(this);
 throw ex;
 }
@@ -426,6 +430,10 @@ break;
 default:
 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 break;
+}
+if (_gcHandle.IsAllocated)
+{
+_gcHandle.Free();
 }
 }
 catch (Exception ex)
