@@ -399,6 +399,10 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (this._gcHandle.IsAllocated)
+                {
+                    this._gcHandle.Free();
+                }
             }
             catch (System.Exception ex)
             {
@@ -433,6 +437,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                     // If native construction failed there is no native object, so the finalizer is
                     // suppressed to avoid running teardown on a half-built wrapper.
                     GC.SuppressFinalize(this);
+                    this._gcHandle.Free();
                     throw e;
                 }
                 // The native object is created first, then linked to this wrapper's handle, and
@@ -483,6 +488,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 catch (System.Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    this._gcHandle.Free();
                     throw e;
                 }
                 CheckHelpers.Check((retv_internalValue != System.IntPtr.Zero), "Invalid class initialization");
@@ -524,6 +530,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 catch (System.Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    this._gcHandle.Free();
                     throw e;
                 }
                 CheckHelpers.Check((retv_internalValue != System.IntPtr.Zero), "Invalid class initialization");
@@ -584,6 +591,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 catch (System.Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    this._gcHandle.Free();
                     throw e;
                 }
                 CheckHelpers.Check((retv_internalValue != System.IntPtr.Zero), "Invalid class initialization");
@@ -639,6 +647,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 catch (System.Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    this._gcHandle.Free();
                     throw e;
                 }
                 CheckHelpers.Check((retv_internalValue != System.IntPtr.Zero), "Invalid class initialization");
@@ -708,6 +717,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 catch (System.Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    this._gcHandle.Free();
                     throw e;
                 }
                 CheckHelpers.Check((retv_internalValue != System.IntPtr.Zero), "Invalid class initialization");
