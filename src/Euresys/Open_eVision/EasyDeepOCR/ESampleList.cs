@@ -342,7 +342,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				catch (Exception e)
 				{
 					// When native construction fails, the object stays unbound. Finalization is
-					// suppressed because there is nothing to release.
+					// suppressed once the handle is released.
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -393,6 +397,10 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -442,6 +450,10 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -522,6 +534,11 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
 				}
 			}
 			catch (Exception exception)
