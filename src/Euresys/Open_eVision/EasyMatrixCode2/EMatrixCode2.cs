@@ -476,6 +476,10 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
                 
                 }
                 
+                if(_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
             catch(System.Exception e)
             {
