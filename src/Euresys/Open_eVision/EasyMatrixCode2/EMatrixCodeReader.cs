@@ -168,6 +168,10 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
             break;
           }
         }
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
       }
       catch (Exception e)
       {
