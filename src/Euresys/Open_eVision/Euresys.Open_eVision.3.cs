@@ -369,6 +369,8 @@ namespace Euresys.Open_eVision {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
             }
             catch (System.Exception e) {
                 // Exceptions are logged and not rethrown, because an exception thrown from a
@@ -394,7 +396,7 @@ namespace Euresys.Open_eVision {
                 // If the native constructor fails the wrapper was never bound, so finalization is
                 // suppressed before the exception is rethrown; the finalizer has nothing to
                 // release.
-                try { EException.CheckThrowFromIntPtr(extc_returnVal); } catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+                try { EException.CheckThrowFromIntPtr(extc_returnVal); } catch (System.Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw e; }
                 // A zero pointer after a reported success is treated as a failed construction.
                 CheckHelpers.Check(extcReturn != System.IntPtr.Zero, "Invalid class initialization");
                 // The back-link is registered before the fields are set, which is the same order
@@ -428,7 +430,7 @@ namespace Euresys.Open_eVision {
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EQRCode_CTor_EQRCode__Euresys_Open_eVision_EQRCodeConstRef");
                 // As in the default constructor, a failure here leaves the wrapper unbound, so
                 // finalization is suppressed.
-                try { EException.CheckThrowFromIntPtr(extc_returnVal); } catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+                try { EException.CheckThrowFromIntPtr(extc_returnVal); } catch (System.Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw e; }
                 CheckHelpers.Check(extcReturn != System.IntPtr.Zero, "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EQRCode_SetExternalObject(extcReturn, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = MemoryPolicy.Managed;
