@@ -266,6 +266,8 @@ namespace Euresys.Open_eVision
             catch (System.Exception)
             {
                 System.GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
                 throw;
             }
             CsWrapper.CheckHelpers.Check(created != System.IntPtr.Zero, "Invalid class initialization");
@@ -375,6 +377,8 @@ namespace Euresys.Open_eVision
             {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EFourierImage finalizer:\n" + exception.ToString());
             }
+            if (_gcHandle.IsAllocated)
+                _gcHandle.Free();
             _finalized = true;
         }
 
