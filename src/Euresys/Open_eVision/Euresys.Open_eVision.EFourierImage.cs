@@ -266,6 +266,8 @@ namespace Euresys.Open_eVision
             catch (System.Exception)
             {
                 System.GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
                 throw;
             }
             CsWrapper.CheckHelpers.Check(created != System.IntPtr.Zero, "Invalid class initialization");
@@ -370,6 +372,8 @@ namespace Euresys.Open_eVision
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
             }
             catch (System.Exception exception)
             {
