@@ -553,6 +553,11 @@ public partial class EImageStitcher : CsWrapper.WrappedClass
                     break;
                 }
             }
+
+            if(_gcHandle.IsAllocated)
+            {
+                _gcHandle.Free();
+            }
         }
         catch(Exception e)
         {
