@@ -368,6 +368,7 @@ public class ESamplePoint : WrappedClass
             // If native construction fails, finalization is suppressed because no native object
             // was bound and the wrapper is still Unbound.
             GC.SuppressFinalize(this);
+            _gcHandle.Free();
             throw exception;
         }
         CheckHelpers.Check(_out_Out != IntPtr.Zero, "Invalid class initialization");
@@ -407,6 +408,7 @@ public class ESamplePoint : WrappedClass
         catch(Exception exception)
         {
             GC.SuppressFinalize(this);
+            _gcHandle.Free();
             throw exception;
         }
         CheckHelpers.Check(_out_Out != IntPtr.Zero, "Invalid class initialization");
@@ -491,6 +493,11 @@ public class ESamplePoint : WrappedClass
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                     }
+            }
+            lock(objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
             }
         }
         catch(Exception exception)
