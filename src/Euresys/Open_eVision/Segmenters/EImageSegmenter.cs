@@ -424,6 +424,10 @@ namespace Euresys.Open_eVision.Segmenters
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (this._gcHandle.IsAllocated)
+                {
+                    this._gcHandle.Free();
+                }
             }
             catch (System.Exception unexpectedException)
             {
