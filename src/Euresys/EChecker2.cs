@@ -45,6 +45,7 @@ namespace Euresys
               // The native constructor failed, so no native object is bound to this wrapper;
               // suppressing finalization keeps the finalizer from running its checks on an empty
               // wrapper.
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               GC.SuppressFinalize(this);
               throw ex;
             }
@@ -2766,6 +2767,7 @@ namespace Euresys
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
           }
           catch(Exception ex)
           {

@@ -1117,6 +1117,7 @@ namespace Euresys
                         // When native construction fails, the finalizer is suppressed so it never
                         // runs on a half-built wrapper. The exception is then passed on to the
                         // caller of the constructor.
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw e;
                     }
@@ -1179,6 +1180,7 @@ namespace Euresys
                     {
                         // This has the same failure handling as the default constructor. The
                         // finalizer is suppressed so an unbound wrapper is not finalized.
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw e;
                     }
@@ -1236,6 +1238,7 @@ namespace Euresys
                     {
                         // Native construction failed, so no native object exists to release, and
                         // finalization is turned off.
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw e;
                     }
@@ -1291,6 +1294,7 @@ namespace Euresys
                     {
                         // A refusal of the three points by native code ends up here. The wrapper
                         // is not finalized and the exception goes to the caller.
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw e;
                     }
@@ -1354,6 +1358,7 @@ namespace Euresys
                     {
                         // If native construction from the circle fails, this wrapper is left
                         // unfinalized.
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw e;
                     }
@@ -1414,6 +1419,7 @@ namespace Euresys
                     catch (System.Exception e)
                     {
                         // A failed copy leaves no native object, so the finalizer is suppressed.
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw e;
                     }
@@ -1902,6 +1908,7 @@ namespace Euresys
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
                     }
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                 }
                 catch (Exception e)
                 {

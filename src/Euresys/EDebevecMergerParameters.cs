@@ -264,6 +264,7 @@ public class EDebevecMergerParameters : EMergerParameters {
       } catch (Exception ex) {
         // A failed native constructor leaves nothing to release, so finalization is suppressed to
         // keep the finalizer from running on a half-built Unbound object.
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw ex;
       }
@@ -291,6 +292,7 @@ public class EDebevecMergerParameters : EMergerParameters {
       try {
         EException.CheckThrowFromIntPtr(excValue);
       } catch (Exception ex) {
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw ex;
       }
@@ -363,6 +365,7 @@ public class EDebevecMergerParameters : EMergerParameters {
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
       }
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
     } catch (Exception ex) {
         WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EDebevecMergerParameters finalizer:\n" + ex.ToString());
     }

@@ -31,6 +31,7 @@ public class EDeepLearningDefectDetectionMetrics : CsWrapper.WrappedClass
             }
             catch(Exception e)
             {
+                if(this._gcHandle.IsAllocated) this._gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -81,6 +82,7 @@ public class EDeepLearningDefectDetectionMetrics : CsWrapper.WrappedClass
             }
             catch(Exception e)
             {
+                if(this._gcHandle.IsAllocated) this._gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -177,6 +179,7 @@ public class EDeepLearningDefectDetectionMetrics : CsWrapper.WrappedClass
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
             }
+            if(this._gcHandle.IsAllocated) this._gcHandle.Free();
         }
         catch(Exception e)
         {

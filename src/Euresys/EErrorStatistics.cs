@@ -414,6 +414,7 @@ namespace Euresys
 							// If native construction fails there is no native object, so the
 							// finalizer is suppressed to keep it from running on a half-built
 							// wrapper.
+							if (_gcHandle.IsAllocated) _gcHandle.Free();
 							GC.SuppressFinalize(this);
 							throw ex;
 						}
@@ -464,6 +465,7 @@ namespace Euresys
 						}
 						catch (System.Exception ex)
 						{
+							if (_gcHandle.IsAllocated) _gcHandle.Free();
 							GC.SuppressFinalize(this);
 							throw ex;
 						}
@@ -556,6 +558,7 @@ namespace Euresys
 								}
 
 						}
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 					}
 					catch (System.Exception e)
 					{

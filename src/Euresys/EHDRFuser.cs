@@ -323,6 +323,7 @@ namespace Euresys
                     {
                         // When native construction fails, the finalizer is suppressed because the
                         // object is still Unbound and has nothing to free.
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         GC.SuppressFinalize(this);
                         throw exception;
                     }
@@ -364,6 +365,7 @@ namespace Euresys
                     }
                     catch (Exception exception)
                     {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         GC.SuppressFinalize(this);
                         throw exception;
                     }
@@ -409,6 +411,7 @@ namespace Euresys
                     }
                     catch (Exception exception)
                     {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         GC.SuppressFinalize(this);
                         throw exception;
                     }

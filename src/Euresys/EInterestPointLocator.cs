@@ -280,6 +280,7 @@ public  class EInterestPointLocator : ELocatorBase, WrappedClass
          }
          catch (Exception e)
          {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             GC.SuppressFinalize(this);
             throw e;
          }
@@ -312,6 +313,7 @@ public  class EInterestPointLocator : ELocatorBase, WrappedClass
          }
          catch (Exception e)
          {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             GC.SuppressFinalize(this);
             throw e;
          }
@@ -358,6 +360,7 @@ public  class EInterestPointLocator : ELocatorBase, WrappedClass
          }
          catch (Exception e)
          {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             GC.SuppressFinalize(this);
             throw e;
          }
@@ -449,6 +452,7 @@ public  class EInterestPointLocator : ELocatorBase, WrappedClass
             }
 
          }
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception e)
       {

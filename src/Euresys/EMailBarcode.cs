@@ -444,6 +444,7 @@ namespace Euresys
                     }
                     catch (Exception cppExceptionAsCsException)
                     {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw cppExceptionAsCsException;
                     }

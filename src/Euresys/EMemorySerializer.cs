@@ -275,6 +275,7 @@ namespace Euresys
 					}
 					catch(Exception e)
 					{
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw e;
 					}
@@ -327,6 +328,7 @@ namespace Euresys
 					}
 					catch(Exception e)
 					{
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw e;
 					}
@@ -360,6 +362,7 @@ namespace Euresys
 					}
 					catch(Exception e)
 					{
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw e;
 					}
@@ -437,6 +440,7 @@ namespace Euresys
 							CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 							break;
 					}
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 				}
 				catch(Exception e)
 				{

@@ -25,6 +25,7 @@ using (var newMemoryPolicy = new CsWrapper.DranelorDeleter())
                 {
                     // Without this the finalizer would run on a half-built object whose policy is
                     // still unbound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -68,6 +69,7 @@ using (var newMemoryPolicy = new CsWrapper.DranelorDeleter())
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -147,6 +149,7 @@ using (var newMemoryPolicy = new CsWrapper.DranelorDeleter())
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EOCR2 finalizer:\n" + e.ToString());

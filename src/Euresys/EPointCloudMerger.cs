@@ -415,6 +415,7 @@ namespace Euresys
                             // If native construction fails the instance stays Unbound with no
                             // native object; the finalizer is suppressed and the native error is
                             // rethrown.
+                            if (_gcHandle.IsAllocated) _gcHandle.Free();
                             System.GC.SuppressFinalize(this);
                             throw exception;
                         }
@@ -476,6 +477,7 @@ namespace Euresys
                         }
                         catch (Exception exception)
                         {
+                            if (_gcHandle.IsAllocated) _gcHandle.Free();
                             System.GC.SuppressFinalize(this);
                             throw exception;
                         }
@@ -546,6 +548,7 @@ namespace Euresys
                         }
                         catch (Exception exception)
                         {
+                            if (_gcHandle.IsAllocated) _gcHandle.Free();
                             System.GC.SuppressFinalize(this);
                             throw exception;
                         }
@@ -631,6 +634,7 @@ namespace Euresys
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                                 break;
                         }
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                     }
                     catch (Exception e)
                     {

@@ -313,6 +313,7 @@ public class EPointCloudToMeshConverter :  CsWrapper.WrappedClass
 				// The native constructor failed, so nothing is bound and _memoryPolicy still holds
 				// its default value. The finalizer is suppressed so it never runs its checks on
 				// this half-built wrapper.
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw exception;
 			}
@@ -350,6 +351,7 @@ public class EPointCloudToMeshConverter :  CsWrapper.WrappedClass
 			}
 			catch (Exception exception)
 			{
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw exception;
 			}

@@ -259,6 +259,7 @@ namespace Euresys {
 						// The native constructor failed and no native object is attached;
 						// finalization is suppressed so the finalizer does not run on this
 						// half-built wrapper.
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						GC.SuppressFinalize(this);
 						throw e;
 					}
@@ -284,6 +285,7 @@ namespace Euresys {
 						EException.CheckThrowFromIntPtr(retVal);
 					}
 					catch (Exception e) {
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						GC.SuppressFinalize(this);
 						throw e;
 					}
@@ -351,6 +353,7 @@ namespace Euresys {
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 							break;
 					}
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 				}
 				catch (Exception e) {
 					WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EReinhardToneMapperParameters finalizer:\n" + e.ToString());

@@ -339,6 +339,7 @@ public class ESearchParamsType : CsWrapper.WrappedClass
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 			}
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 		}
 		catch (Exception ex) {
 			WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ESearchParamsType finalizer:\n" + ex.ToString());

@@ -516,6 +516,7 @@ public class EVector : WrappedClass // NewClass
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch (System.Exception exception)
         {

@@ -260,6 +260,7 @@ namespace Euresys {
 							// When native construction fails there is no native object.
 							// Finalization is suppressed so the finalizer does not run on a
 							// wrapper that was never bound.
+							if (_gcHandle.IsAllocated) _gcHandle.Free();
 							System.GC.SuppressFinalize(this);
 							throw mainException;
 						}
@@ -290,6 +291,7 @@ namespace Euresys {
 						try {
 							EException.CheckThrowFromIntPtr(Dranelor_large_cApiFunctionReturnValue);
 						} catch (System.Exception mainException) {
+							if (_gcHandle.IsAllocated) _gcHandle.Free();
 							System.GC.SuppressFinalize(this);
 							throw mainException;
 						}
@@ -330,6 +332,7 @@ namespace Euresys {
 						try {
 							EException.CheckThrowFromIntPtr(Dranelor_large_cApiFunctionReturnValue);
 						} catch (System.Exception mainException) {
+							if (_gcHandle.IsAllocated) _gcHandle.Free();
 							System.GC.SuppressFinalize(this);
 							throw mainException;
 						}
@@ -407,6 +410,7 @@ namespace Euresys {
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 								break;
 						}
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 					} catch (System.Exception mainException) {
 						// Exceptions are logged and swallowed, because an exception escaping a
 						// finalizer would end the process.

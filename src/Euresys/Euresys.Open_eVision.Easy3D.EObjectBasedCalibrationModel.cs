@@ -307,6 +307,7 @@ public class EObjectBasedCalibrationModel : ECalibrationModel, CsWrapper.Wrapped
             {
                 // When native construction fails, no native object is bound, so finalization is
                 // suppressed for this half-built wrapper.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw ex;
             }
@@ -365,6 +366,7 @@ public class EObjectBasedCalibrationModel : ECalibrationModel, CsWrapper.Wrapped
             }
             catch (System.Exception ex)
             {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw ex;
             }
@@ -444,6 +446,7 @@ public class EObjectBasedCalibrationModel : ECalibrationModel, CsWrapper.Wrapped
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch (System.Exception ex)
         {

@@ -308,6 +308,7 @@ public class  TextLabel : WrappedClass {
           catch (Exception ex) {
              // If native construction fails, the finalizer is suppressed. The wrapper is still
              // Unbound and has no native object to release.
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -341,6 +342,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -371,6 +373,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -401,6 +404,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -431,6 +435,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -461,6 +466,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -491,6 +497,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -521,6 +528,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -551,6 +559,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -581,6 +590,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -611,6 +621,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -641,6 +652,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -677,6 +689,7 @@ public class  TextLabel : WrappedClass {
              EException.CheckThrowFromIntPtr(_ret_);
           }
           catch (Exception ex) {
+             if (_gcHandle.IsAllocated) _gcHandle.Free();
              GC.SuppressFinalize(this);
              throw(ex);
           }
@@ -751,6 +764,7 @@ public class  TextLabel : WrappedClass {
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
          }
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (Exception e) {
          WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.TextLabel finalizer:\n" + e.ToString());
       }

@@ -333,6 +333,7 @@ public class AdvancedCalibrationParameters : WrappedClass
             {
                 // When native construction fails, the finalizer is suppressed. At that point the
                 // object is still Unbound with no native pointer, so there is nothing to release.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -366,6 +367,7 @@ public class AdvancedCalibrationParameters : WrappedClass
             }
             catch (Exception e)
             {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -442,6 +444,7 @@ public class AdvancedCalibrationParameters : WrappedClass
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         } catch (Exception ex) {
             // Exceptions must not escape a finalizer, because that would end the process. They are
             // logged, and the object is still marked finalized.

@@ -330,7 +330,7 @@ namespace Euresys.Open_eVision
 				// If construction fails the finalizer is suppressed, because it would otherwise
 				// run on an Unbound object with no native counterpart.
 				try { EException.CheckThrowFromIntPtr(f); }
-				catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+				catch (System.Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw e; }
 				CheckHelpers.Check(!pinternalOut.Equals(System.IntPtr.Zero), "Invalid class initialization");
 				EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EOCR2DatabaseCharacter_SetExternalObject(pinternalOut, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 				_memoryPolicy = MemoryPolicy.Managed;
@@ -373,7 +373,7 @@ namespace Euresys.Open_eVision
 				IntPtr f = ExternC.Euresys_Open_eVision_EOCR2DatabaseCharacter_CTor_EOCR2DatabaseCharacter__Euresys_Open_eVision_EOCR2DatabaseCharacterConstRef(out pinternalOut, localOther);
 				WrapperLogger.Debug("End of call to Euresys_Open_eVision_EOCR2DatabaseCharacter_CTor_EOCR2DatabaseCharacter__Euresys_Open_eVision_EOCR2DatabaseCharacterConstRef");
 				try { EException.CheckThrowFromIntPtr(f); }
-				catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+				catch (System.Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw e; }
 				CheckHelpers.Check(!pinternalOut.Equals(System.IntPtr.Zero), "Invalid class initialization");
 				EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EOCR2DatabaseCharacter_SetExternalObject(pinternalOut, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 				_memoryPolicy = MemoryPolicy.Managed;
@@ -445,6 +445,7 @@ namespace Euresys.Open_eVision
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 							break;
 					}
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 				}
 				catch (System.Exception e)
 				{

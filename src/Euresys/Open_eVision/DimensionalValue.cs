@@ -301,7 +301,7 @@ public class DimensionalValue : WrappedClass
 			WrapperLogger.Debug("End of call to Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue_");
 			try {
 				EException.CheckThrowFromIntPtr(exception_);
-			}  catch (Exception exceptionIn0) { GC.SuppressFinalize(this); throw exceptionIn0; }
+			}  catch (Exception exceptionIn0) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw exceptionIn0; }
 			// Success from native code with a zero result is still treated as a failed
 			// construction.
 			CheckHelpers.Check(r_out != IntPtr.Zero, "Invalid class initialization");
@@ -340,7 +340,7 @@ public class DimensionalValue : WrappedClass
 			WrapperLogger.Debug("End of call to Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue__Float32_Euresys_Open_eVision_EMeasurementUnitPtr");
 			try {
 				EException.CheckThrowFromIntPtr(exception_);
-			}  catch (Exception exceptionIn0) { GC.SuppressFinalize(this); throw exceptionIn0; }
+			}  catch (Exception exceptionIn0) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw exceptionIn0; }
 			CheckHelpers.Check(r_out != IntPtr.Zero, "Invalid class initialization");
 			EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_DimensionalValue_SetExternalObject(r_out, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 			_memoryPolicy = MemoryPolicy.Managed;
@@ -377,7 +377,7 @@ public class DimensionalValue : WrappedClass
 			WrapperLogger.Debug("End of call to Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue__Euresys_Open_eVision_DimensionalValueConstRef");
 			try {
 				EException.CheckThrowFromIntPtr(exception_);
-			}  catch (Exception exceptionIn0) { GC.SuppressFinalize(this); throw exceptionIn0; }
+			}  catch (Exception exceptionIn0) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw exceptionIn0; }
 			CheckHelpers.Check(r_out != IntPtr.Zero, "Invalid class initialization");
 			EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_DimensionalValue_SetExternalObject(r_out, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 			_memoryPolicy = MemoryPolicy.Managed;
@@ -456,6 +456,7 @@ public class DimensionalValue : WrappedClass
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 			}
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 		} catch (Exception e) {
 			WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.DimensionalValue finalizer:\n" + e.ToString());
 		}

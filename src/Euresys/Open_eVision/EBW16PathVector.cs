@@ -295,6 +295,7 @@ namespace Euresys.Open_eVision
                 {
                     // If native construction fails, finalization is suppressed. The half-built
                     // wrapper is still Unbound with no pointer, and must not reach the finalizer.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e_;
                 }
@@ -330,6 +331,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception e_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e_;
                 }
@@ -377,6 +379,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception e_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e_;
                 }
@@ -459,6 +462,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(System.Exception throwedException)
             {

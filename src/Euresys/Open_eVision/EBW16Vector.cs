@@ -323,6 +323,7 @@ namespace Euresys.Open_eVision
           // If native construction failed, no native object exists for this wrapper, so
           // finalization is suppressed before the exception is rethrown. The finalizer therefore
           // never runs on this half-built instance.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw(ex);
         }
@@ -354,6 +355,7 @@ namespace Euresys.Open_eVision
         }
         catch(Exception ex)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw(ex);
         }
@@ -395,6 +397,7 @@ namespace Euresys.Open_eVision
         }
         catch(Exception ex)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw(ex);
         }
@@ -480,6 +483,7 @@ namespace Euresys.Open_eVision
             break;
           }
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch(Exception ex)
       {

@@ -336,6 +336,7 @@ namespace Euresys.Open_eVision
 				{
 					// No native object exists when creation fails, so finalization is suppressed
 					// for this half-built instance.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -375,6 +376,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -421,6 +423,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -511,6 +514,7 @@ namespace Euresys.Open_eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e)
 			{

@@ -366,6 +366,7 @@ namespace Euresys.Open_eVision
                 {
                     // No native object was bound, so finalization is suppressed before the
                     // exception is passed on.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -405,6 +406,7 @@ namespace Euresys.Open_eVision
                 catch (Exception ex)
                 {
                     // Same handling as in the default constructor.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -451,6 +453,7 @@ namespace Euresys.Open_eVision
                 catch (Exception ex)
                 {
                     // Same handling as in the default constructor.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -554,6 +557,7 @@ namespace Euresys.Open_eVision
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {

@@ -273,6 +273,7 @@ namespace Euresys.Open_eVision {
         EException.CheckThrowFromIntPtr(result);
       } catch (Exception e) {
         // we do not have a valid _internalValue we can't manage this object ;(
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw e;
       }
@@ -299,6 +300,7 @@ namespace Euresys.Open_eVision {
         EException.CheckThrowFromIntPtr(result);
       } catch (Exception e) {
         // we do not have a valid _internalValue we can't manage this object ;(
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw e;
       }
@@ -339,6 +341,7 @@ namespace Euresys.Open_eVision {
         EException.CheckThrowFromIntPtr(result);
       } catch (Exception e) {
         // we do not have a valid _internalValue we can't manage this object ;(
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw e;
       }
@@ -416,6 +419,7 @@ namespace Euresys.Open_eVision {
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (System.Exception e) {
         WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EBW8Vector finalizer:\n" + e.ToString());
       }

@@ -260,6 +260,7 @@ namespace Euresys.Open_eVision {
                     // When native construction fails, the wrapper holds no native object, so
                     // finalization is suppressed before the exception is rethrown. The finalizer's
                     // Unbound checks therefore never see this partly built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -294,6 +295,7 @@ namespace Euresys.Open_eVision {
                 try {
                     EException.CheckThrowFromIntPtr(result_);
                 } catch (System.Exception e) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -319,6 +321,7 @@ namespace Euresys.Open_eVision {
                 try {
                     EException.CheckThrowFromIntPtr(result_);
                 } catch (System.Exception e) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -396,6 +399,7 @@ namespace Euresys.Open_eVision {
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (System.Exception e) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EBWHistogramVector finalizer:\n" + e.ToString());
             }

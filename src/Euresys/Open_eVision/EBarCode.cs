@@ -381,6 +381,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -459,6 +460,7 @@ namespace Euresys.Open_eVision
 				        CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 				        break;
 			    }
+			    if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex)
             {

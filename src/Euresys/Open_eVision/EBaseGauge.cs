@@ -250,6 +250,7 @@ namespace Euresys.Open_eVision {
       // the process.
       try {
         CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (System.Exception ex) {
         WrapperLogger.Error($"Unexpected exception in Euresys.Open_eVision.EBaseGauge finalizer:\n{ex.ToString()}");

@@ -142,6 +142,7 @@ namespace Euresys.Open_eVision {
           // Check with false always throws. The catch right after turns that into a log entry,
           // because an exception escaping a finalizer would end the process.
           CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
         } catch (Exception e) {
           // Only the log entry remains of the failed state check. The finalizer itself always
           // returns normally.

@@ -248,6 +248,7 @@ namespace Euresys.Open_eVision {
       catch (System.Exception) {
         // The native constructor failed, so no native object is bound. Suppressing finalization
         // keeps the finalizer from running on the half-built wrapper.
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         System.GC.SuppressFinalize(this);
         throw;
       }
@@ -286,6 +287,7 @@ namespace Euresys.Open_eVision {
         EException.CheckThrowFromIntPtr(_);
       }
       catch (System.Exception) {
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         System.GC.SuppressFinalize(this);
         throw;
       }
@@ -310,6 +312,7 @@ namespace Euresys.Open_eVision {
         EException.CheckThrowFromIntPtr(_);
       }
       catch (System.Exception) {
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         System.GC.SuppressFinalize(this);
         throw;
       }
@@ -377,6 +380,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (System.Exception ex) {
         // Exceptions are logged and never rethrown, because the finalizer thread must not see

@@ -285,6 +285,7 @@ namespace Euresys.Open_eVision
                 {
                     // On failure the wrapper never got a native object, so its finalizer is
                     // suppressed and never runs on the half-built instance.
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -320,6 +321,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(Exception ex_)
                 {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -358,6 +360,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(Exception ex_)
                 {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -444,6 +447,7 @@ namespace Euresys.Open_eVision
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {

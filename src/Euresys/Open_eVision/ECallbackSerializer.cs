@@ -82,6 +82,7 @@ namespace Euresys.Open_eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e)
 			{

@@ -237,7 +237,7 @@ namespace Euresys.Open_eVision {
                 IntPtr newExternalObject; var retVal = ExternC.Euresys_Open_eVision_ECameraCalibration_CTor_ECameraCalibration_(out newExternalObject);
                 // The handle and callback are attached before the policy becomes Managed. If
                 // attaching throws, the wrapper is not yet marked as owning the pointer.
-                WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_CTor_ECameraCalibration_"); try { EException.CheckThrowFromIntPtr(retVal); } catch (Exception e) { GC.SuppressFinalize(this); throw e; }; CheckHelpers.Check(newExternalObject != IntPtr.Zero, "Invalid class initialization"); EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECameraCalibration_SetExternalObject(newExternalObject, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback)); _memoryPolicy = MemoryPolicy.Managed; WrappedObjectParent = null; ; _internalValue = newExternalObject; WrapperLogger.Debug("Initialized new managed object of type Euresys.Open_eVision.ECameraCalibration");
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_CTor_ECameraCalibration_"); try { EException.CheckThrowFromIntPtr(retVal); } catch (Exception e) { if (this._gcHandle.IsAllocated) this._gcHandle.Free(); GC.SuppressFinalize(this); throw e; }; CheckHelpers.Check(newExternalObject != IntPtr.Zero, "Invalid class initialization"); EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECameraCalibration_SetExternalObject(newExternalObject, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback)); _memoryPolicy = MemoryPolicy.Managed; WrappedObjectParent = null; ; _internalValue = newExternalObject; WrapperLogger.Debug("Initialized new managed object of type Euresys.Open_eVision.ECameraCalibration");
             }
         }
         /// <param name="other">This parameter's type is <see cref = "Euresys.Open_eVision.ECameraCalibration"/>.</param>
@@ -249,7 +249,7 @@ namespace Euresys.Open_eVision {
                 // already been finalized. The native side creates a separate object from it, and
                 // this wrapper owns that object as Managed.
                 if (object.Equals(other, null) == true) { throw new System.ArgumentException("Invalid argument 'other', null is not allowed."); }; IntPtr otherInternal; if (other == null) { otherInternal = IntPtr.Zero; } else { otherInternal = other.InternalValue; }; WrapperLogger.Debug("Performing call to Euresys_Open_eVision_ECameraCalibration_CTor_ECameraCalibration__Euresys_Open_eVision_ECameraCalibrationConstRef"); IntPtr newExternalObject; var retVal = ExternC.Euresys_Open_eVision_ECameraCalibration_CTor_ECameraCalibration__Euresys_Open_eVision_ECameraCalibrationConstRef(out newExternalObject, otherInternal);
-                WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_CTor_ECameraCalibration__Euresys_Open_eVision_ECameraCalibrationConstRef"); try { EException.CheckThrowFromIntPtr(retVal); } catch (Exception e) { GC.SuppressFinalize(this); throw e; }; CheckHelpers.Check(newExternalObject != IntPtr.Zero, "Invalid class initialization"); EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECameraCalibration_SetExternalObject(newExternalObject, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback)); _memoryPolicy = MemoryPolicy.Managed; WrappedObjectParent = null; ; _internalValue = newExternalObject; WrapperLogger.Debug("Initialized new managed object of type Euresys.Open_eVision.ECameraCalibration");
+                WrapperLogger.Debug("End of call to Euresys_Open_eVision_ECameraCalibration_CTor_ECameraCalibration__Euresys_Open_eVision_ECameraCalibrationConstRef"); try { EException.CheckThrowFromIntPtr(retVal); } catch (Exception e) { if (this._gcHandle.IsAllocated) this._gcHandle.Free(); GC.SuppressFinalize(this); throw e; }; CheckHelpers.Check(newExternalObject != IntPtr.Zero, "Invalid class initialization"); EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_ECameraCalibration_SetExternalObject(newExternalObject, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback)); _memoryPolicy = MemoryPolicy.Managed; WrappedObjectParent = null; ; _internalValue = newExternalObject; WrapperLogger.Debug("Initialized new managed object of type Euresys.Open_eVision.ECameraCalibration");
             }
         }
         [SuppressMessage("Microsoft.Usage", "CA2215:Dispose methods should call base class dispose", Justification = "Base class is not disposable")]
@@ -329,6 +329,7 @@ namespace Euresys.Open_eVision {
                             break;
                         }
                 };
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
             }
             catch (Exception e) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ECameraCalibration finalizer:\n" + e.ToString());

@@ -374,6 +374,7 @@ public /*constructor*/ EChecker2() : this(InternalConstructor.Dummy)
         {
             // If the native constructor reports an error, the finalizer is suppressed, since no
             // native object was bound to this wrapper.
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             GC.SuppressFinalize(this);
             throw cppExceptionInCtor;
         }
@@ -464,6 +465,7 @@ public /*constructor*/ EChecker2() : this(InternalConstructor.Dummy)
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
     }
     catch (Exception e)
     {

@@ -277,6 +277,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -309,6 +310,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -335,6 +337,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -361,6 +364,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -390,6 +394,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -416,6 +421,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -446,6 +452,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -475,6 +482,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -501,6 +509,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -544,6 +553,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -586,6 +596,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (System.Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -665,6 +676,7 @@ namespace Euresys.Open_eVision
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (System.Exception ex)
 			{

@@ -330,6 +330,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(cApiExceptionOut);
                 } catch(System.Exception exception) {
                     // The object was never bound, so finalization is suppressed before rethrowing.
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -367,6 +368,7 @@ namespace Euresys.Open_eVision {
                 try {
                     EException.CheckThrowFromIntPtr(cApiExceptionOut);
                 } catch(System.Exception exception) {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -451,6 +453,7 @@ namespace Euresys.Open_eVision {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             } catch(System.Exception exception) {
                 // Errors are logged, not rethrown, because an exception escaping a finalizer would
                 // end the process.

@@ -303,6 +303,7 @@ namespace Euresys.Open_eVision
                     // If native construction failed, no native object exists, so finalization is
                     // suppressed. This keeps the finalizer from running its state checks on a
                     // wrapper that was never bound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw lEx;
                 }
@@ -343,6 +344,7 @@ namespace Euresys.Open_eVision
                     EException.CheckThrowFromIntPtr(lErr);
                 } catch (Exception lEx)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw lEx;
                 }
@@ -374,6 +376,7 @@ namespace Euresys.Open_eVision
                     EException.CheckThrowFromIntPtr(lErr);
                 } catch (Exception lEx)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw lEx;
                 }
@@ -410,6 +413,7 @@ namespace Euresys.Open_eVision
                     EException.CheckThrowFromIntPtr(lErr);
                 } catch (Exception lEx)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw lEx;
                 }
@@ -499,6 +503,7 @@ namespace Euresys.Open_eVision
                         break;
                 }
 
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception exception)
             {

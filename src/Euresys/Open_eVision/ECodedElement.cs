@@ -359,6 +359,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception exception)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw exception;
 				}
@@ -443,6 +444,7 @@ namespace Euresys.Open_eVision
 					CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception ex)
 			{

@@ -284,6 +284,7 @@ namespace Euresys.Open_eVision {
 				catch (System.Exception ex) {
 					// If native construction fails there is nothing to release, so finalization is
 					// suppressed to keep the finalizer from checking a half-built Managed object.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -325,6 +326,7 @@ namespace Euresys.Open_eVision {
 					EException.CheckThrowFromIntPtr(__status__);
 				}
 				catch (System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}

@@ -342,6 +342,7 @@ namespace Euresys.Open_eVision
                     // If native construction fails, there is nothing to free. Suppressing
                     // finalization keeps the finalizer from running on an Unbound, half-built
                     // wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw exc_;
                 }
@@ -388,6 +389,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception exc_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw exc_;
                 }

@@ -267,6 +267,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exception;
         }
@@ -302,6 +303,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exception;
         }
@@ -349,6 +351,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exception;
         }
@@ -427,6 +430,7 @@ namespace Euresys.Open_eVision
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (System.Exception exception)
       {

@@ -297,6 +297,7 @@ namespace Euresys.Open_eVision
                     // Native creation failed, so there is no native object for the finalizer to
                     // release. Suppressing it avoids running the finalizer on a half-built
                     // wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -333,6 +334,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -421,6 +423,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex)
             {

@@ -410,6 +410,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(tempOutput);
                 }
                 catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -445,6 +446,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(tempOutput);
                 }
                 catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -487,6 +489,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(tempOutput);
                 }
                 catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }

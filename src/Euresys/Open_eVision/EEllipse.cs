@@ -296,6 +296,7 @@ namespace Euresys.Open_eVision {
                 catch(Exception e) {
                     // No native object was bound when construction failed. Finalization is
                     // suppressed so the half-built wrapper is never finalized.
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -329,6 +330,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(retVal);
                 }
                 catch(Exception e) {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -359,6 +361,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(retVal);
                 }
                 catch(Exception e) {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -392,6 +395,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(retVal);
                 }
                 catch(Exception e) {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -424,6 +428,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(retVal);
                 }
                 catch(Exception e) {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -464,6 +469,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(retVal);
                 }
                 catch(Exception e) {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -543,6 +549,7 @@ namespace Euresys.Open_eVision {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(Exception exception) {
                 WrapperLogger.Error(("Unexpected exception in Euresys.Open_eVision.EEllipse finalizer:\n" + exception.ToString()));

@@ -316,6 +316,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // Suppress finalizer to avoid destroying an object without a valid native pointer
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -354,6 +355,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // Suppress finalizer to avoid destroying an object without a valid native pointer
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -391,6 +393,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // Suppress finalizer to avoid destroying an object without a valid native pointer
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -427,6 +430,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // Suppress finalizer to avoid destroying an object without a valid native pointer
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -463,6 +467,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // Suppress finalizer to avoid destroying an object without a valid native pointer
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -516,6 +521,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // Suppress finalizer to avoid destroying an object without a valid native pointer
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -569,6 +575,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // Suppress finalizer to avoid destroying an object without a valid native pointer
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -655,6 +662,7 @@ namespace Euresys.Open_eVision
                         global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex)
             {

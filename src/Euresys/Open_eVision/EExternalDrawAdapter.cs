@@ -1361,6 +1361,7 @@ namespace Euresys.Open_eVision
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			} catch (System.Exception e_) {
 				WrapperLogger.Error( "Unexpected exception in " + "Euresys.Open_eVision.EExternalDrawAdapter" + " finalizer:\n" + e_.ToString());
 			}

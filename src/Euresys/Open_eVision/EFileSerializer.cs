@@ -264,7 +264,7 @@ public class EFileSerializer : ESerializer, CsWrapper.WrappedClass
             // A failed native construction leaves nothing to release, so the finalizer is
             // suppressed before rethrowing; otherwise it would run on a half-built object still in
             // the Unbound state.
-            try { EException.CheckThrowFromIntPtr(result); } catch (System.Exception e_) { GC.SuppressFinalize(this); throw e_; }
+            try { EException.CheckThrowFromIntPtr(result); } catch (System.Exception e_) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e_; }
             CsWrapper.CheckHelpers.Check((retVal != IntPtr.Zero), "Invalid class initialization");
             // The native object is given this wrapper's handle and the callback before the policy
             // is set, so later lookups of retVal return this same wrapper instead of building a
@@ -293,7 +293,7 @@ public class EFileSerializer : ESerializer, CsWrapper.WrappedClass
             CsWrapper.WrapperLogger.Debug("Performing call to Euresys_Open_eVision_EFileSerializer_CTor_EFileSerializer__Euresys_Open_eVision_ESerializerMode_StringConstRef");
             IntPtr result = CsWrapper.ExternC.Euresys_Open_eVision_EFileSerializer_CTor_EFileSerializer__Euresys_Open_eVision_ESerializerMode_StringConstRef(out IntPtr retVal, mode, ref internalString_filePath);
             CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_EFileSerializer_CTor_EFileSerializer__Euresys_Open_eVision_ESerializerMode_StringConstRef");
-            try { EException.CheckThrowFromIntPtr(result); } catch (System.Exception e_) { GC.SuppressFinalize(this); throw e_; }
+            try { EException.CheckThrowFromIntPtr(result); } catch (System.Exception e_) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e_; }
             CsWrapper.CheckHelpers.Check((retVal != IntPtr.Zero), "Invalid class initialization");
             EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EFileSerializer_SetExternalObject(retVal, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -383,6 +383,7 @@ public class EFileSerializer : ESerializer, CsWrapper.WrappedClass
                     break;
                 }
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
 
         // catch all into a log since throwing in a finalizer can create problems depending on the context

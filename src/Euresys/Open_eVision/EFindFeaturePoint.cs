@@ -330,6 +330,7 @@ namespace Euresys.Open_eVision
         {
           // Construction failed before a native object existed, so the finalizer is suppressed;
           // the wrapper stays unbound and would only run its no-op checks.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -362,6 +363,7 @@ namespace Euresys.Open_eVision
         }
         catch (Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -399,6 +401,7 @@ namespace Euresys.Open_eVision
         }
         catch (Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }

@@ -328,6 +328,7 @@ namespace Euresys.Open_eVision
                 {
                     // Construction failed before anything was bound, so the finalizer is
                     // suppressed and never runs on this half-built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     global::System.GC.SuppressFinalize(this);
                     // Rethrowing with throw ex resets the stack trace to this line.
                     throw ex;
@@ -371,6 +372,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (global::System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     global::System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -406,6 +408,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (global::System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     global::System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -453,6 +456,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (global::System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     global::System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -546,6 +550,7 @@ namespace Euresys.Open_eVision
                         global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (global::System.Exception exception)
             {

@@ -24,6 +24,7 @@ namespace Euresys.Open_eVision {
           // If native construction fails, the finalizer is suppressed because no native object
           // exists and the policy is still the default, which would otherwise fail the finalizer's
           // checks.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exception;
         }
@@ -57,6 +58,7 @@ namespace Euresys.Open_eVision {
           EException.CheckThrowFromIntPtr(exceptionRes);
         }
         catch (Exception exception) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exception;
         }
@@ -123,6 +125,7 @@ namespace Euresys.Open_eVision {
         } else {
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception exception) {
         // Exceptions are logged and swallowed because an exception escaping a finalizer would

@@ -23,6 +23,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -46,6 +47,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -69,6 +71,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -92,6 +95,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -115,6 +119,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -148,6 +153,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -181,6 +187,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -204,6 +211,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -237,6 +245,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -270,6 +279,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -303,6 +313,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -336,6 +347,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr( ptr_res );
 			}
 			catch (Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -391,6 +403,7 @@ public  class EFrame : CsWrapper.WrappedClass {
 			default: CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy");
 			break;
 			}
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 		}
 		catch (Exception e) {
 			CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EFrame finalizer:\n" + e.ToString());

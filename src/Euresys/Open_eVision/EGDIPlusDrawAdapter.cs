@@ -225,6 +225,7 @@ namespace Euresys.Open_eVision {
 				} catch (Exception exc) {
 					// The native object was never created, so finalization is suppressed;
 					// otherwise the finalizer would run on a half-built wrapper.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw exc;
 				}
@@ -300,6 +301,7 @@ namespace Euresys.Open_eVision {
 						break;
 					}
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			} catch (Exception exc) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EGDIPlusDrawAdapter finalizer:\n" + exc);
 			}

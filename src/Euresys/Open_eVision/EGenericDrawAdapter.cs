@@ -296,6 +296,7 @@ namespace Euresys.Open_eVision
 		}
 		catch (Exception)
 		{
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			GC.SuppressFinalize(this);
 			throw;
 		}
@@ -328,6 +329,7 @@ namespace Euresys.Open_eVision
 		}
 		catch (Exception)
 		{
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			GC.SuppressFinalize(this);
 			throw;
 		}
@@ -412,6 +414,7 @@ namespace Euresys.Open_eVision
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 			}
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 		}
 		catch (Exception e)
 		{

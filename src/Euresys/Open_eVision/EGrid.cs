@@ -27,6 +27,7 @@ public class EGrid : CsWrapper.WrappedClass
         {
           // The native constructor failed, so there is nothing to release. Suppressing the
           // finalizer skips its Unbound checks on a half-built object.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exception;
         }
@@ -74,6 +75,7 @@ public class EGrid : CsWrapper.WrappedClass
         }
         catch (Exception exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exception;
         }
@@ -109,6 +111,7 @@ public class EGrid : CsWrapper.WrappedClass
         }
         catch (Exception exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exception;
         }
@@ -1025,6 +1028,7 @@ public class EGrid : CsWrapper.WrappedClass
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception exception)
       {

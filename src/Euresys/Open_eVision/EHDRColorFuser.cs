@@ -365,6 +365,7 @@ namespace Euresys.Open_eVision
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
         }
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch( Exception ex )
       {
@@ -400,6 +401,7 @@ namespace Euresys.Open_eVision
         catch( Exception ex )
         {
           // If constructor throws, then we must disable finalizer or we could crash process.
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }
@@ -438,6 +440,7 @@ namespace Euresys.Open_eVision
         catch( Exception ex )
         {
           // If constructor throws, then we must disable finalizer or we could crash process.
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }
@@ -481,6 +484,7 @@ namespace Euresys.Open_eVision
         catch( Exception ex )
         {
           // If constructor throws, then we must disable finalizer or we could crash process.
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }

@@ -31,6 +31,7 @@ namespace Euresys.Open_eVision {
           // If the native constructor failed, nothing native is bound, so finalisation is
           // suppressed to keep the finalizer from running checks on an unbound, never-initialised
           // object.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exc;
         }
@@ -62,6 +63,7 @@ namespace Euresys.Open_eVision {
         try {
           EException.CheckThrowFromIntPtr(extc_output);
         } catch (System.Exception exc) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exc;
         }
@@ -95,6 +97,7 @@ namespace Euresys.Open_eVision {
         try {
           EException.CheckThrowFromIntPtr(extc_output);
         } catch (System.Exception exc) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exc;
         }
@@ -827,6 +830,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         } // switch(_memoryPolicy)
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } // try
       catch (System.Exception exc) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EHDRFusion finalizer:\n" + exc.ToString());

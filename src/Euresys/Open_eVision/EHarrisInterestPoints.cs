@@ -378,6 +378,7 @@ namespace Euresys.Open_eVision
      }
      catch(Exception e)
      {
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          GC.SuppressFinalize(this);
          throw e;
      }
@@ -483,6 +484,7 @@ namespace Euresys.Open_eVision
       CheckHelpers.Check(false, "Invalid state, unknown memory policy");
       break;
     }
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
    }
    catch(Exception e)
    {

@@ -30,6 +30,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }

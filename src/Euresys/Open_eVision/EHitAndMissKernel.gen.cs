@@ -27,6 +27,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -58,6 +59,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }

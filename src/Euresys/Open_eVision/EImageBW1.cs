@@ -245,6 +245,7 @@ namespace Euresys.Open_eVision {
 				} catch (System.Exception e) {
 					// When native construction fails, no native object exists, so finalization is
 					// suppressed and the finalizer never runs on a wrapper that is still Unbound.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -273,6 +274,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(returnValue);
 				} catch (System.Exception e) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -298,6 +300,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(returnValue);
 				} catch (System.Exception e) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -334,6 +337,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(returnValue);
 				} catch (System.Exception e) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -408,6 +412,7 @@ namespace Euresys.Open_eVision {
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			} catch (System.Exception e) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EImageBW1 finalizer:\n" + e.ToString());
 			}

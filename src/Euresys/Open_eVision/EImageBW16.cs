@@ -270,6 +270,7 @@ namespace Euresys.Open_eVision
                     // If native construction failed there is no native object to release, so
                     // finalization is suppressed; the wrapper stays Unbound and would otherwise
                     // only run the Unbound checks.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -303,6 +304,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 { // avoid descructor call, detach this
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -330,6 +332,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 { // avoid descructor call, detach this
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -372,6 +375,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 { // avoid descructor call, detach this
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -448,6 +452,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

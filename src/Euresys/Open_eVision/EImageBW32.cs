@@ -245,6 +245,7 @@ namespace Euresys.Open_eVision
           }
           catch(Exception e)
           {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               GC.SuppressFinalize(this);
               throw e;
           }
@@ -274,6 +275,7 @@ namespace Euresys.Open_eVision
           }
           catch(Exception e)
           {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               GC.SuppressFinalize(this);
               throw e;
           }
@@ -304,6 +306,7 @@ namespace Euresys.Open_eVision
           }
           catch(Exception e)
           {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               GC.SuppressFinalize(this);
               throw e;
           }
@@ -342,6 +345,7 @@ namespace Euresys.Open_eVision
           }
           catch(Exception e)
           {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               GC.SuppressFinalize(this);
               throw e;
           }
@@ -416,6 +420,7 @@ namespace Euresys.Open_eVision
       break;
      }
     
+     if (_gcHandle.IsAllocated) _gcHandle.Free();
     }
     catch (Exception exc)
     {

@@ -299,6 +299,7 @@ namespace Euresys.Open_eVision
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (System.Exception exception)
       {
@@ -325,6 +326,7 @@ namespace Euresys.Open_eVision
         {
           // If native construction fails, the wrapper was never bound; suppressing finalization
           // keeps the finalizer from running on a half-built object.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exception;
         }
@@ -357,6 +359,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exception;
         }
@@ -386,6 +389,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exception;
         }
@@ -427,6 +431,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exception;
         }

@@ -87,6 +87,7 @@ private void BindNewManagedObject(IntPtr errorValue, IntPtr newObject)
     {
         // Once the native constructor has failed, no native object is bound to this wrapper, so
         // the finalizer must not run on it.
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw e;
     }
@@ -168,6 +169,7 @@ private void BindNewManagedObject(IntPtr errorValue, IntPtr newObject)
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
     }
     catch (Exception e)
     {

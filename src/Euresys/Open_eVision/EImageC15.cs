@@ -248,6 +248,7 @@ namespace Euresys.Open_eVision {
                     // If native construction fails, finalization is suppressed, because there is
                     // no native object to release and the finalizer would otherwise run on a
                     // half-built instance.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw __csex;
                 }
@@ -279,6 +280,7 @@ namespace Euresys.Open_eVision {
                 try {
                     EException.CheckThrowFromIntPtr(error);
                 } catch (System.Exception __csex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw __csex;
                 }
@@ -306,6 +308,7 @@ namespace Euresys.Open_eVision {
                 try {
                     EException.CheckThrowFromIntPtr(error);
                 } catch (System.Exception __csex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw __csex;
                 }
@@ -344,6 +347,7 @@ namespace Euresys.Open_eVision {
                 try {
                     EException.CheckThrowFromIntPtr(error);
                 } catch (System.Exception __csex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw __csex;
                 }
@@ -423,6 +427,7 @@ namespace Euresys.Open_eVision {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (System.Exception e) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EImageC15 finalizer:\n" + e.ToString());
             }

@@ -278,6 +278,7 @@ namespace Euresys.Open_eVision
         {
           // Native construction failed, so the wrapper is still Unbound with no native object.
           // Finalization is skipped for it.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -307,6 +308,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception ex)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -335,6 +337,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception ex)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -379,6 +382,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception ex)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -468,6 +472,7 @@ namespace Euresys.Open_eVision
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (System.Exception e)
       {

@@ -213,6 +213,7 @@ namespace Euresys.Open_eVision
         } catch (Exception exc) {
           // If native construction fails, no native object exists, so finalization is suppressed
           // for this half-built wrapper before the exception is rethrown.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           // Rethrowing with "throw exc" resets the stack trace of the original exception.
           throw exc;
@@ -244,6 +245,7 @@ namespace Euresys.Open_eVision
         try {
           EException.CheckThrowFromIntPtr(err_);
         } catch (Exception exc) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exc;
         }
@@ -270,6 +272,7 @@ namespace Euresys.Open_eVision
         try {
           EException.CheckThrowFromIntPtr(err_);
         } catch (Exception exc) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exc;
         }
@@ -309,6 +312,7 @@ namespace Euresys.Open_eVision
         try {
           EException.CheckThrowFromIntPtr(err_);
         } catch (Exception exc) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw exc;
         }
@@ -376,6 +380,7 @@ namespace Euresys.Open_eVision
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break; }
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (Exception exc) {
         WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EImageC24 finalizer:\n" + exc.ToString());
       }

@@ -303,6 +303,7 @@ namespace Euresys.Open_eVision
               // The native constructor failed, so there is no native object to release.
               // Suppressing finalization stops the finalizer from running on this half-built
               // wrapper.
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               global::System.GC.SuppressFinalize(this);
               throw e;
             }
@@ -337,6 +338,7 @@ namespace Euresys.Open_eVision
             }
             catch(Exception e)
             {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               global::System.GC.SuppressFinalize(this);
               throw e;
             }
@@ -367,6 +369,7 @@ namespace Euresys.Open_eVision
             }
             catch(Exception e)
             {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               global::System.GC.SuppressFinalize(this);
               throw e;
             }
@@ -411,6 +414,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(Exception e)
                 {
+                  if (_gcHandle.IsAllocated) _gcHandle.Free();
                   global::System.GC.SuppressFinalize(this);
                   throw e;
                 }
@@ -510,6 +514,7 @@ namespace Euresys.Open_eVision
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(Exception ex)
             {

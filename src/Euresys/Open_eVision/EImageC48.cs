@@ -270,6 +270,7 @@ public partial class EImageC48
 				{
 					// Finalization is suppressed when native construction fails, so the finalizer
 					// never runs on a wrapper that was never bound.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -318,6 +319,7 @@ public partial class EImageC48
 				}
 				catch(System.Exception ex)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -364,6 +366,7 @@ public partial class EImageC48
 				}
 				catch(System.Exception ex)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -402,6 +405,7 @@ public partial class EImageC48
 				}
 				catch(System.Exception ex)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -471,6 +475,7 @@ public partial class EImageC48
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(System.Exception ex)
 			{

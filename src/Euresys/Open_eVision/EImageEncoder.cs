@@ -382,6 +382,7 @@ namespace Euresys.Open_eVision
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
             }
             catch (System.Exception ex)
             {
@@ -414,6 +415,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // the returned object may be invalid, nothing much to do that falling back on this strategy for this error.
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -466,6 +468,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception ex)
                 {
                     // the returned object may be invalid, nothing much to do that falling back on this strategy for this error.
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }

@@ -281,6 +281,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(__cret);
 				} catch(System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -314,6 +315,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(__cret);
 				} catch(System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -344,6 +346,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(__cret);
 				} catch(System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -370,6 +373,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(__cret);
 				} catch(System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}

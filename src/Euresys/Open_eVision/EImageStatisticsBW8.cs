@@ -336,6 +336,7 @@ namespace Euresys.Open_eVision
                 {
                     // The native constructor failed and nothing was bound. Suppressing
                     // finalization skips a finalizer that would only see an Unbound object.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -385,6 +386,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -432,6 +434,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -470,6 +473,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -549,6 +553,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {

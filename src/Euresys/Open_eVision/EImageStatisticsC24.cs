@@ -275,6 +275,7 @@ namespace Euresys.Open_eVision {
             try {
                 EException.CheckThrowFromIntPtr(resultStatus);
             } catch (Exception ex) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw ex;
             }
@@ -401,6 +402,7 @@ namespace Euresys.Open_eVision {
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (Exception ex) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EImageStatisticsC24 finalizer:\n" + ex.ToString());
             }

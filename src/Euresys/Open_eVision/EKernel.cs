@@ -327,6 +327,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -385,6 +386,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -460,6 +462,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -539,6 +542,7 @@ namespace Euresys.Open_eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e)
 			{

@@ -325,6 +325,7 @@ namespace Euresys.Open_eVision {
         } catch (System.Exception ex) {
           // The constructor has failed, so this object will never be bound. Suppressing
           // finalization stops the finalizer from running on a wrapper that has no native object.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }
@@ -362,6 +363,7 @@ namespace Euresys.Open_eVision {
         try {
           Euresys.Open_eVision.EException.CheckThrowFromIntPtr(__result__);
         } catch (System.Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }
@@ -441,6 +443,7 @@ namespace Euresys.Open_eVision {
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (System.Exception ex) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ELandmark finalizer:\n" + ex.ToString());
       }

@@ -285,6 +285,7 @@ namespace Euresys.Open_eVision {
         catch (System.Exception ex) {
           // If native construction fails, the finalizer is suppressed. Otherwise it would run on a
           // wrapper that was never bound to a native object.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -311,6 +312,7 @@ namespace Euresys.Open_eVision {
           EException.CheckThrowFromIntPtr(cApi_retVal);
         }
         catch (System.Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -335,6 +337,7 @@ namespace Euresys.Open_eVision {
           EException.CheckThrowFromIntPtr(cApi_retVal);
         }
         catch (System.Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -359,6 +362,7 @@ namespace Euresys.Open_eVision {
           EException.CheckThrowFromIntPtr(cApi_retVal);
         }
         catch (System.Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -398,6 +402,7 @@ namespace Euresys.Open_eVision {
           EException.CheckThrowFromIntPtr(cApi_retVal);
         }
         catch (System.Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -439,6 +444,7 @@ namespace Euresys.Open_eVision {
           EException.CheckThrowFromIntPtr(cApi_retVal);
         }
         catch (System.Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -521,6 +527,7 @@ namespace Euresys.Open_eVision {
             break;
           }
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (System.Exception ex) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ELine finalizer:\n" + ex.ToString());

@@ -283,6 +283,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception rabbyEx_)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw rabbyEx_;
                 }
@@ -333,6 +334,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception rabbyEx_)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw rabbyEx_;
                 }
@@ -412,6 +414,7 @@ namespace Euresys.Open_eVision
                         CsWrapper.CheckHelpers.Check((false), "Invalid state, unknown memory policy");
                         break;
                 }
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
             }
             catch (System.Exception rabbyEx_)
             {

@@ -299,6 +299,7 @@ namespace Euresys.Open_eVision {
         } catch (Exception e) {
           // When native construction fails there is no native object to release, so the finalizer
           // is suppressed for this half-built wrapper.
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -334,6 +335,7 @@ namespace Euresys.Open_eVision {
         try {
           EException.CheckThrowFromIntPtr(__res);
         } catch (Exception e) {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -423,6 +425,7 @@ namespace Euresys.Open_eVision {
               CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             } break;
           }
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
         } catch (Exception other_) {
           // Exceptions are logged and not rethrown, because an exception escaping a finalizer ends
           // the process.

@@ -342,6 +342,7 @@ namespace Euresys.Open_eVision
             {
                 // If native construction failed there is no native object, so the finalizer is
                 // suppressed to keep it from running on a half-built proxy.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -399,6 +400,7 @@ namespace Euresys.Open_eVision
             }
             catch (Exception e)
             {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -502,6 +504,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

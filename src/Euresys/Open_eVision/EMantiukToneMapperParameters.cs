@@ -244,6 +244,7 @@ namespace Euresys.Open_eVision {
                 catch (System.Exception ex) {
                     // When the native constructor fails, finalization is skipped, because no
                     // native object was created and the fields are still in their initial state.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -272,6 +273,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(err);
                 }
                 catch (System.Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -350,6 +352,7 @@ namespace Euresys.Open_eVision {
                         CsWrapper.CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EMantiukToneMapperParameters finalizer:\n" + ex.ToString());

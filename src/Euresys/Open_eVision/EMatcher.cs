@@ -287,6 +287,7 @@ public partial class EMatcher : CsWrapper.WrappedClass {
             try {
                 EException.CheckThrowFromIntPtr(cApiResult);
             } catch (Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -315,6 +316,7 @@ public partial class EMatcher : CsWrapper.WrappedClass {
             try {
                 EException.CheckThrowFromIntPtr(cApiResult);
             } catch (Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -347,6 +349,7 @@ public partial class EMatcher : CsWrapper.WrappedClass {
             try {
                 EException.CheckThrowFromIntPtr(cApiResult);
             } catch (Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -424,6 +427,7 @@ public partial class EMatcher : CsWrapper.WrappedClass {
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         } catch (Exception e) {
             WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EMatcher finalizer:\n" + e);
         }

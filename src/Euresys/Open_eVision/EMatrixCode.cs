@@ -368,6 +368,7 @@ public class EMatrixCode : CsWrapper.WrappedClass
         {
           // If native construction fails, no native object is bound. Suppressing the finalizer
           // keeps it from running on this half-built wrapper.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -414,6 +415,7 @@ public class EMatrixCode : CsWrapper.WrappedClass
         }
         catch (Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -496,6 +498,7 @@ public class EMatrixCode : CsWrapper.WrappedClass
               CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
               break;
           }
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch ( Exception e)
         {

@@ -340,6 +340,7 @@ namespace Euresys.Open_eVision
 					// If native construction fails, no native object exists, so finalization is
 					// suppressed; otherwise the finalizer would run checks on a half-built
 					// wrapper.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -427,6 +428,7 @@ namespace Euresys.Open_eVision
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (System.Exception ex)
 			{

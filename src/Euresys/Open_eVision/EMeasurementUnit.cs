@@ -431,6 +431,7 @@ namespace Euresys.Open_eVision
 				{
 					// If native construction fails there is nothing to release, so finalization is
 					// suppressed to keep the finalizer from running on an unbound object.
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -536,6 +537,7 @@ namespace Euresys.Open_eVision
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(System.Exception e)
 			{

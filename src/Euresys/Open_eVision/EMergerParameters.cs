@@ -214,6 +214,7 @@ namespace Euresys.Open_eVision
 			catch(Exception e) {
 				// Suppressing finalization keeps the finalizer from running on a wrapper that
 				// never got a native object.
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				System.GC.SuppressFinalize(this); throw e;
 			}
 			CsWrapper.CheckHelpers.Check(_internalReturnValue != IntPtr.Zero, "Invalid class initialization");
@@ -243,6 +244,7 @@ namespace Euresys.Open_eVision
 				EException.CheckThrowFromIntPtr(__err);
 			}
 			catch(Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				System.GC.SuppressFinalize(this); throw e;
 }
 			CsWrapper.CheckHelpers.Check(_internalReturnValue != IntPtr.Zero, "Invalid class initialization");
@@ -338,6 +340,7 @@ namespace Euresys.Open_eVision
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 				break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(Exception e)
 			{

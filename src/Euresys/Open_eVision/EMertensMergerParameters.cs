@@ -304,6 +304,7 @@ namespace Euresys.Open_eVision
           {
               // The native constructor failed, so no native object is bound. Finalization is
               // suppressed so the finalizer does not run on this half-built wrapper.
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               System.GC.SuppressFinalize(this);
               throw ex;
           }
@@ -336,6 +337,7 @@ namespace Euresys.Open_eVision
           {
               // Same as the copy constructor: on a native failure, finalization is suppressed and
               // the exception is rethrown.
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               System.GC.SuppressFinalize(this);
               throw ex;
           }
@@ -418,6 +420,7 @@ namespace Euresys.Open_eVision
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
           }
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           }
           catch (System.Exception ex)
           {

@@ -296,6 +296,7 @@ namespace Euresys.Open_eVision {
 				catch (System.Exception e) {
 					// The native constructor failed and nothing was attached. Finalization is
 					// skipped because there is no native object to release.
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -328,6 +329,7 @@ namespace Euresys.Open_eVision {
 					EException.CheckThrowFromIntPtr(callResult);
 				}
 				catch (System.Exception e) {
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -351,6 +353,7 @@ namespace Euresys.Open_eVision {
 					EException.CheckThrowFromIntPtr(callResult);
 				}
 				catch (System.Exception e) {
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}

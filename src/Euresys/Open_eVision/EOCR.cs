@@ -352,6 +352,7 @@ namespace Euresys.Open_eVision {
 				catch(System.Exception exception) {
 					// The native constructor failed and nothing was bound, so the finalizer has
 					// nothing to release. It is suppressed before the exception is rethrown.
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw exception;
 				}
@@ -397,6 +398,7 @@ namespace Euresys.Open_eVision {
 					EException.CheckThrowFromIntPtr(status);
 				}
 				catch(System.Exception exception) {
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw exception;
 				}

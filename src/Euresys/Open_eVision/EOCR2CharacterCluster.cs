@@ -23,6 +23,7 @@ namespace Euresys.Open_eVision {
                     {
                     	// Finalization is suppressed because no native object was bound; nothing
                     	// would be left for the finalizer to release.
+                    	if (_gcHandle.IsAllocated) _gcHandle.Free();
                     	GC.SuppressFinalize(this);
                     	throw ex;
                     }
@@ -78,6 +79,7 @@ namespace Euresys.Open_eVision {
                     }
                     catch (Exception ex)                   
                     {
+                    	if (_gcHandle.IsAllocated) _gcHandle.Free();
                     	GC.SuppressFinalize(this);
                     	throw ex;
                     }
@@ -504,6 +506,7 @@ namespace Euresys.Open_eVision {
                             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
                     };
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                 }
                 catch (Exception e)
                 {

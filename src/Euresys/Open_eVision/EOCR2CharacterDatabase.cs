@@ -324,6 +324,7 @@ namespace Euresys.Open_eVision {
                 } catch(System.Exception e) {
                     // If native construction throws, no native object is bound, so finalization is
                     // suppressed to stop the finalizer from running on a half-built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this); // Prevent the process from calling ~EOCR2CharacterDatabase() since Release() will not be called if an exception has been raised
                     throw e;
                 }
@@ -374,6 +375,7 @@ namespace Euresys.Open_eVision {
                 try {
                     EException.CheckThrowFromIntPtr(__exception);
                 } catch(System.Exception e) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this); // Prevent the process from calling ~EOCR2CharacterDatabase() since Release() will not be called if an exception has been raised
                     throw e;
                 }
@@ -473,6 +475,7 @@ namespace Euresys.Open_eVision {
                         break;
                     }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(System.Exception e) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EOCR2CharacterDatabase finalizer:\n" + e);

@@ -470,6 +470,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -512,6 +513,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -590,6 +592,7 @@ namespace Euresys.Open_eVision
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
                     }
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                 }
                 catch (Exception exception)
                 {

@@ -342,6 +342,7 @@ namespace Euresys.Open_eVision
                     // Native construction failed, so no native object is attached. Finalization is
                     // suppressed so the finalizer does not run its checks against a wrapper that
                     // was never bound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -378,6 +379,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -452,6 +454,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {

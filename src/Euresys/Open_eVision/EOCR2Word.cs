@@ -322,6 +322,7 @@ namespace Euresys.Open_eVision
         {
           // The native object was never created, so finalization is suppressed on this half-built
           // wrapper before the error is rethrown.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -364,6 +365,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }

@@ -279,6 +279,7 @@ namespace Euresys.Open_eVision {
 				catch (System.Exception exception) {
 					// If native construction failed, nothing was bound, so finalization is
 					// suppressed for this half-built wrapper before the exception is rethrown.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw exception;
 				}
@@ -355,6 +356,7 @@ namespace Euresys.Open_eVision {
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (System.Exception e) {
 				// Any failure is logged and not rethrown, so an exception never escapes the

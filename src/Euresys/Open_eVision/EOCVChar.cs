@@ -426,6 +426,7 @@ namespace Euresys.Open_eVision
                 {
                     // If the native constructor fails, finalization is suppressed so the finalizer
                     // never runs on a wrapper that has no native object bound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -488,6 +489,7 @@ namespace Euresys.Open_eVision
                 {
                     // As in the default constructor, finalization is suppressed when the native
                     // copy fails, so no half-built wrapper is torn down.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }

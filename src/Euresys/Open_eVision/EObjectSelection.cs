@@ -288,6 +288,7 @@ public class EObjectSelection : CsWrapper.WrappedClass {
 			EException.CheckThrowFromIntPtr(result);
 		}
 		catch (System.Exception e) {
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			System.GC.SuppressFinalize(this);
 			throw e;
 		}
@@ -336,6 +337,7 @@ public class EObjectSelection : CsWrapper.WrappedClass {
 			EException.CheckThrowFromIntPtr(result);
 		}
 		catch (System.Exception e) {
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			System.GC.SuppressFinalize(this);
 			throw e;
 		}
@@ -381,6 +383,7 @@ public class EObjectSelection : CsWrapper.WrappedClass {
 			EException.CheckThrowFromIntPtr(result);
 		}
 		catch (System.Exception e) {
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			System.GC.SuppressFinalize(this);
 			throw e;
 		}
@@ -417,6 +420,7 @@ public class EObjectSelection : CsWrapper.WrappedClass {
 			EException.CheckThrowFromIntPtr(result);
 		}
 		catch (System.Exception e) {
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			System.GC.SuppressFinalize(this);
 			throw e;
 		}
@@ -453,6 +457,7 @@ public class EObjectSelection : CsWrapper.WrappedClass {
 			EException.CheckThrowFromIntPtr(result);
 		}
 		catch (System.Exception e) {
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			System.GC.SuppressFinalize(this);
 			throw e;
 		}

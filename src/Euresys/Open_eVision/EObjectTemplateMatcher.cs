@@ -307,6 +307,7 @@ IntPtr extcTempPtrToReturn;
 				{
 					// Native construction failed, so this wrapper was never bound. Suppressing the
 					// finalizer skips running it over an object with nothing to release.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -353,6 +354,7 @@ IntPtr extcTempPtrToReturn;
 				}
 				catch (Exception ex)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -435,6 +437,7 @@ IntPtr extcTempPtrToReturn;
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception ex)
 			{

@@ -288,6 +288,7 @@ namespace Euresys.Open_eVision
                 }
                     catch (Exception)
             {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -323,6 +324,7 @@ namespace Euresys.Open_eVision
                 }
                     catch (Exception)
             {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -361,6 +363,7 @@ namespace Euresys.Open_eVision
                 }
                     catch (Exception)
             {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -452,6 +455,7 @@ namespace Euresys.Open_eVision
                         break;
             }
         }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

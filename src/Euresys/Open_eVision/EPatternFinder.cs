@@ -332,6 +332,7 @@ public class EPatternFinder : WrappedClass
          } catch (Exception possibleException) {
             // When native construction fails, finalization is suppressed so the finalizer never
             // runs on a wrapper that was never bound to a native object.
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             GC.SuppressFinalize(this);
             throw possibleException;
          }
@@ -370,6 +371,7 @@ public class EPatternFinder : WrappedClass
          try {
             EException.CheckThrowFromIntPtr(newObject);
          } catch (Exception possibleException) {
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             GC.SuppressFinalize(this);
             throw possibleException;
          }
@@ -444,6 +446,7 @@ public class EPatternFinder : WrappedClass
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
          } break;
          }
+         if(_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (System.Exception e) {
          CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EPatternFinder finalizer:\n" + e);
       }

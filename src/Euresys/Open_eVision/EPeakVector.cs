@@ -285,6 +285,7 @@ namespace Euresys.Open_eVision
         {
           // The native constructor failed, so no native object is bound. Suppressing finalization
           // keeps the finalizer from running on a half-built wrapper.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }
@@ -335,6 +336,7 @@ namespace Euresys.Open_eVision
             }
             catch (Exception ex)
             {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               GC.SuppressFinalize(this);
               throw ex;
             }
@@ -374,6 +376,7 @@ namespace Euresys.Open_eVision
             }
             catch (Exception ex)
             {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               GC.SuppressFinalize(this);
               throw ex;
             }
@@ -464,6 +467,7 @@ namespace Euresys.Open_eVision
         {
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception ex)
       {

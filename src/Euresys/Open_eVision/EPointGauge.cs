@@ -307,6 +307,7 @@ namespace Euresys.Open_eVision
                 catch (System.Exception e) {
                     // If native construction failed, no native object is bound, so finalization is
                     // suppressed before the error is rethrown.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -359,6 +360,7 @@ namespace Euresys.Open_eVision
                 EException.CheckThrowFromIntPtr(extc_return);
                 }
                 catch (System.Exception e) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -441,6 +443,7 @@ namespace Euresys.Open_eVision
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex)
             {

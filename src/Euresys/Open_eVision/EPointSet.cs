@@ -315,6 +315,7 @@ namespace Euresys.Open_eVision
               {
                  // Construction failed, so no native object was attached. The finalizer is
                  // suppressed so it does not run against a half-built wrapper.
+                 if (_gcHandle.IsAllocated) _gcHandle.Free();
                  GC.SuppressFinalize(this);
                  throw exception;
               }
@@ -385,6 +386,7 @@ namespace Euresys.Open_eVision
               }
               catch (Exception exception)
               {
+                 if (_gcHandle.IsAllocated) _gcHandle.Free();
                  GC.SuppressFinalize(this);
                  throw exception;
               }
@@ -423,6 +425,7 @@ namespace Euresys.Open_eVision
               }
               catch (Exception exception)
               {
+                 if (_gcHandle.IsAllocated) _gcHandle.Free();
                  GC.SuppressFinalize(this);
                  throw exception;
               }
@@ -524,6 +527,7 @@ namespace Euresys.Open_eVision
                 }
                 break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch(Exception ex)
         {

@@ -423,6 +423,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(Exception ex)
                 {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -489,6 +490,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(Exception ex)
                 {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -576,6 +578,7 @@ namespace Euresys.Open_eVision
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(Exception e)
             {

@@ -285,6 +285,7 @@ public class EPolygonRegion : ERegion, WrappedClass {
             try {
                 EException.CheckThrowFromIntPtr(extReturn_);
             } catch(Exception e) {
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -333,6 +334,7 @@ public class EPolygonRegion : ERegion, WrappedClass {
             try {
                 EException.CheckThrowFromIntPtr(extReturn_);
             } catch(Exception e) {
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -365,6 +367,7 @@ public class EPolygonRegion : ERegion, WrappedClass {
             try {
                 EException.CheckThrowFromIntPtr(extReturn_);
             } catch(Exception e) {
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -443,6 +446,7 @@ public class EPolygonRegion : ERegion, WrappedClass {
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch (Exception e)
         {

@@ -326,7 +326,7 @@ namespace Euresys.Open_eVision
 				IntPtr ewResult = ExternC.Euresys_Open_eVision_EQRCodeDecodedStreamPart_CTor_EQRCodeDecodedStreamPart_.Invoke(out ewOut);
 				WrapperLogger.Debug("End of call to Euresys_Open_eVision_EQRCodeDecodedStreamPart_CTor_EQRCodeDecodedStreamPart_");
 				try {EException.CheckThrowFromIntPtr(ewResult);}
-					catch(Exception e){GC.SuppressFinalize(this); throw e;}
+					catch(Exception e){if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e;}
 				CheckHelpers.Check(ewOut != IntPtr.Zero, "Invalid class initialization");
 				// The native object is linked to this wrapper before the fields are set, so if
 				// linking fails the wrapper stays Unbound.
@@ -361,7 +361,7 @@ namespace Euresys.Open_eVision
 				IntPtr ewResult = ExternC.Euresys_Open_eVision_EQRCodeDecodedStreamPart_CTor_EQRCodeDecodedStreamPart__Euresys_Open_eVision_EQRCodeDecodedStreamPartConstRef.Invoke(out ewOut, intptr_other);
 				WrapperLogger.Debug("End of call to Euresys_Open_eVision_EQRCodeDecodedStreamPart_CTor_EQRCodeDecodedStreamPart__Euresys_Open_eVision_EQRCodeDecodedStreamPartConstRef");
 				try {EException.CheckThrowFromIntPtr(ewResult);}
-					catch(Exception e){GC.SuppressFinalize(this); throw e;}
+					catch(Exception e){if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e;}
 				CheckHelpers.Check(ewOut != IntPtr.Zero, "Invalid class initialization");
 				EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EQRCodeDecodedStreamPart_SetExternalObject.Invoke(ewOut, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 				_memoryPolicy = MemoryPolicy.Managed;
@@ -442,6 +442,7 @@ namespace Euresys.Open_eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(Exception exc)
 			{

@@ -282,6 +282,7 @@ namespace Euresys.Open_eVision
                 } catch (Exception ex) {
                     // The finalizer is suppressed on failure, since no native object was created
                     // and finalizing would find an unset state.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -315,6 +316,7 @@ namespace Euresys.Open_eVision
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EQRCodeGeometry_CTor_EQRCodeGeometry__Euresys_Open_eVision_EQRCodeGeometryConstRef");
                 try {    EException.CheckThrowFromIntPtr(cApiResult);
                 } catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -354,6 +356,7 @@ namespace Euresys.Open_eVision
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EQRCodeGeometry_CTor_EQRCodeGeometry__Euresys_Open_eVision_EQuadrangleConstRef_StdVectorEuresys_Open_eVision_EPointConstRef");
                 try {    EException.CheckThrowFromIntPtr(cApiResult);
                 } catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -440,6 +443,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (Exception e) {
                 WrapperLogger.Error(
                     "Unexpected exception in Euresys.Open_eVision.EQRCodeGeometry finalizer:\n" + e);

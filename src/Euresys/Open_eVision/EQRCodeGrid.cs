@@ -283,6 +283,7 @@ namespace Euresys.Open_eVision {
             {
               // The constructor failed, so the finalizer is suppressed. This keeps it from running
               // on a wrapper that never got a native object.
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               System.GC.SuppressFinalize(this);
               // because constructor was interrupted
               throw e;
@@ -335,6 +336,7 @@ namespace Euresys.Open_eVision {
             }
             catch (System.Exception e)
             {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               System.GC.SuppressFinalize(this);
               // because constructor was interrupted
               throw e;
@@ -370,6 +372,7 @@ namespace Euresys.Open_eVision {
             }
             catch (System.Exception e)
             {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               System.GC.SuppressFinalize(this);
               // because constructor was interrupted
               throw e;
@@ -419,6 +422,7 @@ namespace Euresys.Open_eVision {
             }
             catch (System.Exception e)
             {
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               System.GC.SuppressFinalize(this);
               // because constructor was interrupted
               throw e;
@@ -523,6 +527,7 @@ namespace Euresys.Open_eVision {
             }
             break;
           }
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch (System.Exception e)
         {

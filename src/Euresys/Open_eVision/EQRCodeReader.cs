@@ -116,6 +116,7 @@ namespace Euresys.Open_eVision
                         break;
                     }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {
@@ -153,6 +154,7 @@ namespace Euresys.Open_eVision
                     // If native construction failed, no native object exists and the fields stay
                     // unbound. Suppressing the finalizer avoids a pointless finalizer pass over a
                     // half-built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw err;
                 }
@@ -208,6 +210,7 @@ namespace Euresys.Open_eVision
                 {
                     // Same rule as the default constructor: a failed native copy leaves nothing to
                     // finalize.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw err;
                 }

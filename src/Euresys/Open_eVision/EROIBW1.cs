@@ -411,6 +411,7 @@ namespace Euresys.Open_eVision {
 					// If native construction fails, no native object exists, so the finalizer is
 					// suppressed; otherwise it would run on an Unbound wrapper that has nothing to
 					// release.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw exc;
 				}
@@ -485,6 +486,7 @@ namespace Euresys.Open_eVision {
 				catch (System.Exception exc) {
 					// Same as the empty constructor: no native object was created, so there is
 					// nothing for the finalizer to release.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw exc;
 				}
@@ -559,6 +561,7 @@ namespace Euresys.Open_eVision {
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (System.Exception e) {
 				WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EROIBW1 finalizer:\n" + e);

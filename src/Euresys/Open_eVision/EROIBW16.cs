@@ -266,6 +266,7 @@ namespace Euresys.Open_eVision
 				{
 					// If native construction fails the wrapper holds no native object, so its
 					// finalizer is suppressed.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -309,6 +310,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception ex)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -380,6 +382,7 @@ namespace Euresys.Open_eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception ex)
 			{

@@ -298,6 +298,7 @@ namespace Euresys.Open_eVision
                 {
                     // When native construction fails there is no native object. Suppressing
                     // finalization keeps the finalizer from running on this half-built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -345,6 +346,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -423,6 +425,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

@@ -352,6 +352,7 @@ namespace Euresys.Open_eVision
                 {
                     // The native object was never created, so finalization is suppressed for this
                     // half-built wrapper before the exception is rethrown.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }                
@@ -410,6 +411,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }                
@@ -511,6 +513,7 @@ namespace Euresys.Open_eVision
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

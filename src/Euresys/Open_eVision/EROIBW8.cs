@@ -260,6 +260,7 @@ namespace Euresys.Open_eVision {
                 catch (System.Exception e) {
                     // If native construction fails, the finalizer is suppressed before rethrowing,
                     // because there is no native object for it to release.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -300,6 +301,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(err);
                 }
                 catch (System.Exception e) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -383,6 +385,7 @@ namespace Euresys.Open_eVision {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex) {
                 WrapperLogger.Error(("Unexpected exception in Euresys.Open_eVision.EROIBW8 finalizer:\n" + ex.ToString()));

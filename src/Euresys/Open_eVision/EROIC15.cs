@@ -283,6 +283,7 @@ namespace Euresys.Open_eVision
 					// If native construction fails, there is nothing to release. Suppressing
 					// finalization keeps the finalizer from running on a half-built Unbound
 					// object.
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw;
 				}
@@ -330,6 +331,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception)
 				{
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw;
 				}
@@ -409,6 +411,7 @@ namespace Euresys.Open_eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 			}
 			catch (Exception exception)
 			{

@@ -325,6 +325,7 @@ private static object objectAssignerLock = new object();
             {
                 // No native object was bound, so finalization is suppressed before the exception
                 // is rethrown.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw __e;
             }
@@ -374,6 +375,7 @@ private static object objectAssignerLock = new object();
             }
             catch(Exception __e)
             {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw __e;
             }
@@ -450,6 +452,7 @@ private static object objectAssignerLock = new object();
                 CheckHelpers.Check(false,"Invalid state, unknown memory policy");
                 break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch(Exception e)
         {

@@ -344,6 +344,7 @@ namespace Euresys.Open_eVision
 				{
 					// If native construction fails, finalization is suppressed so the finalizer
 					// never runs on a wrapper that is still Unbound and never got a native object.
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -387,6 +388,7 @@ namespace Euresys.Open_eVision
 				}
 				catch(System.Exception e)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -478,6 +480,7 @@ namespace Euresys.Open_eVision
 						}
 
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(System.Exception e)
 			{

@@ -299,6 +299,7 @@ namespace Euresys.Open_eVision
 				catch(Exception e)
 				{
 					// This will prevent finalization of the object if it was not fully created
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -334,6 +335,7 @@ namespace Euresys.Open_eVision
 				catch(Exception e)
 				{
 					// This will prevent finalization of the object if it was not fully created
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -414,6 +416,7 @@ namespace Euresys.Open_eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 			}
 			catch(Exception ex)
 			{

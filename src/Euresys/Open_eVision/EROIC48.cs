@@ -238,6 +238,7 @@ public class EROIC48 : EBaseROI, WrappedClass {
             catch(Exception e) {
                 // The native constructor failed and no native object was bound, so the finalizer
                 // is suppressed for this half-built wrapper before the error is rethrown.
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -276,6 +277,7 @@ public class EROIC48 : EBaseROI, WrappedClass {
                 EException.CheckThrowFromIntPtr(cFunctionResult);
             }
             catch(Exception e) {
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -344,6 +346,7 @@ public class EROIC48 : EBaseROI, WrappedClass {
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;    
             }
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch(Exception e) {
             WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EROIC48 finalizer:\n" + e.ToString());

@@ -190,6 +190,7 @@ namespace Euresys.Open_eVision
 					// If the native constructor fails, the object stays Unbound. Suppressing
 					// finalization avoids running the finalizer on a half-built wrapper. Note that
 					// `throw ex` resets the stack trace to this line.
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this); // We instance is forced to be released because constructor threw, avoids getting an invalid finalization call
 					throw ex;
 				}
@@ -228,6 +229,7 @@ namespace Euresys.Open_eVision
 				}
 				catch(Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this); // We instance is forced to be released because constructor threw, avoids getting an invalid finalization call
 					throw ex;
 				}
@@ -261,6 +263,7 @@ namespace Euresys.Open_eVision
 				}
 				catch(Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this); // We instance is forced to be released because constructor threw, avoids getting an invalid finalization call
 					throw ex;
 				}
@@ -293,6 +296,7 @@ namespace Euresys.Open_eVision
 				}
 				catch(Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this); // We instance is forced to be released because constructor threw, avoids getting an invalid finalization call
 					throw ex;
 				}
@@ -326,6 +330,7 @@ namespace Euresys.Open_eVision
 				}
 				catch(Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this); // We instance is forced to be released because constructor threw, avoids getting an invalid finalization call
 					throw ex;
 				}
@@ -374,6 +379,7 @@ namespace Euresys.Open_eVision
 				}
 				catch(Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this); // We instance is forced to be released because constructor threw, avoids getting an invalid finalization call
 					throw ex;
 				}
@@ -418,6 +424,7 @@ namespace Euresys.Open_eVision
 				}
 				catch(Exception ex)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this); // We instance is forced to be released because constructor threw, avoids getting an invalid finalization call
 					throw ex;
 				}
@@ -499,6 +506,7 @@ namespace Euresys.Open_eVision
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(Exception ex)
 			{

@@ -276,6 +276,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(_extctemp_);
                 }
                 catch (System.Exception _ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw _ex;
                 }
@@ -314,6 +315,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(_extctemp_);
                 }
                 catch (System.Exception _ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw _ex;
                 }
@@ -346,6 +348,7 @@ namespace Euresys.Open_eVision {
                     EException.CheckThrowFromIntPtr(_extctemp_);
                 }
                 catch (System.Exception _ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw _ex;
                 }
@@ -428,6 +431,7 @@ namespace Euresys.Open_eVision {
                     break;
                 }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (System.Exception ex) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ERectangleGauge finalizer:\n" + ex.ToString());
             }

@@ -33,6 +33,7 @@ namespace Euresys.Open_eVision
 					// On native failure, the finalizer is suppressed for this half-built wrapper.
 					// It is still Unbound and owns no native object, so there is nothing for the
 					// finalizer to release.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -66,6 +67,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -95,6 +97,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -124,6 +127,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -153,6 +157,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -189,6 +194,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -224,6 +230,7 @@ namespace Euresys.Open_eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -315,6 +322,7 @@ namespace Euresys.Open_eVision
 							break;
 						}
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e)
 			{

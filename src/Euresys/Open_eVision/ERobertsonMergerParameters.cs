@@ -265,6 +265,7 @@ if (object.Equals(other, null)){ throw new System.ArgumentException("Invalid arg
 				}
 				catch(System.Exception e)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -290,6 +291,7 @@ if (object.Equals(other, null)){ throw new System.ArgumentException("Invalid arg
 				}
 				catch(System.Exception e)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -369,6 +371,7 @@ break;
 					break;
 					}
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(System.Exception e)
 			{

@@ -316,6 +316,7 @@ class ERotatedBoundingBox: CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr(__CApiResult);
 			} catch (System.Exception e) {
 				// Avoid the release of resources at the destruction of the instance
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -355,6 +356,7 @@ class ERotatedBoundingBox: CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr(__CApiResult);
 			} catch (System.Exception e) {
 				// Avoid the release of resources at the destruction of the instance
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -388,6 +390,7 @@ class ERotatedBoundingBox: CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr(__CApiResult);
 			} catch (System.Exception e) {
 				// Avoid the release of resources at the destruction of the instance
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -430,6 +433,7 @@ class ERotatedBoundingBox: CsWrapper.WrappedClass {
 				EException.CheckThrowFromIntPtr(__CApiResult);
 			} catch (System.Exception e) {
 				// Avoid the release of resources at the destruction of the instance
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -528,6 +532,7 @@ class ERotatedBoundingBox: CsWrapper.WrappedClass {
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 			} // end switch()
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 		} // end try
 		catch (System.Exception e) {
 			// Exceptions are logged and swallowed here because an exception escaping a finalizer

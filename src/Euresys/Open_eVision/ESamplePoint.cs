@@ -330,6 +330,7 @@ namespace Euresys.Open_eVision {
                 {
                     // If native construction fails, the finalizer is suppressed so it never runs
                     // on a wrapper that has no native object.
+                    if(this._gcHandle.IsAllocated) this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex__;
                 }
@@ -379,6 +380,7 @@ namespace Euresys.Open_eVision {
                 }
                 catch(Exception ex__)
                 {
+                    if(this._gcHandle.IsAllocated) this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex__;
                 }

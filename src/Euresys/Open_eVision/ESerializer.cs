@@ -79,6 +79,7 @@ namespace Euresys.Open_eVision {
       // object is left to be collected.
       try {
         CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
       } catch(Exception e) {
         WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ESerializer finalizer:\n" + e.ToString());
       }

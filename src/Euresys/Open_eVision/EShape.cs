@@ -135,6 +135,7 @@ namespace Euresys.Open_eVision
             try
             {
                 CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

@@ -393,6 +393,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {
@@ -420,6 +421,7 @@ namespace Euresys.Open_eVision
                 {
                     // When native construction fails, the wrapper stays unbound. Suppressing
                     // finalization keeps the finalizer from running on it.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -465,6 +467,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }

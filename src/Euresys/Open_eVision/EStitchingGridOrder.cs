@@ -355,6 +355,7 @@ namespace Euresys.Open_eVision
                     // When native construction fails there is nothing to detach, so finalization
                     // is suppressed before rethrowing. Note that the weak GCHandle from the base
                     // constructor is not freed.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -392,6 +393,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -507,6 +509,7 @@ namespace Euresys.Open_eVision
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
         catch(System.Exception e)
         {

@@ -21,6 +21,7 @@ namespace Euresys.Open_eVision
                 {
                     // If native construction fails, the finalizer is suppressed, because this
                     // wrapper never got a native object to release.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw err;
                 }
@@ -63,6 +64,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(System.Exception err)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw err;
                 }
@@ -103,6 +105,7 @@ namespace Euresys.Open_eVision
                 }
                 catch(System.Exception err)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw err;
                 }
@@ -187,6 +190,7 @@ namespace Euresys.Open_eVision
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex)
             {

@@ -398,6 +398,7 @@ namespace Euresys.Open_eVision
                 	{
 						// if a class exposes no public constructors, cs wrapper generation must throw
 						// an exception, otherwise make sure a raising constructor invokes GC.SuppressFinalize
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw ex;
                		}
@@ -446,6 +447,7 @@ namespace Euresys.Open_eVision
                 	{
 						// if a class exposes no public constructors, cs wrapper generation must throw
 						// an exception, otherwise make sure a raising constructor invokes GC.SuppressFinalize
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw ex;
                		}
@@ -488,6 +490,7 @@ namespace Euresys.Open_eVision
                 	{
 						// if a class exposes no public constructors, cs wrapper generation must throw
 						// an exception, otherwise make sure a raising constructor invokes GC.SuppressFinalize
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw ex;
                		}
@@ -524,6 +527,7 @@ namespace Euresys.Open_eVision
                 	{
 						// if a class exposes no public constructors, cs wrapper generation must throw
 						// an exception, otherwise make sure a raising constructor invokes GC.SuppressFinalize
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw ex;
                		}

@@ -292,6 +292,7 @@ namespace Euresys.Open_eVision {
         } catch (System.Exception e) {
           // The native constructor failed and nothing is bound, so finalization is suppressed
           // before the exception is rethrown.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }

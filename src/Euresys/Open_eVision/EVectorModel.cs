@@ -285,6 +285,7 @@ namespace Euresys.Open_eVision
 				try { EException.CheckThrowFromIntPtr(apiReturn); }
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -316,6 +317,7 @@ namespace Euresys.Open_eVision
 				try { EException.CheckThrowFromIntPtr(apiReturn); }
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}

@@ -282,6 +282,7 @@ namespace Euresys.Open_eVision
                     // finalization stops the finalizer from running its Unbound checks on a
                     // half-built object. Rethrowing with "throw e" resets the stack trace to this
                     // point.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                }
@@ -322,6 +323,7 @@ namespace Euresys.Open_eVision
                }
                catch (System.Exception e)
                {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                }
@@ -358,6 +360,7 @@ namespace Euresys.Open_eVision
                }
                catch (System.Exception e)
                {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                }
@@ -430,6 +433,7 @@ namespace Euresys.Open_eVision
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			} catch (System.Exception ex) {
 				// We cannot throw in the finalizer.
                 CsWrapper.WrapperLogger.Error("Unexpected exception in " + "Euresys.Open_eVision.EWedgeGauge" + " finalizer:\n" + ex.ToString());

@@ -412,6 +412,7 @@ namespace Euresys.Open_eVision
                 {
                     // Finalization is suppressed when the native constructor fails. Otherwise the
                     // finalizer would later run on a wrapper that never received a native object.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -457,6 +458,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -498,6 +500,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -585,6 +588,7 @@ namespace Euresys.Open_eVision
                         break;
                     }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

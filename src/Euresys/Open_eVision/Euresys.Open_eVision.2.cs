@@ -262,6 +262,7 @@ namespace Euresys.Open_eVision {
                 try { 
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(res);
                 } catch(System.Exception exc){
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -303,6 +304,7 @@ namespace Euresys.Open_eVision {
                 try { 
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(res);
                 } catch(System.Exception exc){
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -342,6 +344,7 @@ namespace Euresys.Open_eVision {
                 try { 
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(res);
                 } catch(System.Exception exc){
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -375,6 +378,7 @@ namespace Euresys.Open_eVision {
                 try { 
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(res);
                 } catch(System.Exception exc){
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -457,6 +461,7 @@ namespace Euresys.Open_eVision {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(System.Exception ex)
             {

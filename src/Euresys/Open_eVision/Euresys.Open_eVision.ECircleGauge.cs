@@ -368,6 +368,7 @@ namespace Euresys.Open_eVision
                 catch (Exception e)
                 {
                     // not a valid object
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -429,6 +430,7 @@ namespace Euresys.Open_eVision
                 catch (Exception e)
                 {
                     // not a valid object
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -532,6 +534,7 @@ namespace Euresys.Open_eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

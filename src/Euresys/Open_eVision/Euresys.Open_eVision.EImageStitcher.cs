@@ -401,6 +401,7 @@ public partial class EImageStitcher : CsWrapper.WrappedClass
                 // If the native constructor fails, the wrapper is left Unbound with no native
                 // object. Suppressing the finalizer avoids running its Unbound checks on this
                 // partly built instance.
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
 
                 throw e;
@@ -449,6 +450,7 @@ public partial class EImageStitcher : CsWrapper.WrappedClass
             }
             catch(Exception e) //Let's avoid finalizer being called later if call fails
             {
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
 
                 throw e;

@@ -376,6 +376,7 @@ namespace Euresys.Open_eVision
                     // The native constructor failed and nothing was attached, so finalization is
                     // suppressed to keep the finalizer from checking a wrapper with no native
                     // object.
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -410,6 +411,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception ex)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -496,6 +498,7 @@ namespace Euresys.Open_eVision
                         CsWrapper.CheckHelpers.Check(false,  "Invalid state, unknown memory policy");
                         break;
                 }
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
             }
             catch (Exception ex)
             {

@@ -314,6 +314,7 @@ public class E3DAligner: WrappedClass {
             } catch (System.Exception exception) {
                 // Suppresses finalization of the half-built wrapper, so the finalizer never runs
                 // against a native object that was never created.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw exception;
             }
@@ -354,6 +355,7 @@ public class E3DAligner: WrappedClass {
             try {
                 EException.CheckThrowFromIntPtr(ccsRetVal);  // throw an exception if necessary
             } catch (System.Exception exception) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw exception;
             }
@@ -453,6 +455,7 @@ public class E3DAligner: WrappedClass {
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         } catch (System.Exception exception) {
             WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.E3DAligner finalizer:\n" + exception.ToString());
         }

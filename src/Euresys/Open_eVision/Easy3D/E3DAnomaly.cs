@@ -35,6 +35,7 @@ namespace Euresys.Open_eVision.Easy3D
 					// The native constructor failed, so no native object exists. Suppressing
 					// finalization keeps the finalizer from running on a wrapper that was never
 					// bound.
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -84,6 +85,7 @@ namespace Euresys.Open_eVision.Easy3D
 				}
 				catch (Exception e)
 				{
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -457,6 +459,7 @@ namespace Euresys.Open_eVision.Easy3D
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 			}
 			catch (System.Exception e)
 			{

@@ -219,7 +219,7 @@ namespace Euresys.Open_eVision.Easy3D
                 WrapperLogger.Debug("End of call to " + nameof(ExternC.Euresys_Open_eVision_Easy3D_E3DAxisDisplay_CTor_E3DAxisDisplay_));
                 // If native construction fails, no native object exists to release, so the
                 // finalizer is suppressed. The exception is then rethrown to the caller.
-                try { EException.CheckThrowFromIntPtr(resPtr); } catch (Exception e) { GC.SuppressFinalize(this); throw e; }        //avoid call to destructor if object creation failed
+                try { EException.CheckThrowFromIntPtr(resPtr); } catch (Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; }        //avoid call to destructor if object creation failed
                 // A success code with a null object is treated as a failed construction.
                 CheckHelpers.Check(o_internalValue != IntPtr.Zero, "Invalid class initialization"); //throws exception if not cool
                 // The native object now points back to this wrapper, so later wrapping of the same
@@ -258,7 +258,7 @@ namespace Euresys.Open_eVision.Easy3D
                 // wrapper.
                 IntPtr resPtr = ExternC.Euresys_Open_eVision_Easy3D_E3DAxisDisplay_CTor_E3DAxisDisplay__Euresys_Open_eVision_Easy3D_E3DAxisDisplayConstRef(out IntPtr o_internalValue, i_other);//static call to ext function, taking the i_other as input
                 WrapperLogger.Debug("End of call to " + nameof(ExternC.Euresys_Open_eVision_Easy3D_E3DAxisDisplay_CTor_E3DAxisDisplay__Euresys_Open_eVision_Easy3D_E3DAxisDisplayConstRef));
-                try { EException.CheckThrowFromIntPtr(resPtr); } catch (Exception e) { GC.SuppressFinalize(this); throw e; }        //avoid call to destructor if object creation failed
+                try { EException.CheckThrowFromIntPtr(resPtr); } catch (Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; }        //avoid call to destructor if object creation failed
                 CheckHelpers.Check(o_internalValue != IntPtr.Zero, "Invalid class initialization"); //throws exception if not cool
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Easy3D_E3DAxisDisplay_SetExternalObject(o_internalValue, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback)); //sets the lifecycle callback for the c-object
                 _memoryPolicy = MemoryPolicy.Managed;//management policy is Managed

@@ -36,6 +36,7 @@ namespace Euresys.Open_eVision.Easy3D
                     // If the native constructor reported an error, no native object is bound and
                     // _memoryPolicy is still its default. Suppressing finalization keeps the
                     // finalizer from running its checks on this half-built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw E;
                 }
@@ -77,6 +78,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception E)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw E;
                 }
@@ -125,6 +127,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception E)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw E;
                 }
@@ -170,6 +173,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception E)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw E;
                 }
@@ -207,6 +211,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception E)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw E;
                 }
@@ -280,6 +285,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception E)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw E;
                 }
@@ -318,6 +324,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception E)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw E;
                 }

@@ -334,6 +334,7 @@ namespace Euresys.Open_eVision.Easy3D
 				{
 					// If native construction fails, finalization is suppressed, so the finalizer
 					// never runs on a wrapper that has no native object.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e_;
 				}
@@ -385,6 +386,7 @@ namespace Euresys.Open_eVision.Easy3D
 				}
 				catch(Exception e_)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e_;
 				}
@@ -464,6 +466,7 @@ namespace Euresys.Open_eVision.Easy3D
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e_)
 			{

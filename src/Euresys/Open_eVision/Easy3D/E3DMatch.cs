@@ -235,7 +235,7 @@ namespace Euresys.Open_eVision.Easy3D
         // If native construction fails, finalization is suppressed so the finalizer never runs on
         // a wrapper that holds no native object.
         try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retVal); }
-        catch(System.Exception) { System.GC.SuppressFinalize(this); throw; }
+        catch(System.Exception) { if (this._gcHandle.IsAllocated) this._gcHandle.Free(); System.GC.SuppressFinalize(this); throw; }
         
         // Validate
         CsWrapper.CheckHelpers.Check(newObj != System.IntPtr.Zero, "Invalid class initialization");
@@ -274,7 +274,7 @@ namespace Euresys.Open_eVision.Easy3D
         System.IntPtr retVal = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_E3DMatch_CTor_E3DMatch__Euresys_Open_eVision_Easy3D_E3DMatchConstRef(out newObj, otherRef);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_E3DMatch_CTor_E3DMatch__Euresys_Open_eVision_Easy3D_E3DMatchConstRef");
         try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retVal); }
-        catch(System.Exception) { System.GC.SuppressFinalize(this); throw; }
+        catch(System.Exception) { if (this._gcHandle.IsAllocated) this._gcHandle.Free(); System.GC.SuppressFinalize(this); throw; }
         
         // Validate
         CsWrapper.CheckHelpers.Check(newObj != System.IntPtr.Zero, "Invalid class initialization");
@@ -311,7 +311,7 @@ namespace Euresys.Open_eVision.Easy3D
         System.IntPtr retVal = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_E3DMatch_CTor_E3DMatch__Euresys_Open_eVision_Easy3D_E3DAlignmentConstRef(out newObj, otherRef);
         CsWrapper.WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_E3DMatch_CTor_E3DMatch__Euresys_Open_eVision_Easy3D_E3DAlignmentConstRef");
         try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(retVal); }
-        catch(System.Exception) { System.GC.SuppressFinalize(this); throw; }
+        catch(System.Exception) { if (this._gcHandle.IsAllocated) this._gcHandle.Free(); System.GC.SuppressFinalize(this); throw; }
         
         // Validate
         CsWrapper.CheckHelpers.Check(newObj != System.IntPtr.Zero, "Invalid class initialization");
@@ -396,6 +396,7 @@ namespace Euresys.Open_eVision.Easy3D
               CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
               break;
           }
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
         }
         catch(System.Exception destructorException)
         {

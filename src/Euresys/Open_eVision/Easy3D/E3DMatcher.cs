@@ -265,6 +265,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -304,6 +305,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -377,6 +379,7 @@ namespace Euresys.Open_eVision.Easy3D
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

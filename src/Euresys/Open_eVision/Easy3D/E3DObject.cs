@@ -319,6 +319,7 @@ namespace Euresys.Open_eVision.Easy3D {
                 } catch (Exception e) {
                     // If native construction fails, the finalizer is suppressed so it does not run
                     // on an object that is still unbound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -360,6 +361,7 @@ namespace Euresys.Open_eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(error);
                 } catch (Exception e) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -439,6 +441,7 @@ namespace Euresys.Open_eVision.Easy3D {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (Exception e) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.E3DObject finalizer:\n" + e);
             }

@@ -285,6 +285,7 @@ namespace Euresys.Open_eVision.Easy3D
         } catch (System.Exception) {
           // If native construction fails, the wrapper is never bound. Suppressing finalization
           // means the finalizer will not run on this half-built object.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw;
         }
@@ -326,6 +327,7 @@ namespace Euresys.Open_eVision.Easy3D
         try {
           EException.CheckThrowFromIntPtr(zzOwn_cApiReturnValue0);
         } catch (System.Exception) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw;
         }
@@ -416,6 +418,7 @@ namespace Euresys.Open_eVision.Easy3D
           CsWrapper.CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
           break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (System.Exception ex) {
         // Errors are logged rather than rethrown, because an exception escaping a finalizer ends
         // the process.

@@ -216,6 +216,7 @@ namespace Euresys.Open_eVision.Easy3D {
           EException.CheckThrowFromIntPtr(exception);
         }
         catch(Exception dranelorException) {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw dranelorException;
         }
@@ -250,6 +251,7 @@ namespace Euresys.Open_eVision.Easy3D {
           EException.CheckThrowFromIntPtr(exception);
         }
         catch(Exception dranelorException) {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw dranelorException;
         }
@@ -284,6 +286,7 @@ namespace Euresys.Open_eVision.Easy3D {
           EException.CheckThrowFromIntPtr(exception);
         }
         catch(Exception dranelorException) {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw dranelorException;
         }
@@ -318,6 +321,7 @@ namespace Euresys.Open_eVision.Easy3D {
           EException.CheckThrowFromIntPtr(exception);
         }
         catch(Exception dranelorException) {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw dranelorException;
         }
@@ -383,6 +387,7 @@ namespace Euresys.Open_eVision.Easy3D {
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
       } catch(Exception e) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.E3DOrthonormalAxisSystem finalizer:\n"+e.ToString());
       }

@@ -269,6 +269,7 @@ namespace Euresys.Open_eVision.Easy3D
 					// If native construction failed there is no native object to release, so the
 					// finalizer is suppressed for this half-built wrapper before the error is
 					// rethrown.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -302,6 +303,7 @@ namespace Euresys.Open_eVision.Easy3D
 				}
 				catch (System.Exception ex)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -331,6 +333,7 @@ namespace Euresys.Open_eVision.Easy3D
 				}
 				catch (System.Exception ex)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -358,6 +361,7 @@ namespace Euresys.Open_eVision.Easy3D
 				}
 				catch (System.Exception ex)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -431,6 +435,7 @@ namespace Euresys.Open_eVision.Easy3D
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (System.Exception e)
 			{

@@ -53,6 +53,7 @@ namespace Euresys.Open_eVision.Easy3D
         {
            // The native constructor failed, so no native object exists and there is nothing for
            // the finalizer to release.
+           if (_gcHandle.IsAllocated) _gcHandle.Free();
            GC.SuppressFinalize(this);
            throw thrown;
         }
@@ -90,6 +91,7 @@ namespace Euresys.Open_eVision.Easy3D
         }
         catch (Exception thrown)
         {
+           if (_gcHandle.IsAllocated) _gcHandle.Free();
            GC.SuppressFinalize(this);
            throw thrown;
         }
@@ -122,6 +124,7 @@ namespace Euresys.Open_eVision.Easy3D
         }
         catch (Exception thrown)
         {
+           if (_gcHandle.IsAllocated) _gcHandle.Free();
            GC.SuppressFinalize(this);
            throw thrown;
         }
@@ -169,6 +172,7 @@ namespace Euresys.Open_eVision.Easy3D
         }
         catch (Exception thrown)
         {
+           if (_gcHandle.IsAllocated) _gcHandle.Free();
            GC.SuppressFinalize(this);
            throw thrown;
         }
@@ -257,6 +261,7 @@ namespace Euresys.Open_eVision.Easy3D
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception exception)
       {

@@ -305,6 +305,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw (e_);
                 }
@@ -333,6 +334,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw (e_);
                 }
@@ -359,6 +361,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw (e_);
                 }
@@ -385,6 +388,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw (e_);
                 }
@@ -411,6 +415,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw (e_);
                 }
@@ -437,6 +442,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e_)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw (e_);
                 }

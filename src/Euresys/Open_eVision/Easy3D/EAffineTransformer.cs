@@ -368,6 +368,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass
             }
             catch(System.Exception e)
             {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -416,6 +417,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass
             }
             catch(System.Exception e)
             {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -497,6 +499,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
 #pragma warning disable CA1031
         catch (Exception e)

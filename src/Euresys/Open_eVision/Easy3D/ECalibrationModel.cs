@@ -491,6 +491,7 @@ namespace Euresys.Open_eVision.Easy3D
 						}
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception exception)
 			{

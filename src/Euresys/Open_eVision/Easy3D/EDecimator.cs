@@ -311,6 +311,7 @@ public class EDecimator : CsWrapper.WrappedClass
         // The exception is thrown from within the constructor:
         // this prevents exposing the newly created object to the user,
         // so we need to ensure the finalizer is not called.
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         System.GC.SuppressFinalize(this);
         throw e;
       }
@@ -391,6 +392,7 @@ public class EDecimator : CsWrapper.WrappedClass
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
       }
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
     } catch (System.Exception e) {
         // Exceptions may not be propagated into unmanaged code, and a finalizer is running in unmanaged context
         CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.EDecimator finalizer:\n" + e);

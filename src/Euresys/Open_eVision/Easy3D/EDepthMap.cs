@@ -111,6 +111,7 @@ namespace Euresys.Open_eVision.Easy3D {
         // The exception is caught and logged below, because an exception escaping a finalizer
         // terminates the process.
         CsWrapper.CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (System.Exception exception) {
         // Logging is the only side effect here: the finalizer releases no native handle and frees
         // no GCHandle itself.

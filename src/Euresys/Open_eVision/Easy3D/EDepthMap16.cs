@@ -389,6 +389,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception exception)
             {
@@ -417,6 +418,7 @@ namespace Euresys.Open_eVision.Easy3D
             {
                 // On failure the wrapper was never bound, so its finalizer is suppressed and the
                 // native error propagates unchanged.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw;
             }

@@ -199,6 +199,7 @@ namespace Euresys.Open_eVision.Easy3D {
 					EException.CheckThrowFromIntPtr(checkedFunctionResult);
 				}
 				catch (Exception e) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -225,6 +226,7 @@ namespace Euresys.Open_eVision.Easy3D {
 					EException.CheckThrowFromIntPtr(checkedFunctionResult);
 				}
 				catch (Exception e) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -259,6 +261,7 @@ namespace Euresys.Open_eVision.Easy3D {
 					EException.CheckThrowFromIntPtr(checkedFunctionResult);
 				}
 				catch (Exception e) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -319,6 +322,7 @@ namespace Euresys.Open_eVision.Easy3D {
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e) {
 				WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.EDepthMap32f finalizer:\n" + e.ToString());

@@ -322,6 +322,7 @@ namespace Euresys.Open_eVision.Easy3D
                // If native construction failed, this instance stays Unbound with no native
                // pointer. Its finalizer is suppressed so that it does not run checks and logging
                // for an object that was never built.
+               if (_gcHandle.IsAllocated) _gcHandle.Free();
                System.GC.SuppressFinalize(this);
                throw exception;
             }
@@ -361,6 +362,7 @@ namespace Euresys.Open_eVision.Easy3D
             }
             catch(Exception exception)
             {
+               if (_gcHandle.IsAllocated) _gcHandle.Free();
                System.GC.SuppressFinalize(this);
                throw exception;
             }
@@ -407,6 +409,7 @@ namespace Euresys.Open_eVision.Easy3D
             }
             catch(Exception exception)
             {
+               if (_gcHandle.IsAllocated) _gcHandle.Free();
                System.GC.SuppressFinalize(this);
                throw exception;
             }
@@ -499,6 +502,7 @@ namespace Euresys.Open_eVision.Easy3D
                   CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                   break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
          }
          catch (Exception exception)
          {

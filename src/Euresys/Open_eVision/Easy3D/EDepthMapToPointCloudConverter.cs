@@ -45,6 +45,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // When native construction fails, finalization is suppressed, so the finalizer
                     // never runs for an instance without a native object.
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -91,6 +92,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // When native copying fails, finalization is suppressed, as in the default
                     // constructor.
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -743,6 +745,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
             }
             catch (Exception e)
             {

@@ -303,6 +303,7 @@ namespace Euresys.Open_eVision.Easy3D {
         // When native construction fails there is no native object, so finalization is suppressed.
         // The wrapper is never bound, and its finalizer would only find an Unbound instance with
         // nothing to release.
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw e;
       }
@@ -337,6 +338,7 @@ namespace Euresys.Open_eVision.Easy3D {
       try {
         EException.CheckThrowFromIntPtr(result);
       } catch (Exception e) {
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw e;
       }
@@ -382,6 +384,7 @@ namespace Euresys.Open_eVision.Easy3D {
       try {
         EException.CheckThrowFromIntPtr(result);
       } catch (Exception e) {
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         GC.SuppressFinalize(this);
         throw e;
       }
@@ -481,6 +484,7 @@ namespace Euresys.Open_eVision.Easy3D {
           break;
         }
 
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (Exception e) {
         // Exceptions are logged and swallowed because throwing from a finalizer would end the
         // process.

@@ -281,6 +281,7 @@ namespace Euresys.Open_eVision.Easy3D {
           EException.CheckThrowFromIntPtr(internalReturnValue);
         }
         catch (System.Exception exception) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exception;
         }
@@ -316,6 +317,7 @@ namespace Euresys.Open_eVision.Easy3D {
           EException.CheckThrowFromIntPtr(internalReturnValue);
         }
         catch (System.Exception exception) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exception;
         }
@@ -377,6 +379,7 @@ namespace Euresys.Open_eVision.Easy3D {
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (System.Exception exception) {
         WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.EFeaturesAligner finalizer:\n" + exception);
       }

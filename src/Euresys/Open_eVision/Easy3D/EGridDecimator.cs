@@ -296,6 +296,7 @@ namespace Euresys.Open_eVision.Easy3D
                     // Construction failed before any native object was bound. Suppressing
                     // finalization keeps the finalizer from running on this half-built wrapper,
                     // and the original exception is then rethrown.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -332,6 +333,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -363,6 +365,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -407,6 +410,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -487,6 +491,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

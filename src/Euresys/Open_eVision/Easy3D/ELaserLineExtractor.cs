@@ -350,7 +350,7 @@ namespace Euresys.Open_eVision.Easy3D
                 // If native construction fails, finalization is suppressed before rethrowing, so
                 // the finalizer never runs on a wrapper that was only partly built.
                 try {EException.CheckThrowFromIntPtr(extcToReturn);}
-                catch (Exception e) {System.GC.SuppressFinalize(this); throw e;}
+                catch (Exception e) {if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw e;}
                 // A success code with a null object is still treated as a failure, because every
                 // later call dereferences this pointer.
                 CheckHelpers.Check(extc_returnedValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -376,7 +376,7 @@ namespace Euresys.Open_eVision.Easy3D
                 IntPtr extcToReturn = ExternC.Euresys_Open_eVision_Easy3D_ELaserLineExtractor_CTor_ELaserLineExtractor__Integer32_Integer32_Integer32(out extc_returnedValue, frameWidth, frameHeight, numFramesPerMap);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ELaserLineExtractor_CTor_ELaserLineExtractor__Integer32_Integer32_Integer32");
                 try {EException.CheckThrowFromIntPtr(extcToReturn);}
-                catch (Exception e) {System.GC.SuppressFinalize(this); throw e;}
+                catch (Exception e) {if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw e;}
                 CheckHelpers.Check(extc_returnedValue != System.IntPtr.Zero, "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Easy3D_ELaserLineExtractor_SetExternalObject(extc_returnedValue, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = MemoryPolicy.Managed;
@@ -415,7 +415,7 @@ namespace Euresys.Open_eVision.Easy3D
                 IntPtr extcToReturn = ExternC.Euresys_Open_eVision_Easy3D_ELaserLineExtractor_CTor_ELaserLineExtractor__Euresys_Open_eVision_Easy3D_ELaserLineExtractorConstRef(out extc_returnedValue, extc_other);
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ELaserLineExtractor_CTor_ELaserLineExtractor__Euresys_Open_eVision_Easy3D_ELaserLineExtractorConstRef");
                 try {EException.CheckThrowFromIntPtr(extcToReturn);}
-                catch (Exception e) {System.GC.SuppressFinalize(this); throw e;}
+                catch (Exception e) {if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw e;}
                 CheckHelpers.Check(extc_returnedValue != System.IntPtr.Zero, "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Easy3D_ELaserLineExtractor_SetExternalObject(extc_returnedValue, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = MemoryPolicy.Managed;
@@ -497,6 +497,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
 
             catch (Exception e)

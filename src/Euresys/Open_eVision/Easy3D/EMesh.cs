@@ -313,6 +313,7 @@ public class EMesh : WrappedClass {
 			catch (System.Exception e) {
 				// When native construction fails, finalization is suppressed so the finalizer
 				// never runs on a wrapper that was never bound.
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				System.GC.SuppressFinalize(this); throw e;
 			}
 			// A success status with a null object is still rejected, so a Managed wrapper always
@@ -358,6 +359,7 @@ public class EMesh : WrappedClass {
             
 			try { EException.CheckThrowFromIntPtr(cApiRetVal_class); }
 			catch (System.Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				System.GC.SuppressFinalize(this); throw e;
 			}
 			CheckHelpers.Check(cApiRetVal_object != System.IntPtr.Zero, "Invalid class initialization");
@@ -410,6 +412,7 @@ public class EMesh : WrappedClass {
             
 			try { EException.CheckThrowFromIntPtr(cApiRetVal_class); }
 			catch (System.Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				System.GC.SuppressFinalize(this); throw e;
 			}
 			CheckHelpers.Check(cApiRetVal_object != System.IntPtr.Zero, "Invalid class initialization");
@@ -440,6 +443,7 @@ public class EMesh : WrappedClass {
             
 			try { EException.CheckThrowFromIntPtr(cApiRetVal_class); }
 			catch (System.Exception e) {
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				System.GC.SuppressFinalize(this); throw e;
 			}
 			CheckHelpers.Check(cApiRetVal_object != System.IntPtr.Zero, "Invalid class initialization");
@@ -519,6 +523,7 @@ public class EMesh : WrappedClass {
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
 			}
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 		}
 		catch (System.Exception ex)
 		{

@@ -393,6 +393,7 @@ namespace Euresys.Open_eVision.Easy3D
 		        {
 		            // Native construction failed, so there is nothing to release. The finalizer is
 		            // suppressed and the wrapper stays Unbound.
+		            if(_gcHandle.IsAllocated) _gcHandle.Free();
 		            GC.SuppressFinalize(this);
 		            throw e;
 		        }
@@ -442,6 +443,7 @@ namespace Euresys.Open_eVision.Easy3D
 		        }
 		        catch (Exception e)
 		        {
+		            if(_gcHandle.IsAllocated) _gcHandle.Free();
 		            GC.SuppressFinalize(this);
 		            throw e;
 		        }
@@ -535,6 +537,7 @@ namespace Euresys.Open_eVision.Easy3D
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(Exception e)
 			{

@@ -285,6 +285,7 @@ using(var dranelorDeleter = new DranelorDeleter()) {
       } catch (System.Exception e) {
         // If native construction fails, finalization is suppressed because the wrapper never
         // became bound; the original exception is then rethrown.
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         System.GC.SuppressFinalize(this);
         throw e;
       }
@@ -317,6 +318,7 @@ IntPtr planeArg; if (plane == null) { planeArg = IntPtr.Zero; } else { planeArg 
       try {
         EException.CheckThrowFromIntPtr(__result);
       } catch (System.Exception e) {
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         System.GC.SuppressFinalize(this);
         throw e;
       }
@@ -344,6 +346,7 @@ IntPtr otherArg; if (other == null) { otherArg = IntPtr.Zero; } else { otherArg 
       try {
         EException.CheckThrowFromIntPtr(__result);
       } catch (System.Exception e) {
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         System.GC.SuppressFinalize(this);
         throw e;
       }
@@ -413,6 +416,7 @@ IntPtr otherArg; if (other == null) { otherArg = IntPtr.Zero; } else { otherArg 
             break;
           }
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (System.Exception e) {
         // Exceptions are logged and swallowed because an exception thrown out of a finalizer would
         // end the process.

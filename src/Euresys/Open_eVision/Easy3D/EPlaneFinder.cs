@@ -355,6 +355,7 @@ namespace Euresys.Open_eVision.Easy3D
         {
           // If native construction fails, finalization is suppressed because no native object was
           // bound and there is nothing to release.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw toThrow__;
         }
@@ -385,6 +386,7 @@ namespace Euresys.Open_eVision.Easy3D
         }
         catch (System.Exception toThrow__)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw toThrow__;
         }
@@ -428,6 +430,7 @@ namespace Euresys.Open_eVision.Easy3D
         }
         catch (System.Exception toThrow__)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw toThrow__;
         }
@@ -469,6 +472,7 @@ namespace Euresys.Open_eVision.Easy3D
         }
         catch (System.Exception toThrow__)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw toThrow__;
         }
@@ -552,6 +556,7 @@ namespace Euresys.Open_eVision.Easy3D
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (System.Exception ex)
       {

@@ -45,6 +45,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // If native construction fails, the finalizer is suppressed. The object stays
                     // Unbound with a zero pointer, so there is nothing to release.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -104,6 +105,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // On failure the finalizer is suppressed, because no native object was created
                     // and the wrapper stays Unbound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -200,6 +202,7 @@ namespace Euresys.Open_eVision.Easy3D
                         break;
                     }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

@@ -28,6 +28,7 @@ namespace Euresys.Open_eVision.Easy3D
                     // When native construction fails there is no native object to release, so
                     // finalization is suppressed; without this the finalizer would run on a
                     // half-built wrapper whose policy is still the default.
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -63,6 +64,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception ex_)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -93,6 +95,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception ex_)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -123,6 +126,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception ex_)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -152,6 +156,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception ex_)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }
@@ -197,6 +202,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception ex_)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex_;
                 }

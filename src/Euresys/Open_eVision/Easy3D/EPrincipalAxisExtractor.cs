@@ -352,6 +352,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // If native construction fails, the finalizer is suppressed because this
                     // wrapper was never bound and has nothing to release.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw _e__;
                 }
@@ -409,6 +410,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception _e__)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw _e__;
                 }
@@ -495,6 +497,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception _e__)
             {

@@ -272,6 +272,7 @@ namespace Euresys.Open_eVision.Easy3D
                     // If the native constructor fails, no native object exists. Suppressing
                     // finalization stops the finalizer from running against this half-built,
                     // unbound wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -306,6 +307,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -343,6 +345,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -421,6 +424,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex)
             {

@@ -342,6 +342,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // Finalization is suppressed when native construction fails. Otherwise the
                     // finalizer would run on a wrapper that was never bound to a native object.
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     global::System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -392,6 +393,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception e)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     global::System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -442,6 +444,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (Exception e)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     global::System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -530,6 +533,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
             }
             catch (Exception e)
             {

@@ -206,7 +206,7 @@ namespace Euresys.Open_eVision.Easy3D {
 			WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESimpleCropper_CTor_ESimpleCropper_");
 			// If the native constructor fails, finalization is suppressed so the finalizer never
 			// runs on a half-built object.
-			try {EException.CheckThrowFromIntPtr(__inline_ret__0);} catch (System.Exception ex) { System.GC.SuppressFinalize(this); throw ex;}
+			try {EException.CheckThrowFromIntPtr(__inline_ret__0);} catch (System.Exception ex) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw ex;}
 			CheckHelpers.Check(newInternalValue != IntPtr.Zero, "Invalid class initialization");
 			// The native object gets this wrapper's handle and the callback before the policy
 			// becomes Managed, so later lookups of this pointer return this instance.
@@ -228,7 +228,7 @@ namespace Euresys.Open_eVision.Easy3D {
 			IntPtr newInternalValue;
 			var __inline_ret__1 = ExternC.Euresys_Open_eVision_Easy3D_ESimpleCropper_CTor_ESimpleCropper__Euresys_Open_eVision_EFloatRangeConstPtr_Euresys_Open_eVision_EFloatRangeConstPtr_Euresys_Open_eVision_EFloatRangeConstPtr(out newInternalValue, rangeXInternalValue, rangeYInternalValue, rangeZInternalValue);
 			WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESimpleCropper_CTor_ESimpleCropper__Euresys_Open_eVision_EFloatRangeConstPtr_Euresys_Open_eVision_EFloatRangeConstPtr_Euresys_Open_eVision_EFloatRangeConstPtr");
-			try {EException.CheckThrowFromIntPtr(__inline_ret__1);} catch (System.Exception ex) { System.GC.SuppressFinalize(this); throw ex;}
+			try {EException.CheckThrowFromIntPtr(__inline_ret__1);} catch (System.Exception ex) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw ex;}
 			CheckHelpers.Check(newInternalValue != IntPtr.Zero, "Invalid class initialization");
 			EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Easy3D_ESimpleCropper_SetExternalObject(newInternalValue, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 			_memoryPolicy = MemoryPolicy.Managed;
@@ -248,7 +248,7 @@ namespace Euresys.Open_eVision.Easy3D {
 			IntPtr newInternalValue;
 			var __inline_ret__2 = ExternC.Euresys_Open_eVision_Easy3D_ESimpleCropper_CTor_ESimpleCropper__Euresys_Open_eVision_Easy3D_ESimpleCropperConstRef(out newInternalValue, otherInternalValue);
 			WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESimpleCropper_CTor_ESimpleCropper__Euresys_Open_eVision_Easy3D_ESimpleCropperConstRef");
-			try {EException.CheckThrowFromIntPtr(__inline_ret__2);} catch (System.Exception ex) { System.GC.SuppressFinalize(this); throw ex;}
+			try {EException.CheckThrowFromIntPtr(__inline_ret__2);} catch (System.Exception ex) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw ex;}
 			CheckHelpers.Check(newInternalValue != IntPtr.Zero, "Invalid class initialization");
 			EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_Easy3D_ESimpleCropper_SetExternalObject(newInternalValue, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 			_memoryPolicy = MemoryPolicy.Managed;
@@ -302,6 +302,7 @@ namespace Euresys.Open_eVision.Easy3D {
 					default : CheckHelpers.Check(false,"Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			} catch (System.Exception ex) {WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.ESimpleCropper finalizer:\n" + ex.ToString());}
 			_finalized = true;
 		}

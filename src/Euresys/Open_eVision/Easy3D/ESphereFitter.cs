@@ -325,6 +325,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // If native construction fails, finalization is suppressed, because this
                     // wrapper was never bound. The exception is then rethrown to the caller.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -367,6 +368,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -446,6 +448,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

@@ -303,7 +303,7 @@ namespace Euresys.Open_eVision.Easy3D
         var result = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32(out IntPtr cApiObject, ref center, radius);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_E3DPointConstRef_Float32");
         try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result); }
-        catch (Exception ex) { System.GC.SuppressFinalize(this); throw (ex); }
+        catch (Exception ex) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw (ex); }
         // The native call can report success but still return a null object; that case is rejected
         // here.
         CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
@@ -331,7 +331,7 @@ namespace Euresys.Open_eVision.Easy3D
         var result = CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_ESphericalCropperConstRef(out IntPtr cApiObject, cApiOtherInternalValue);
         WrapperLogger.Debug("End of call to Euresys_Open_eVision_Easy3D_ESphericalCropper_CTor_ESphericalCropper__Euresys_Open_eVision_Easy3D_ESphericalCropperConstRef");
         try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(result); }
-        catch (Exception ex) { System.GC.SuppressFinalize(this); throw (ex); }
+        catch (Exception ex) { if (_gcHandle.IsAllocated) _gcHandle.Free(); System.GC.SuppressFinalize(this); throw (ex); }
         CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
         Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_Easy3D_ESphericalCropper_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = MemoryPolicy.Managed;
@@ -402,6 +402,7 @@ namespace Euresys.Open_eVision.Easy3D
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception ex)
       {

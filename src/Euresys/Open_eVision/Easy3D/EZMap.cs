@@ -436,6 +436,7 @@ namespace Euresys.Open_eVision.Easy3D
         // Passing false makes the check fail on purpose. The finalizer runs on the finalizer
         // thread, so nothing in it may rely on other managed objects still being alive.
         CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch(System.Exception ex)
       {

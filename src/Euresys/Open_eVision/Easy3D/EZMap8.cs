@@ -315,6 +315,7 @@ namespace Euresys.Open_eVision.Easy3D
         try {
           EException.CheckThrowFromIntPtr(result);
         } catch (Exception e) {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -346,6 +347,7 @@ namespace Euresys.Open_eVision.Easy3D
         try {
           EException.CheckThrowFromIntPtr(result);
         } catch (Exception e) {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -384,6 +386,7 @@ namespace Euresys.Open_eVision.Easy3D
         try {
           EException.CheckThrowFromIntPtr(result);
         } catch (Exception e) {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -466,6 +469,7 @@ namespace Euresys.Open_eVision.Easy3D
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception e) {
         WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.EZMap8 finalizer:\n" + e.ToString());

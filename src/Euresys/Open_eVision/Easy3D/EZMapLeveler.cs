@@ -329,6 +329,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // If native construction fails, finalization is suppressed so the finalizer
                     // never runs on a wrapper that has no native object.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -373,6 +374,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception exception)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw exception;
                 }

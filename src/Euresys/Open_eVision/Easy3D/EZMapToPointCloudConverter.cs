@@ -358,6 +358,7 @@ namespace  Euresys.Open_eVision.Easy3D
         }
         catch (global::System.Exception ex)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           global::System.GC.SuppressFinalize(this);
           throw ex;
         }

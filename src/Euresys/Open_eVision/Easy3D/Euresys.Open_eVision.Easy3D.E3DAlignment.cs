@@ -346,6 +346,7 @@ namespace Euresys.Open_eVision.Easy3D
                 {
                     // When native construction fails, finalization is suppressed for this wrapper.
                     // Its finalizer would otherwise run on an object that was never bound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -392,6 +393,7 @@ namespace Euresys.Open_eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -470,6 +472,7 @@ namespace Euresys.Open_eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                     }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

@@ -105,6 +105,7 @@ namespace Euresys.Open_eVision.Easy3D
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(System.Exception e) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.EZMap16 finalizer:\n" + e);
@@ -388,6 +389,7 @@ namespace Euresys.Open_eVision.Easy3D
 				    // If the native constructor fails, the wrapper holds no native object.
 				    // Finalization is suppressed before the exception is rethrown. Note that
 				    // "throw e" resets the stack trace to this line.
+				    if(_gcHandle.IsAllocated) _gcHandle.Free();
 				    System.GC.SuppressFinalize(this);
 				    throw e;
 			    }
@@ -424,6 +426,7 @@ namespace Euresys.Open_eVision.Easy3D
 				    EException.CheckThrowFromIntPtr(returnCode);
 			    }
 			    catch(System.Exception e) {
+				    if(_gcHandle.IsAllocated) _gcHandle.Free();
 				    System.GC.SuppressFinalize(this);
 				    throw e;
 			    }
@@ -469,6 +472,7 @@ namespace Euresys.Open_eVision.Easy3D
 				    EException.CheckThrowFromIntPtr(returnCode);
 			    }
 			    catch(System.Exception e) {
+				    if(_gcHandle.IsAllocated) _gcHandle.Free();
 				    System.GC.SuppressFinalize(this);
 				    throw e;
 			    }

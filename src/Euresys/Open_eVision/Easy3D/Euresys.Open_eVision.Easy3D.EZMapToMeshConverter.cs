@@ -330,6 +330,7 @@ namespace Euresys.Open_eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(cApiReturnValue);
                 } catch (Exception except) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw except;
                 }
@@ -372,6 +373,7 @@ namespace Euresys.Open_eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(cApiReturnValue);
                 } catch (Exception except) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw except;
                 }

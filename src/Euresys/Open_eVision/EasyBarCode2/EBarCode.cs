@@ -289,6 +289,7 @@ public class EBarCode : WrappedClass {
       // We need to abandon any derived object which couldn't be initialized (we could also just have used the base class unmanaged)
       EException.CheckThrowFromIntPtr(extcException);
     } catch(Exception ex) {
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
       GC.SuppressFinalize(this);
       throw ex;
     }
@@ -317,6 +318,7 @@ public class EBarCode : WrappedClass {
       // We need to abandon any derived object which couldn't be initialized (we could also just have used the base class unmanaged)
       EException.CheckThrowFromIntPtr(extcException);
     } catch(Exception ex) {
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
       GC.SuppressFinalize(this);
       throw ex;
     }
@@ -391,6 +393,7 @@ public class EBarCode : WrappedClass {
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
       }
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
     }
     catch(Exception e) {
       WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EasyBarCode2.EBarCode finalizer:\n" + e.ToString());

@@ -315,6 +315,7 @@ namespace Euresys.Open_eVision.EasyBarCode2
                 {
                     // When native construction fails, no native object is bound. Finalization is
                     // suppressed so the finalizer never runs on this half-built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -362,6 +363,7 @@ namespace Euresys.Open_eVision.EasyBarCode2
                     EException.CheckThrowFromIntPtr(__exception);
                 } catch (Exception exc)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -404,6 +406,7 @@ namespace Euresys.Open_eVision.EasyBarCode2
                     EException.CheckThrowFromIntPtr(__exception);
                 } catch (Exception exc)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -464,6 +467,7 @@ namespace Euresys.Open_eVision.EasyBarCode2
                     EException.CheckThrowFromIntPtr(__exception);
                 } catch (Exception exc)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -545,6 +549,7 @@ namespace Euresys.Open_eVision.EasyBarCode2
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (Exception exc)
             {
                 WrapperLogger.Error("Unexpected exception in " + "Euresys.Open_eVision.EasyBarCode2.EBarCodeGrid" + " finalizer:\n" + exc.ToString());

@@ -445,6 +445,7 @@ namespace Euresys.Open_eVision.EasyBarCode2
 					CsWrapper.CheckHelpers.Check (false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			} catch (Exception ex2) {
 				CsWrapper.WrapperLogger.Error ("Unexpected exception in " + typeof(EBarCodeReader) + " finalizer:\n" + ex2.ToString ());
 			}

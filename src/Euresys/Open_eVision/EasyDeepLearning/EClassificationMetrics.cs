@@ -67,6 +67,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 		        } catch(Exception ex) {
 		            // The native object was never created, so the finalizer must not try to
 		            // release it.
+		            if(_gcHandle.IsAllocated) _gcHandle.Free();
 		            GC.SuppressFinalize(this);
 		            throw ex;
 		        }
@@ -107,6 +108,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 		        try {
 		            EException.CheckThrowFromIntPtr(extc_result);
 		        } catch(Exception ex) {
+		            if(_gcHandle.IsAllocated) _gcHandle.Free();
 		            GC.SuppressFinalize(this);
 		            throw ex;
 		        }

@@ -286,6 +286,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 					// When native construction fails, the finalizer is suppressed because
 					// _internalValue was never set; otherwise it would run its invalid-state
 					// checks on an unbound, half-built object.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -334,6 +335,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -410,6 +412,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e)
 			{

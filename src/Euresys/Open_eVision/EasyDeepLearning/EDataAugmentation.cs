@@ -339,6 +339,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
         }
         catch (Exception _exception)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw _exception;
         }
@@ -389,6 +390,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
         {
           // Same rule as the default constructor: a wrapper whose native construction failed is
           // never finalized.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw _exception;
         }
@@ -470,6 +472,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
             }
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception ex)
       {

@@ -359,6 +359,7 @@ catch (Exception exc)
 {
 	// If native construction fails there is no native object to release, so finalization is
 	// suppressed for this half-built wrapper.
+	if (_gcHandle.IsAllocated) _gcHandle.Free();
 	GC.SuppressFinalize(this);
 	throw exc;
 }
@@ -392,6 +393,7 @@ try
 }
 catch (Exception exc)
 {
+	if (_gcHandle.IsAllocated) _gcHandle.Free();
 	GC.SuppressFinalize(this);
 	throw exc;
 }
@@ -421,6 +423,7 @@ try
 }
 catch (Exception exc)
 {
+	if (_gcHandle.IsAllocated) _gcHandle.Free();
 	GC.SuppressFinalize(this);
 	throw exc;
 }
@@ -505,6 +508,7 @@ WrapperLogger.Debug("Initialized new managed object of type " + "Euresys.Open_eV
 			break;
 		}
 	}
+	if (_gcHandle.IsAllocated) _gcHandle.Free();
 	}
 	catch (Exception exc)
 	{

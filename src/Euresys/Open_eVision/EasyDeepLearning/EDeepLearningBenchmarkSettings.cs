@@ -349,6 +349,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 {
                     // When native construction fails, the finalizer is suppressed so it does not
                     // run over an object that was never bound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw constructorException;
                 }
@@ -399,6 +400,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (Exception constructorException)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw constructorException;
                 }

@@ -352,6 +352,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     // When native construction fails, finalization is suppressed because nothing
                     // was bound. The Unbound finalizer path would only recheck the empty state
                     // anyway.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -405,6 +406,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch(Exception exc)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -486,6 +488,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(Exception err)
             {

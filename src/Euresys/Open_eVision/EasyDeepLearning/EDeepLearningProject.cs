@@ -197,6 +197,7 @@ ex;
 					break;
 				default: CheckHelpers.Check (false, "Invalid state, unknown memory policy"); break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (System.Exception ex)
 			{

@@ -35,6 +35,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 // The catch below turns whatever this check raises into a log entry, so the
                 // finalizer itself never throws.
                 CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception exception)
             {

@@ -248,6 +248,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 //Do not dispose managed objects here since instance is never built (there is no constructor for this object).
                 // Managed object cannot be accessed in a finalizer and parent object must have been finalized previously anyway.
                 CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception exceptionCaught)
             {

@@ -264,6 +264,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                 } catch (System.Exception ex) {
             // The native object was never created, so the finalizer is suppressed and never
             // inspects this half-built wrapper.
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             System.GC.SuppressFinalize(this);
             throw ex;
                 }
@@ -300,6 +301,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                 try {
                     EException.CheckThrowFromIntPtr(lastCallResult);
                 } catch (System.Exception ex) {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             System.GC.SuppressFinalize(this);
             throw ex;
                 }
@@ -376,6 +378,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning{
                     }
                     break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (System.Exception ex) {
                 // Errors are logged rather than rethrown, since an exception escaping a finalizer
                 // would end the process.

@@ -531,6 +531,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               break;
             }
           }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
       catch (Exception e)
         {

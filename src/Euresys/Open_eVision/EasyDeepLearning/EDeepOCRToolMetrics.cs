@@ -338,7 +338,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_CTor_EDeepOCRToolMetrics_" + "");
                 // If native construction fails, the finalizer is suppressed so it never runs on a
                 // wrapper that was never bound.
-                try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_); } catch { GC.SuppressFinalize(this); throw; }
+                try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_); } catch { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw; }
                 CsWrapper.CheckHelpers.Check(local_result_ != IntPtr.Zero, "Invalid class initialization");
                 // The back-pointer is set before the pointer is stored, so the life-cycle callback
                 // can already find this wrapper while the new object is becoming usable.
@@ -373,7 +373,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 IntPtr local_result_;
                 IntPtr local_retVal_ = CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_CTor_EDeepOCRToolMetrics__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetricsConstRef(out local_result_, local_other_);
                 CsWrapper.WrapperLogger.Debug("End of call to " + "Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_CTor_EDeepOCRToolMetrics__Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetricsConstRef" + "");
-                try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_); } catch { GC.SuppressFinalize(this); throw; }
+                try { Euresys.Open_eVision.EException.CheckThrowFromIntPtr(local_retVal_); } catch { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw; }
                 CsWrapper.CheckHelpers.Check(local_result_ != IntPtr.Zero, "Invalid class initialization");
                 Euresys.Open_eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.Euresys_Open_eVision_EasyDeepLearning_EDeepOCRToolMetrics_SetExternalObject(local_result_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -457,6 +457,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex)
             {

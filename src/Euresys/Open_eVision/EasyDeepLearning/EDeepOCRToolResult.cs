@@ -272,6 +272,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                 catch (System.Exception except) {
                     // The native constructor failed and no native object was bound, so the
                     // finalizer is skipped for this wrapper before the exception is rethrown.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw except;
                 }
@@ -311,6 +312,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                     EException.CheckThrowFromIntPtr(exceptionReturnedValue);
                 }
                 catch (System.Exception except) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw except;
                 }
@@ -402,6 +404,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception errorUnknown) {
                 // An exception must not escape a finalizer, so any failure during teardown is

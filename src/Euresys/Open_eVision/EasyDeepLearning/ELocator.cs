@@ -262,6 +262,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                 } catch (System.Exception _CsWrapper_Exception) {
                     // The native constructor failed and nothing was bound. Suppressing
                     // finalization stops the finalizer from running on a half-built instance.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw _CsWrapper_Exception;
                 }
@@ -303,6 +304,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                 try {
                     EException.CheckThrowFromIntPtr(extcToReturn);
                 } catch (System.Exception _CsWrapper_Exception) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw _CsWrapper_Exception;
                 }
@@ -390,6 +392,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e) {
                 // A finalizer must not throw, so failures are logged and swallowed; _finalized is

@@ -217,6 +217,7 @@ public ELocatorMetrics (ELocatorMetrics other) : this (CsWrapper.InternalConstru
             break;
         }
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
     }
     catch (Exception e)
     {

@@ -349,6 +349,7 @@ public  class ELocatorMetricsGenerator : WrappedClass
             {
                 // On failure the wrapper was never bound, so finalization is suppressed to keep
                 // the finalizer from running on it.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -403,6 +404,7 @@ public  class ELocatorMetricsGenerator : WrappedClass
             }
             catch (Exception e)
             {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }

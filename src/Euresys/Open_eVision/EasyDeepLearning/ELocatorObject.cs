@@ -405,6 +405,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 {
                     // If native construction fails, the finalizer is skipped because no native
                     // object exists and the policy is still the default.
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -453,6 +454,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (Exception ex)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -496,6 +498,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (Exception ex)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -536,6 +539,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (Exception ex)
                 {
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -620,6 +624,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
             }
             catch (Exception ex)
             {

@@ -406,6 +406,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
           // If the native copy fails, this object never got an internal value. Suppressing
           // finalization keeps the finalizer from running on a half-built wrapper. The GCHandle
           // allocated by the chained constructor is left as it is.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           // The original exception is rethrown after suppressing finalization.
           throw ex;
@@ -528,6 +529,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               break;
             }
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       } catch (System.Exception ex) {
         CsWrapper.WrapperLogger.Error($"Unexpected exception in Euresys.Open_eVision.EasyDeepLearning.ELocatorPredictedObject finalizer:\n{ex}");
       }

@@ -328,6 +328,7 @@ public class ELocatorResult : CsWrapper.WrappedClass
             }
          catch (Exception exc)
             {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             System.GC.SuppressFinalize(this);
             throw exc;
             }
@@ -374,6 +375,7 @@ public class ELocatorResult : CsWrapper.WrappedClass
             }
          catch (Exception exc)
             {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             System.GC.SuppressFinalize(this);
             throw exc;
             }
@@ -448,6 +450,7 @@ public class ELocatorResult : CsWrapper.WrappedClass
                CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
             }
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          }
       catch (System.Exception x)
          {

@@ -251,6 +251,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             try {
                 EException.CheckThrowFromIntPtr(cApiCallResult);
             } catch (System.Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -282,6 +283,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             try {
                 EException.CheckThrowFromIntPtr(cApiCallResult);
             } catch (System.Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -363,6 +365,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (System.Exception e) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EasyDeepLearning.ESupervisedSegmenter finalizer" + ":" + "\n" + e.ToString());
             }

@@ -286,6 +286,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -335,6 +336,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -416,6 +418,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

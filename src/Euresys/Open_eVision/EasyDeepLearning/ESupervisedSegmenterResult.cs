@@ -313,6 +313,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                     // If native construction fails, finalization is suppressed. This object never
                     // received a native pointer, and its finalizer would otherwise run on a
                     // half-built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -362,6 +363,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -460,6 +462,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception ex)
             {

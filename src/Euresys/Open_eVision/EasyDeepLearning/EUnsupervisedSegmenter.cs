@@ -287,6 +287,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                 // If the native constructor fails, no native object exists. Suppressing
                 // finalization keeps the finalizer from running checks on a wrapper that never got
                 // bound.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 // The exception is rethrown unchanged. The weak handle allocated by the dummy
                 // constructor is not freed here.
@@ -336,6 +337,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
               }
               catch (Exception fromCApi)
               {
+                  if (_gcHandle.IsAllocated) _gcHandle.Free();
                   System.GC.SuppressFinalize(this);
                   throw fromCApi;
               }
@@ -421,6 +423,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                       CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                   } break;
               }
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
           }
           catch (Exception e)
           {

@@ -295,6 +295,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
             {
                 // Construction failed before any native object was bound, so finalization is
                 // suppressed and the finalizer never runs on a half-built wrapper.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -334,6 +335,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
             {
                 // Same failure handling as the default constructor: no native object exists, so
                 // finalization is skipped.
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -411,6 +413,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

@@ -403,6 +403,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                 } catch (Exception e) {
                     // If native construction fails, the finalizer is suppressed. Otherwise it
                     // would run on a wrapper that is still unbound.
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -452,6 +453,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
                 try {
                     EException.CheckThrowFromIntPtr(functionReturnValue);
                 } catch (Exception e) {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -934,6 +936,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning {
             try
             {
                 FinalizeImpl();
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (Exception e)
             {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EasyDeepLearning.EUnsupervisedSegmenterResult finalizer:\n" + e.ToString());

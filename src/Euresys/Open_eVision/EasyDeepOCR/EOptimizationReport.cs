@@ -411,6 +411,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				}
 				catch (global::System.Exception)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					global::System.GC.SuppressFinalize(this);
 					throw;
 				}
@@ -460,6 +461,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				}
 				catch (global::System.Exception)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					global::System.GC.SuppressFinalize(this);
 					throw;
 				}
@@ -575,6 +577,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 
 				}
 
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(global::System.Exception ex)
 			{

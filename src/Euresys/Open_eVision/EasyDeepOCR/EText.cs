@@ -344,6 +344,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				{
 					// Construction failed before anything was bound, so the finalizer is skipped
 					// for this half-built wrapper.
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw thrownExceptionInitResultChecked;
 				}
@@ -396,6 +397,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				}
 				catch (System.Exception thrownExceptionInitResultChecked)
 				{
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw thrownExceptionInitResultChecked;
 				}
@@ -445,6 +447,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				}
 				catch (System.Exception thrownExceptionInitResultChecked)
 				{
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw thrownExceptionInitResultChecked;
 				}
@@ -491,6 +494,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 				}
 				catch (System.Exception thrownExceptionInitResultChecked)
 				{
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw thrownExceptionInitResultChecked;
 				}
@@ -569,6 +573,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 			}
 			catch (System.Exception exc)
 			{

@@ -40,6 +40,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 }
                 catch (Exception ex) {
                     // Explicit suppression of finalize to prevent execution after exceptions
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     // The object was never bound, so no native cleanup is owed when this exception
                     // leaves the constructor.
@@ -88,6 +89,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 }
                 catch (Exception ex) {
                     // Explicit suppression of finalize to prevent execution after exceptions
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -183,6 +185,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             } catch(Exception ex) {
                 WrapperLogger.Error("Unexpected exception in " + this.GetType().FullName + " finalizer:\n" + ex.ToString());
             }

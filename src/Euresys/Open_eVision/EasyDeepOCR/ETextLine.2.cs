@@ -31,6 +31,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 {
                     // If native construction fails, the finalizer is suppressed so it never runs
                     // its checks on a wrapper that was never bound.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -69,6 +70,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -113,6 +115,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -199,6 +202,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                             break;
                         }
                 } // switch
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

@@ -2514,6 +2514,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
         {
           // The caught exception is rethrown after finalization is suppressed, so callers still
           // see the native error.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -2569,6 +2570,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
         }
         catch (Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -2669,6 +2671,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception e)
       {

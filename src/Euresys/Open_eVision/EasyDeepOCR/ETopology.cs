@@ -271,6 +271,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -312,6 +313,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -356,6 +358,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -419,6 +422,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

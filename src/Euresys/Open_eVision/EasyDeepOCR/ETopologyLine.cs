@@ -348,6 +348,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
         {
           // The native construction failed and no back link exists, so the finalizer is
           // suppressed; otherwise it would run on a half-built Unbound wrapper.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this); // Finalizer has not been registered yet with ExternC.Euresys_Open_eVision_EasyDeepOCR_ETopologyLine_SetExternalObject, must be called from constructor
           throw E;
         }
@@ -398,6 +399,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
         }
         catch( System.Exception E)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this); // Finalizer has not been registered yet with ExternC.Euresys_Open_eVision_EasyDeepOCR_ETopologyLine_SetExternalObject, must be called from constructor
           throw E;
         }
@@ -439,6 +441,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
         }
         catch( System.Exception E)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this); // Finalizer has not been registered yet with ExternC.Euresys_Open_eVision_EasyDeepOCR_ETopologyLine_SetExternalObject, must be called from constructor
           throw E;
         }
@@ -478,6 +481,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
         }
         catch( System.Exception E)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this); // Finalizer has not been registered yet with ExternC.Euresys_Open_eVision_EasyDeepOCR_ETopologyLine_SetExternalObject, must be called from constructor
           throw E;
         }
@@ -574,6 +578,7 @@ namespace Euresys.Open_eVision.EasyDeepOCR
             break;
         }
 
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (System.Exception exception)
       {

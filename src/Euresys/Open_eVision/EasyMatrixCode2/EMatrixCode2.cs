@@ -357,6 +357,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
                 {
                     // If the native constructor fails there is nothing to release, so finalization
                     // is suppressed.
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -396,6 +397,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
                 }
                 catch(System.Exception ex)
                 {
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }

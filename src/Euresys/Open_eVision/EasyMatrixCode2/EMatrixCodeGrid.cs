@@ -293,7 +293,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
 
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid_");
                 try { EException.CheckThrowFromIntPtr(extcToReturn_exception); }
-                catch (System.Exception e) { { GC.SuppressFinalize(this); throw e; } }
+                catch (System.Exception e) { { if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; } }
                 CheckHelpers.Check(extcToReturn_handle != IntPtr.Zero, "Invalid class initialization");
 
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcToReturn_handle, GCHandle.ToIntPtr(_gcHandle),savedLifeCycleCallback));
@@ -332,7 +332,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
 
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGridConstRef");
                 try { EException.CheckThrowFromIntPtr(extcToReturn_exception); }
-                catch (System.Exception e) { { GC.SuppressFinalize(this); throw e; } }
+                catch (System.Exception e) { { if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; } }
                 CheckHelpers.Check(extcToReturn_handle != IntPtr.Zero, "Invalid class initialization");
 
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcToReturn_handle, GCHandle.ToIntPtr(_gcHandle),savedLifeCycleCallback));
@@ -359,7 +359,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
 
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32");
                 try { EException.CheckThrowFromIntPtr(extcToReturn_exception); }
-                catch (System.Exception e) { { GC.SuppressFinalize(this); throw e; } }
+                catch (System.Exception e) { { if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; } }
                 CheckHelpers.Check(extcToReturn_handle != IntPtr.Zero, "Invalid class initialization");
 
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcToReturn_handle, GCHandle.ToIntPtr(_gcHandle),savedLifeCycleCallback));
@@ -396,7 +396,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
 
                 WrapperLogger.Debug("End of call to Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32_Euresys_Open_eVision_ERectangleConstRef_Float32");
                 try { EException.CheckThrowFromIntPtr(extcToReturn_exception); }
-                catch (System.Exception e) { { GC.SuppressFinalize(this); throw e; } }
+                catch (System.Exception e) { { if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; } }
                 CheckHelpers.Check(extcToReturn_handle != IntPtr.Zero, "Invalid class initialization");
 
                 EException.CheckThrowFromIntPtr(ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcToReturn_handle, GCHandle.ToIntPtr(_gcHandle),savedLifeCycleCallback));
@@ -475,6 +475,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
                     CheckHelpers.Check ( false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if(_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(System.Exception ex) 
             {

@@ -30,7 +30,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
         // If native construction failed, _internalValue is still zero. The finalizer is suppressed
         // so it does not run its policy checks on an object that was never bound.
         try { EException.CheckThrowFromIntPtr(returnValue); }
-        catch(Exception e) { GC.SuppressFinalize(this); throw e; }
+        catch(Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; }
         // A success code with a null pointer is still treated as a failure. From here on, the
         // object is assumed to be bound.
         CheckHelpers.Check(buf != IntPtr.Zero, "Invalid class initialization");
@@ -71,7 +71,7 @@ namespace Euresys.Open_eVision.EasyMatrixCode2
         var returnValue = ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeReader_CTor_EMatrixCodeReader__Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeReaderConstRef(out buf, other_as_internal);
         WrapperLogger.Debug("End of call to " + nameof(ExternC.Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeReader_CTor_EMatrixCodeReader__Euresys_Open_eVision_EasyMatrixCode2_EMatrixCodeReaderConstRef));
         try { EException.CheckThrowFromIntPtr(returnValue); }
-        catch(Exception e) { GC.SuppressFinalize(this); throw e; }
+        catch(Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; }
         CheckHelpers.Check(buf != IntPtr.Zero, "Invalid class initialization");
         // The copy is an independent Managed object with its own handle, so it is destroyed
         // separately from other.

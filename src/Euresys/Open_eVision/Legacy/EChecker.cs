@@ -259,6 +259,7 @@ namespace Euresys.Open_eVision.Legacy {
                 try {
                     EException.CheckThrowFromIntPtr(result_);
                 } catch(Exception exception) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -322,6 +323,7 @@ namespace Euresys.Open_eVision.Legacy {
                         break;
                     }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch(Exception exception) {
                 WrapperLogger.Error("Unexpected exception in " + nameof(Euresys) + "." + nameof(Open_eVision) + "." + nameof(Legacy) + "." + nameof(EChecker) + " finalizer:\n" + exception.ToString());
             }

@@ -228,6 +228,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -256,6 +257,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -283,6 +285,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -310,6 +313,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -337,6 +341,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -364,6 +369,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -391,6 +397,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -418,6 +425,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -445,6 +453,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -477,6 +486,7 @@ namespace Euresys.Open_eVision.Legacy {
                     try {
                         EException.CheckThrowFromIntPtr(result);
                     } catch (System.Exception innerException) {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw innerException;
                     }
@@ -556,6 +566,7 @@ namespace Euresys.Open_eVision.Legacy {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (System.Exception ex) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Legacy.ECircle finalizer:\n" + ex.ToString());
             }

@@ -262,6 +262,7 @@ namespace Euresys.Open_eVision.Legacy {
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
                 catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -303,6 +304,7 @@ namespace Euresys.Open_eVision.Legacy {
                     Euresys.Open_eVision.EException.CheckThrowFromIntPtr(exceptionId);
                 }
                 catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -379,6 +381,7 @@ namespace Euresys.Open_eVision.Legacy {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Legacy.ECircleGauge finalizer:\n" + ex.ToString());

@@ -396,6 +396,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -439,6 +440,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -477,6 +479,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -511,6 +514,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -545,6 +549,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -579,6 +584,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -616,6 +622,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -654,6 +661,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -692,6 +700,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -726,6 +735,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception exceptionUsedForUserExceptionHandling)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw exceptionUsedForUserExceptionHandling;
         }
@@ -832,6 +842,7 @@ namespace Euresys.Open_eVision.Legacy
               break;
             }
         } // end of switch over memory policy at finalize
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception unexpectedException)
       {

@@ -371,6 +371,7 @@ namespace Euresys.Open_eVision.Legacy
 				}
 				catch (Exception error)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw error;
 				}
@@ -408,6 +409,7 @@ namespace Euresys.Open_eVision.Legacy
 				}
 				catch (Exception error)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw error;
 				}
@@ -443,6 +445,7 @@ namespace Euresys.Open_eVision.Legacy
 				}
 				catch (Exception error)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw error;
 				}
@@ -478,6 +481,7 @@ namespace Euresys.Open_eVision.Legacy
 				}
 				catch (Exception error)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw error;
 				}
@@ -513,6 +517,7 @@ namespace Euresys.Open_eVision.Legacy
 				}
 				catch (Exception error)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw error;
 				}
@@ -568,6 +573,7 @@ namespace Euresys.Open_eVision.Legacy
 				}
 				catch (Exception error)
 				{
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw error;
 				}
@@ -653,6 +659,7 @@ namespace Euresys.Open_eVision.Legacy
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e)
 			{

@@ -261,6 +261,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -294,6 +295,7 @@ namespace Euresys.Open_eVision.Legacy
         }
         catch (Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -374,6 +376,7 @@ namespace Euresys.Open_eVision.Legacy
             CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
             break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception e)
       {

@@ -292,6 +292,7 @@ namespace Euresys.Open_eVision.Legacy
                     // On a failed native construction the finalizer is suppressed before
                     // rethrowing, because the object is still Unbound and has no native object to
                     // release. Rethrowing with throw ex resets the stack trace to this line.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -326,6 +327,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -354,6 +356,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -382,6 +385,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -425,6 +429,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -508,6 +513,7 @@ namespace Euresys.Open_eVision.Legacy
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(System.Exception ex)
             {

@@ -338,6 +338,7 @@ out returned_value    );
     catch (System.Exception ex)
     {
      // avoid using native object if check failed
+     if (_gcHandle.IsAllocated) _gcHandle.Free();
      System.GC.SuppressFinalize(this);
      throw ex;
     }
@@ -391,6 +392,7 @@ out returned_value
     catch (System.Exception ex)
     {
      // avoid using native object if check failed
+     if (_gcHandle.IsAllocated) _gcHandle.Free();
      System.GC.SuppressFinalize(this);
      throw ex;
     }
@@ -477,6 +479,7 @@ out returned_value
       CheckHelpers.Check(false, "Invalid state, unknown memory policy");
       break;
     }
+    if (_gcHandle.IsAllocated) _gcHandle.Free();
    }
    catch(System.Exception ex)
    {

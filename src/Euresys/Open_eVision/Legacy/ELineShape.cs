@@ -375,6 +375,7 @@ namespace Euresys.Open_eVision.Legacy
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {

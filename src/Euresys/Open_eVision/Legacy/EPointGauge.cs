@@ -275,6 +275,7 @@ namespace Euresys.Open_eVision.Legacy
 				} catch (Exception) {
 					// If native construction failed, no native object exists. Finalization is
 					// suppressed so the finalizer never runs on a half-built wrapper.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw;
 				}
@@ -304,6 +305,7 @@ namespace Euresys.Open_eVision.Legacy
 				try {
 					EException.CheckThrowFromIntPtr(dranelorPtr0);
 				} catch (Exception) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw;
 				}
@@ -335,6 +337,7 @@ namespace Euresys.Open_eVision.Legacy
 				try {
 					EException.CheckThrowFromIntPtr(dranelorPtr0);
 				} catch (Exception) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw;
 				}
@@ -410,6 +413,7 @@ namespace Euresys.Open_eVision.Legacy
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (Exception e)
 			{

@@ -172,6 +172,7 @@ namespace Euresys.Open_eVision.Legacy {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionIdIntPtr__);
                 } catch (Exception) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -216,6 +217,7 @@ namespace Euresys.Open_eVision.Legacy {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionIdIntPtr__);
                 } catch (Exception) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -257,6 +259,7 @@ namespace Euresys.Open_eVision.Legacy {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionIdIntPtr__);
                 } catch (Exception) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -294,6 +297,7 @@ namespace Euresys.Open_eVision.Legacy {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionIdIntPtr__);
                 } catch (Exception) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -786,6 +790,7 @@ namespace Euresys.Open_eVision.Legacy {
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
             }
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (System.Exception exc_) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Legacy.EPolygon finalizer:\n" + exc_.ToString());
             }

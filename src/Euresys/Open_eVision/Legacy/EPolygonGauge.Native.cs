@@ -56,6 +56,7 @@ namespace Euresys.Open_eVision.Legacy
                 {
                     // Finalization is suppressed because no native object was created, so the
                     // finalizer has nothing to release.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -104,6 +105,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -198,6 +200,7 @@ namespace Euresys.Open_eVision.Legacy
                         break;
                 }
 
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {

@@ -359,6 +359,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -398,6 +399,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -446,6 +448,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -492,6 +495,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -579,6 +583,7 @@ namespace Euresys.Open_eVision.Legacy
                         break;
                     }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

@@ -318,6 +318,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -357,6 +358,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -393,6 +395,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -428,6 +431,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -463,6 +467,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -512,6 +517,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -596,6 +602,7 @@ namespace Euresys.Open_eVision.Legacy
                         break;
                     }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

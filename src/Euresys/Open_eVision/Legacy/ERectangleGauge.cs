@@ -319,6 +319,7 @@ namespace Euresys.Open_eVision.Legacy
                 {
                     // On a failed native construction there is no native object, so finalization
                     // is suppressed and the finalizer never runs against an empty wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -375,6 +376,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -470,6 +472,7 @@ namespace Euresys.Open_eVision.Legacy
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 };
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex)
             {

@@ -336,6 +336,7 @@ namespace Euresys.Open_eVision.Legacy {
                         break;
                     }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             } catch (Exception ex) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Legacy.ERectangleShape finalizer:\n" + ex.ToString());
             }

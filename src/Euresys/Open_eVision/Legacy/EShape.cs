@@ -325,6 +325,7 @@ namespace Euresys.Open_eVision.Legacy {
         // instead.
         try {
           CheckHelpers.Check(false, "Invalid state, abstract classes should already be finalized when their finalizer is called");
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
         } catch (System.Exception exception) {
           WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Legacy.EShape finalizer:\n" + exception.ToString());
         }

@@ -36,6 +36,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -78,6 +79,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -114,6 +116,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -149,6 +152,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -183,6 +187,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -219,6 +224,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -254,6 +260,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -288,6 +295,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -325,6 +333,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -362,6 +371,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -398,6 +408,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -433,6 +444,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -482,6 +494,7 @@ namespace Euresys.Open_eVision.Legacy
                 }
                 catch(Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -571,6 +584,7 @@ namespace Euresys.Open_eVision.Legacy
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch(Exception e)
             {

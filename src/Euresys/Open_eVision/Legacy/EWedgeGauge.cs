@@ -285,6 +285,7 @@ namespace Euresys.Open_eVision.Legacy
 				}
 				catch(Exception e)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -330,6 +331,7 @@ namespace Euresys.Open_eVision.Legacy
 				}
 				catch(Exception e)
 				{
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -409,6 +411,7 @@ namespace Euresys.Open_eVision.Legacy
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch(Exception e)
 			{

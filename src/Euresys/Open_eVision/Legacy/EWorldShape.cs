@@ -317,6 +317,7 @@ namespace Euresys.Open_eVision.Legacy
                     // The native constructor failed, so _internalValue is still zero and the
                     // policy is still Unbound. Suppressing finalization skips the finalizer for
                     // this half-built wrapper.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -361,6 +362,7 @@ namespace Euresys.Open_eVision.Legacy
                 {
                     // The same rule as the copy constructor applies here: on native failure the
                     // wrapper is never bound, so its finalizer is skipped.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -454,6 +456,7 @@ namespace Euresys.Open_eVision.Legacy
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception ex2)
             {

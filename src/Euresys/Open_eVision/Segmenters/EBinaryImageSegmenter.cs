@@ -261,6 +261,7 @@ namespace Euresys.Open_eVision.Segmenters {
           EException.CheckThrowFromIntPtr(cppExceptionResultValue);
         } catch(Exception e) {
           // To avoid partial initialization, nullify the GCHandle
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw e;
         }
@@ -334,6 +335,7 @@ namespace Euresys.Open_eVision.Segmenters {
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception e) {
         WrapperLogger.Error("Unexpected exception in " + typeof(EBinaryImageSegmenter).ToString() + " finalizer:\n" + e.ToString());

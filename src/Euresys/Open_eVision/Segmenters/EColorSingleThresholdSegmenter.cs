@@ -335,6 +335,7 @@ namespace Euresys.Open_eVision.Segmenters
 					global::CsWrapper.CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
 					break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (global::System.Exception ex)
 			{

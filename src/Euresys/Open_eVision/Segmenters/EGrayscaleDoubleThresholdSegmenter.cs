@@ -284,6 +284,7 @@ namespace Euresys.Open_eVision.Segmenters {
             break;
           }
         }
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch (Exception ex) {
         WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Segmenters.EGrayscaleDoubleThresholdSegmenter finalizer:\n" + ex.ToString());

@@ -313,6 +313,7 @@ public class EGrayscaleSingleThresholdSegmenter: ETwoLayersImageSegmenter, CsWra
 				break;
 			}
 #pragma warning restore 162 // restore warning Unreachable code detected (in some configurations)
+if (_gcHandle.IsAllocated) _gcHandle.Free();
 		}
 		catch(System.Exception exception)
 		{

@@ -367,6 +367,7 @@ namespace Euresys.Open_eVision.Segmenters
           CheckHelpers.Check (false, "Invalid state, unknown memory policy");
           break;
         }
+        if (this._gcHandle.IsAllocated) this._gcHandle.Free();
       }
       catch (Exception errorException)
       {

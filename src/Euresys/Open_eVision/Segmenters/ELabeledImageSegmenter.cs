@@ -452,6 +452,7 @@ namespace Euresys.Open_eVision.Segmenters
                             break;
                         }
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (System.Exception e)
             {

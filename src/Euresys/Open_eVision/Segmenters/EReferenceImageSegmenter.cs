@@ -339,6 +339,7 @@ namespace Euresys.Open_eVision.Segmenters {
 						CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
 						break;
 				}
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 			}
 			catch (System.Exception exc)
 			{

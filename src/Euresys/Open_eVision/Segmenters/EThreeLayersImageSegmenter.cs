@@ -352,6 +352,7 @@ namespace Euresys.Open_eVision.Segmenters
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
             catch (Exception e)
             {

@@ -432,6 +432,7 @@ namespace Euresys.Open_eVision.Segmenters
             break;
           }
         }
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
       }
       catch(Exception e)
       {
