@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics.Tracing;
 using System.IO;
+using System.Threading;
 using Euresys.Open_eVision;
 using Euresys.Open_eVision.LicenseFeatures;
 using Xunit;
@@ -101,6 +103,62 @@ namespace NetApi.Tests
             image.Author = "Jürgen Ødegård 画像";
 
             Assert.Equal("Jürgen Ødegård 画像", image.Author);
+        }
+
+        [Fact]
+        public void CollectedWrappersGiveTheirGCHandlesBack()
+        {
+            using var handles = new GCHandleCount();
+            long before = handles.AfterFullCollection();
+            for (int i = 0; i < 5000; i++)
+            {
+                new EFloatRange(1f, 2f);
+            }
+            long after = handles.AfterFullCollection();
+
+            Assert.True(after - before < 2500, $"{after - before} GC handles were left behind by 5000 collected ranges");
+        }
+
+        /// <summary>Reads the runtime's GC handle count from the heap statistics of each collection.</summary>
+        private sealed class GCHandleCount : EventListener
+        {
+            private long count_ = -1;
+            private long lastCollection_;
+            private long awaitedCollection_ = long.MaxValue;
+
+            protected override void OnEventSourceCreated(EventSource source)
+            {
+                if (source.Name == "Microsoft-Windows-DotNETRuntime")
+                {
+                    EnableEvents(source, EventLevel.Informational, (EventKeywords)1);
+                }
+            }
+
+            protected override void OnEventWritten(EventWrittenEventArgs e)
+            {
+                int collection = e.PayloadNames?.IndexOf("Count") ?? -1;
+                int handles = e.PayloadNames?.IndexOf("GCHandleCount") ?? -1;
+                if (e.EventName != null && e.EventName.StartsWith("GCEnd") && collection >= 0)
+                {
+                    Interlocked.Exchange(ref lastCollection_, Convert.ToInt64(e.Payload[collection]));
+                }
+                else if (handles >= 0 && Interlocked.Read(ref lastCollection_) >= Interlocked.Read(ref awaitedCollection_))
+                {
+                    Interlocked.Exchange(ref count_, Convert.ToInt64(e.Payload[handles]));
+                }
+            }
+
+            public long AfterFullCollection()
+            {
+                Interlocked.Exchange(ref awaitedCollection_, long.MaxValue);
+                Interlocked.Exchange(ref count_, -1);
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                GC.Collect();
+                Interlocked.Exchange(ref awaitedCollection_, GC.CollectionCount(0));
+                SpinWait.SpinUntil(() => Interlocked.Read(ref count_) >= 0, 10000);
+                return Interlocked.Read(ref count_);
+            }
         }
     }
 }
