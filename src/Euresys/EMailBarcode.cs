@@ -444,6 +444,7 @@ namespace Euresys
                     }
                     catch (Exception cppExceptionAsCsException)
                     {
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         System.GC.SuppressFinalize(this);
                         throw cppExceptionAsCsException;
                     }
@@ -546,6 +547,10 @@ namespace Euresys
                                 break;
                             }
 
+                    }
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
                     }
                 }
                 catch (Exception e)

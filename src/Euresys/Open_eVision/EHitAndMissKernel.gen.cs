@@ -27,6 +27,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -58,6 +59,7 @@ namespace Euresys.Open_eVision
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -150,6 +152,8 @@ namespace Euresys.Open_eVision
                 // would end the process.
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EHitAndMissKernel finalizer:\n" + e.ToString());
             }
+            if (_gcHandle.IsAllocated)
+                _gcHandle.Free();
             _finalized = true;
         }
 

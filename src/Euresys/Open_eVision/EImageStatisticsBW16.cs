@@ -281,6 +281,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(__cret);
 				} catch(System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -314,6 +315,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(__cret);
 				} catch(System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -344,6 +346,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(__cret);
 				} catch(System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -370,6 +373,7 @@ namespace Euresys.Open_eVision {
 				try {
 					EException.CheckThrowFromIntPtr(__cret);
 				} catch(System.Exception ex) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -444,6 +448,11 @@ namespace Euresys.Open_eVision {
 				}
 			} catch(Exception ex) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EImageStatisticsBW16 finalizer:\n" + ex.ToString());
+			}
+			lock (objectAssignerLock) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 			}
 			// Set even when an exception was logged, so a repeated finalizer call does nothing.
 			_finalized = true;

@@ -352,6 +352,7 @@ namespace Euresys.Open_eVision {
 				catch(System.Exception exception) {
 					// The native constructor failed and nothing was bound, so the finalizer has
 					// nothing to release. It is suppressed before the exception is rethrown.
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw exception;
 				}
@@ -397,6 +398,7 @@ namespace Euresys.Open_eVision {
 					EException.CheckThrowFromIntPtr(status);
 				}
 				catch(System.Exception exception) {
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw exception;
 				}
@@ -486,6 +488,13 @@ namespace Euresys.Open_eVision {
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				// The native object no longer refers to this handle once the branch above has
+				// detached it, so the handle table entry is released here.
+				lock(objectAssignerLock) {
+					if(_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch(System.Exception exception) {

@@ -322,6 +322,7 @@ namespace Euresys.Open_eVision
         {
           // The native object was never created, so finalization is suppressed on this half-built
           // wrapper before the error is rethrown.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -364,6 +365,7 @@ namespace Euresys.Open_eVision
         }
         catch (System.Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -446,6 +448,10 @@ namespace Euresys.Open_eVision
         default:
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
         }
       }
       #pragma warning disable

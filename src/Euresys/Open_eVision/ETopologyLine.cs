@@ -373,6 +373,7 @@ namespace Euresys.Open_eVision
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 			} catch (Exception ex) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.ETopologyLine finalizer:\n" + ex);
 			}
@@ -397,6 +398,7 @@ namespace Euresys.Open_eVision
                 	{
 						// if a class exposes no public constructors, cs wrapper generation must throw
 						// an exception, otherwise make sure a raising constructor invokes GC.SuppressFinalize
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw ex;
                		}
@@ -445,6 +447,7 @@ namespace Euresys.Open_eVision
                 	{
 						// if a class exposes no public constructors, cs wrapper generation must throw
 						// an exception, otherwise make sure a raising constructor invokes GC.SuppressFinalize
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw ex;
                		}
@@ -487,6 +490,7 @@ namespace Euresys.Open_eVision
                 	{
 						// if a class exposes no public constructors, cs wrapper generation must throw
 						// an exception, otherwise make sure a raising constructor invokes GC.SuppressFinalize
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw ex;
                		}
@@ -523,6 +527,7 @@ namespace Euresys.Open_eVision
                 	{
 						// if a class exposes no public constructors, cs wrapper generation must throw
 						// an exception, otherwise make sure a raising constructor invokes GC.SuppressFinalize
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						System.GC.SuppressFinalize(this);
 						throw ex;
                		}

@@ -358,6 +358,7 @@ namespace  Euresys.Open_eVision.Easy3D
         }
         catch (global::System.Exception ex)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           global::System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -444,6 +445,10 @@ namespace  Euresys.Open_eVision.Easy3D
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
         }
       }
       catch (global::System.Exception ex)

@@ -330,6 +330,7 @@ namespace Euresys.Open_eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(cApiReturnValue);
                 } catch (Exception except) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw except;
                 }
@@ -372,6 +373,7 @@ namespace Euresys.Open_eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(cApiReturnValue);
                 } catch (Exception except) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw except;
                 }
@@ -453,6 +455,9 @@ namespace Euresys.Open_eVision.Easy3D {
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
                 }
             } catch (Exception exception) {
                 WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.Easy3D.EZMapToMeshConverter finalizer:\n" + exception.ToString());

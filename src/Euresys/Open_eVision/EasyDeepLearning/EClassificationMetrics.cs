@@ -67,6 +67,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 		        } catch(Exception ex) {
 		            // The native object was never created, so the finalizer must not try to
 		            // release it.
+		            if(_gcHandle.IsAllocated) _gcHandle.Free();
 		            GC.SuppressFinalize(this);
 		            throw ex;
 		        }
@@ -107,6 +108,7 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 		        try {
 		            EException.CheckThrowFromIntPtr(extc_result);
 		        } catch(Exception ex) {
+		            if(_gcHandle.IsAllocated) _gcHandle.Free();
 		            GC.SuppressFinalize(this);
 		            throw ex;
 		        }
@@ -413,6 +415,10 @@ namespace Euresys.Open_eVision.EasyDeepLearning
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				// The native side no longer refers to the handle once it is detached above.
+				if(_gcHandle.IsAllocated) {
+					_gcHandle.Free();
 				}
 		    } catch (Exception e) {
 		        WrapperLogger.Error("Unexpected exception in Euresys.Open_eVision.EasyDeepLearning.EClassificationMetrics finalizer:\n" + e.ToString());
