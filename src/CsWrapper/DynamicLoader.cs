@@ -34,7 +34,7 @@ namespace CsWrapper
         private const uint LOAD_WITH_ALTERED_SEARCH_PATH = 0x00000008;
 
         [DllImport("kernel32", EntryPoint = "LoadLibraryExW", CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
-        private static extern IntPtr LoadLibraryEx(String libFileName, IntPtr chouldBeNull, UInt32 flags);
+        private static extern IntPtr LoadLibraryEx(String libFileName, IntPtr shouldBeNull, UInt32 flags);
 
         [DllImport("kernel32", EntryPoint = "GetProcAddress", CallingConvention = CallingConvention.StdCall)]
         private static extern IntPtr GetFunctionPtr(IntPtr libModule, String functionName);
